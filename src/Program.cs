@@ -1,0 +1,33 @@
+using System;
+using System.Windows.Forms;
+using System.Runtime.InteropServices;
+
+namespace datalogger
+{
+    static class Program
+    {
+        [DllImport("user32.dll", EntryPoint =
+            "SetProcessDPIAware")]
+        private static extern bool SetProcessDPIAware();
+        /// <summary>
+        /// 应用程序的主入口点。
+        /// </summary>
+        [STAThread]
+        static void Main()
+        {
+            // Version.Major 6 or higher means Vista or later, where SetProcessDPIAware exists in
+            // user32; calling it on older Windows would fail to find the entry point.
+            if (System.Environment.OSVersion.Version.Major >= 6)//判断操作系统是否是Windows Vista以上的版本  
+            {
+                SetProcessDPIAware();//是，则执行  
+            }
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            // Forces en-US so number and date formatting stay fixed regardless of the machine's
+            // regional settings.
+            System.Globalization.CultureInfo m = new System.Globalization.CultureInfo( "en-US",true);
+            Application.CurrentCulture = m;
+            Application.Run(new russia());
+        }
+    }
+}

@@ -1,0 +1,97 @@
+using System.Speech.Synthesis;
+using System.Windows.Forms;
+using iTextSharp.text;
+using iTextSharp.text.api;
+using iTextSharp.text.pdf;
+using System.Drawing.Imaging;
+
+namespace datalogger
+{
+    public partial class main_form : System.Windows.Forms.Form
+    {
+        /// <summary>
+        /// Reads the device settings into usb_class.s_back_hid_config.buf: one command, then four
+        /// reports whose payloads fill bytes 0-191. Returns 1 on success; on any failed transfer it
+        /// shows the localized error and returns 0, leaving the buffer partly filled.
+        /// </summary>
+        public unsafe int get_config()
+        {
+            byte[] cmd = new byte[65];
+            byte[] recvbuf = new byte[65];
+            bool reg = false;
+            uint num = 0;
+            reg = usb_class.usb_write_cmd(2, 0x00, 0, 0xc0, cmd, ref num);
+            if (reg == false)
+            {
+                msgbox_error_show(waring_device_error_read_config_data_str[worldwide_index],
+                    error_str[worldwide_index], sure_str[worldwide_index]);
+                return 0;
+            }
+            // Each read waits up to 2000 and reuses recvbuf, so each chunk must be copied before
+            // the next read.
+            reg = usb_class.usb_read_data(recvbuf, 65, ref num, 2000);
+            if (reg == false)
+            {
+                msgbox_error_show(waring_device_error_read_config_data_str[worldwide_index],
+                    error_str[worldwide_index], sure_str[worldwide_index]);
+                return 0;
+            }
+            // The payload of each report starts at byte 13 of the 65-byte report, so this is the
+            // offset that gets skipped.
+            fixed (byte* source = usb_class.s_back_hid_config.buf)
+            {
+                // Each of the first three reports carries 50 settings bytes, placed at offsets 0,
+                // 50 and 100.
+                for (int i = 0; i < 50; i++)
+                {
+                    source[i] = recvbuf[i + 13];
+                }
+            }
+            reg = usb_class.usb_read_data(recvbuf, 65, ref num, 2000);
+            if (reg == false)
+            {
+                msgbox_error_show(waring_device_error_read_config_data_str[worldwide_index],
+                    error_str[worldwide_index], sure_str[worldwide_index]);
+                return 0;
+            }
+            fixed (byte* source = usb_class.s_back_hid_config.buf)
+            {
+                for (int i = 0; i < 50; i++)
+                {
+                    source[i + 50] = recvbuf[i + 13];
+                }
+            }
+            reg = usb_class.usb_read_data(recvbuf, 65, ref num, 2000);
+            if (reg == false)
+            {
+                msgbox_error_show(waring_device_error_read_config_data_str[worldwide_index],
+                    error_str[worldwide_index], sure_str[worldwide_index]);
+                return 0;
+            }
+            fixed (byte* source = usb_class.s_back_hid_config.buf)
+            {
+                for (int i = 0; i < 50; i++)
+                {
+                    source[i + 50 + 50] = recvbuf[i + 13];
+                }
+            }
+            reg = usb_class.usb_read_data(recvbuf, 65, ref num, 2000);
+            if (reg == false)
+            {
+                msgbox_error_show(waring_device_error_read_config_data_str[worldwide_index],
+                    error_str[worldwide_index], sure_str[worldwide_index]);
+                return 0;
+            }
+            fixed (byte* source = usb_class.s_back_hid_config.buf)
+            {
+                // The last report carries only 42 bytes, at offset 150, so the total is
+                // 50+50+50+42 = 192.
+                for (int i = 0; i < 42; i++)
+                {
+                    source[i + 50 + 50 + 50] = recvbuf[i + 13];
+                }
+            }
+            return 1;
+        }
+    }
+}

@@ -1,0 +1,467 @@
+using System;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using Sample;
+using NPOI.SS.UserModel;
+using NPOI.HSSF.UserModel;
+using System.IO;
+using System.Threading;
+
+namespace datalogger {
+    public partial class russia : Form {
+        /// <summary>
+        /// Handles input from a barcode scanner typing into the device ID box. Configuration starts
+        /// only when both checkboxes are ticked and the text is exactly 9 characters: a two-letter
+        /// prefix followed by 7 digits, for example "SS0001234".
+        /// </summary>
+        private void textBox_setDeviceID_TextChanged(object sender, EventArgs e) {
+            if(checkBox_setDeviceId.Checked ==true && checkBox_scan_code_gun.Checked == true) {
+                // This flag stops re-entry. Clearing the box at the end raises TextChanged again
+                // inside this handler, and without the flag that nested call would run the checks
+                // a second time.
+                if (scan_code_gun_flag == false) {
+                    scan_code_gun_flag = true;
+                    if (textBox_setDeviceID.Text.Length == 9) {
+                        if (textBox_setDeviceID.Text.Substring(0, 2) == "SS" || textBox_setDeviceID.Text.Substring(0, 2) == "VC" || textBox_setDeviceID.Text.Substring(0, 2) == "TB") {
+                            try {
+                                // Used only as a digit check. A failed parse throws, and the catch
+                                // leaves the text as it is so the next scanned character can still
+                                // complete a valid ID.
+                                Convert.ToInt32(textBox_setDeviceID.Text.Substring(2, 7));
+                                textBox_setDeviceID.BackColor = Color.White;
+                                // Set before calling the config button handler, which is given
+                                // null sender and args as an automatic call.
+                                main_form.msgbox_int_select = true;
+                                button_Config_Click(null, null);
+                                // Blocks the UI thread for half a second after configuring, before
+                                // the box is cleared for the next scan.
+                                System.Threading.Thread.Sleep(500);
+                                textBox_setDeviceID.Focus();
+                                textBox_setDeviceID.Text = "";
+                            }
+                            catch {
+                                return;
+                            }
+                        } else {
+                            // An unknown prefix clears the box at once so the next scan starts
+                            // from empty.
+                            textBox_setDeviceID.Text = "";
+                        }
+                    }
+                }
+            }
+            // Always reset on the way out, including the early return from the catch, so the next
+            // character is handled again.
+            scan_code_gun_flag = false;
+        }
+        private void textBox_setDeviceID_Leave(object sender, EventArgs e) {
+        }
+
+        private void textBox_setLogo_KeyPress(object sender, KeyPressEventArgs e) {
+        }
+
+        private void textBox_setLogo_Leave(object sender, EventArgs e) {
+            try {
+                textBox_setLogo.BackColor = Color.White;
+                if (checkBox_setLogo.Checked == true && textBox_setLogo.TextLength != 0) {
+                    string strPath = textBox_setLogo.Text;
+                    if (File.Exists(strPath)) {//文件存在
+                        // The file is opened only to read its length. The length is still readable
+                        // after Close, so the check below works on the closed stream.
+                        FileStream fs = new FileStream(strPath, FileMode.Open);
+                        fs.Close();
+                        // Logos larger than 65535 bytes are rejected.
+                        if (fs.Length > 65535) {
+                            textBox_setLogo.BackColor = Color.Red;
+                        }
+                    } else {
+                        textBox_setLogo.BackColor = Color.Red;
+                    }
+                }
+            } catch (System.Exception) {
+                textBox_setLogo.BackColor = Color.Red;
+            }
+
+        }
+
+        private void textBox_setWebsite_KeyPress(object sender, KeyPressEventArgs e) {
+            // Blocks ASCII and full-width parentheses and lets every other key through.
+            e.Handled = true;
+            if (e.KeyChar != '(' && e.KeyChar != ')' && e.KeyChar != '（' && e.KeyChar != '）')
+                e.Handled = false;
+        }
+
+        private void textBox_setBrandName_KeyPress(object sender, KeyPressEventArgs e) {
+            e.Handled = true;
+            if (e.KeyChar != '(' && e.KeyChar != ')' && e.KeyChar != '（' && e.KeyChar != '）')
+                e.Handled = false;
+        }
+
+        /// <summary>
+        /// Accepts only uppercase hex digits and backspace (char 8), up to 12 characters, which is
+        /// a MAC written without separators. Lowercase letters and separators are refused.
+        /// </summary>
+        private void textBox_SetDeviceMac_KeyPress(object sender, KeyPressEventArgs e) {
+            e.Handled = true;
+            if ((e.KeyChar >= 'A' && e.KeyChar <= 'F') || (e.KeyChar >= '0' && e.KeyChar <= '9') || e.KeyChar == (char)8) {
+                if (textBox_SetDeviceMac.Text.Length < 12) {
+                    e.Handled = false;
+                    textBox_SetDeviceMac.BackColor = Color.White;
+                }
+                else {
+                    if (e.KeyChar == (char)8) {
+                        e.Handled = false;
+                    }
+                }
+
+            }
+        }
+
+        private void textBox_SetDeviceMac_Leave(object sender, EventArgs e) {
+            textBox_SetDeviceMac.BackColor = Color.White;
+            // An empty box is allowed when leaving the field, and only a partial entry is flagged.
+            // button_setMac_Click still requires exactly 12 characters.
+            if (textBox_SetDeviceMac.TextLength != 12 && textBox_SetDeviceMac.TextLength != 0) {
+                textBox_SetDeviceMac.BackColor = Color.Red;
+            }
+        }
+
+        private void button_setMac_Click(object sender, EventArgs e) {
+            // Checks the length as well as the colour, because an empty box is left white on Leave
+            // but is still not a valid MAC.
+            if (textBox_SetDeviceMac.BackColor == Color.Red || textBox_SetDeviceMac.TextLength != 12) {
+                notice_device_set(Color.Red, a_lan_notice_macError[lan_index]);
+                return;
+            }
+            mac_config();
+        }
+
+        private void checkBox_uDisk_CheckedChanged(object sender, EventArgs e) {
+            textBox_uDisk.Enabled = checkBox_uDisk.Checked;
+
+        }
+
+        private void checkBox_setDeviceId_CheckedChanged(object sender, EventArgs e) {
+            textBox_setDeviceID.Enabled = checkBox_setDeviceId.Checked;
+        }
+
+        private void checkBox_setLogo_CheckedChanged(object sender, EventArgs e) {
+            textBox_setLogo.Enabled = checkBox_setLogo.Checked;
+            button_logoSelect.Enabled = checkBox_setLogo.Checked;
+            if (checkBox_setLogo.Checked == false) {
+                textBox_setLogo.BackColor = Color.White;
+            }
+            else {
+                // The logo and the brand name cannot both be active. Each checkbox clears the
+                // other, and the resulting CheckedChanged calls stop once the other box is already
+                // unchecked.
+                checkBox_setBrandName.Checked = false;
+                // Turning the logo on with no path marks the box red right away.
+                if (textBox_setLogo.Text.Length == 0)
+                    textBox_setLogo.BackColor = Color.Red;
+            }
+        }
+
+        private void checkBox_setWebsite_CheckedChanged(object sender, EventArgs e) {
+            textBox_setWebsite.Enabled = checkBox_setWebsite.Checked;
+        }
+
+        private void checkBox_setBrandName_CheckedChanged(object sender, EventArgs e) {
+            textBox_setBrandName.Enabled = checkBox_setBrandName.Checked;
+            if (checkBox_setBrandName.Checked == true) {
+                checkBox_setLogo.Checked = false;
+            }
+
+        }
+        /// <summary>
+        /// DoEvents repaints the label at once, so the message shows even while the caller goes on
+        /// with blocking work.
+        /// </summary>
+        private void notice_device_set(Color color_fp, string str_fp) {
+            label_new_notice.ForeColor = color_fp;
+            label_new_notice.Text = str_fp;
+            Application.DoEvents();
+        }
+
+        /// <summary>
+        /// Builds the preset text as "key,value[,value...]" lines between "PRESETS START" and
+        /// "PRESETS END". Keys use index 0 of the label arrays, so the file stays the same whatever
+        /// UI language is active. The result is returned through str, and the return value is
+        /// always 0.
+        /// </summary>
+        public int get_softConfigMsg(ref string str) {
+            string split = ",";
+            string Return = "\r\n";
+            // config_str is a field. It is reset here so text from an earlier call is not appended
+            // twice.
+            config_str = "";
+            config_str = config_str + "PRESETS START" + Return;
+            config_str = config_str + a_lan_label_c[0] +split+ radioButton_c.Checked.ToString() + Return;
+            config_str = config_str + a_lan_label_deviceName[0] + split + textBox_deviceName.Text + Return;
+            config_str = config_str + a_lan_label_tripInfo[0] + split + textBox_tripMsg.Text + Return;
+            config_str = config_str + a_lan_label_logInterval[0] + split + comboBox_logInterval.SelectedIndex + Return;
+            config_str = config_str + a_lan_label_startDelay[0] + split + comboBox_startDelay.SelectedIndex + Return;
+            config_str = config_str + a_lan_label_startByButton[0] + split + radioButton_startByButton.Checked + Return;
+            // The start time is saved as DateTime ticks so it reads back exactly with new
+            // DateTime(ticks).
+            config_str = config_str + a_lan_label_startByTime[0] + split + radioButton_startByTime.Checked+ split + dateTimePicker_startTime.Value.Ticks  + Return;
+            // Field order here (checked, type index, temperature text, timeout checked, timeout
+            // index) has to match the split indices 1 to 5 in save_softConfigMsg.
+            config_str = config_str + a_lan_label_startByTemp[0] + split + radioButton_startByTemp.Checked + split + comboBox_tempStartType.SelectedIndex + split + comboBox_tempStartTemp.Text + split
+                                        +checkBox_tempStartTimeOut.Checked + split + comboBox_tempStartTimeOut.SelectedIndex + Return;
+            // The days, hours and minutes combo indices are read back as split[1..3].
+            config_str = config_str + a_lan_label_stopAfter[0] + split + comboBox_cycleDays.SelectedIndex + split + comboBox_cycleHrs.SelectedIndex + split + comboBox_cycleMins.SelectedIndex + Return;
+            config_str = config_str + a_lan_label_deviceType0[0] + split + comboBox_deviceType0.SelectedIndex + Return;
+            config_str = config_str + a_lan_label_manualStop[0] + split + checkBox_manualStop.Checked + Return;
+            config_str = config_str + a_lan_label_ledFre[0] + split + comboBox_ledFre.Text +Return;
+            config_str = config_str + a_lan_label_advWhenConfigorNull[0] + split + checkBox_nullOrConfigAdv.Checked + Return;
+            config_str = config_str + a_lan_label_manualRestart[0] + split + checkBox_restart.Checked + Return;
+            config_str = config_str + a_lan_label_bleDisable[0] + split + checkBox_bleCheck.Checked + Return;
+            config_str = config_str + a_lan_label_lightDisable[0] + split + checkBox_light_disable.Checked + Return;
+            config_str = config_str + a_lan_label_bleTimeout[0] + split + comboBox_bleTimeout.SelectedIndex + Return;
+            config_str = config_str + a_lan_label_disableAlwaysOn[0] + split + checkBox_displayOn.Checked + Return;
+
+
+            config_str = config_str + a_lan_label_timeFormat[0] + split + comboBox_timeFormat.SelectedIndex + Return;
+            config_str = config_str + a_lan_label_timeZone1[0] + split + comboBox_timeZone.SelectedIndex + Return;
+
+            config_str = config_str + a_lan_label_pdfLan[0] + split + comboBox_pdfLan.SelectedIndex + Return;
+            config_str = config_str + a_lan_label_pdfType[0] + split + comboBox_pdfType.SelectedIndex + Return;
+            config_str = config_str + a_lan_label_pdfPassword[0] + split + textBox_pdfPassword.Text + Return;
+            config_str = config_str + a_lan_label_devicePassword[0] + split + textBox_devicePassword.Text + Return;
+            config_str = config_str + a_lan_label_csv[0] + split + comboBox_csvType.SelectedIndex + Return;
+            config_str = config_str + a_lan_labelLoopMode[0] + split + checkBox_loopMode.Checked + Return;
+            config_str = config_str + a_lan_labelUsbNoStop[0] + split + checkBox_usbNoStop.Checked + Return;
+            // Each alarm line is checked, temperature text, delay hours index, delay minutes index
+            // and alarm type index. The loader reads them as split[1..5].
+            config_str = config_str + a_lan_label_tempAlarmH2[0] + split + checkBox_H2.Checked + split + comboBox_H2Temp.Text + split + comboBox_H2DelayHrs.SelectedIndex +
+                                    split + comboBox_H2DelayMins.SelectedIndex + split + comboBox_H2AlarmType.SelectedIndex + Return;
+            config_str = config_str + a_lan_label_tempAlarmH1[0] + split + checkBox_H1.Checked + split + comboBox_H1Temp.Text + split + comboBox_H1DelayHrs.SelectedIndex +
+                                                split + comboBox_H1DelayMins.SelectedIndex + split + comboBox_H1AlarmType.SelectedIndex + Return;
+            config_str = config_str + a_lan_label_tempAlarmL1[0] + split + checkBox_L1.Checked + split + comboBox_L1Temp.Text + split + comboBox_L1DelayHrs.SelectedIndex +
+                                                split + comboBox_L1DelayMins.SelectedIndex + split + comboBox_L1AlarmType.SelectedIndex + Return;
+            config_str = config_str + a_lan_label_tempAlarmL2[0] + split + checkBox_L2.Checked + split + comboBox_L2Temp.Text + split + comboBox_L2DelayHrs.SelectedIndex +
+                                                                split + comboBox_L2DelayMins.SelectedIndex + split + comboBox_L2AlarmType.SelectedIndex + Return;
+
+            config_str = config_str + a_lan_label_humAlarmAbove[0] + split + checkBox_humH.Checked + split + comboBox_humHRh.Text + Return;
+            config_str = config_str + a_lan_label_humAlarmBelow[0] + split + checkBox_humL.Checked + split + comboBox_humLRh.Text + Return;
+            config_str = config_str + "PRESETS END" + Return;
+            str = config_str;
+
+            return 0;
+        }
+        /// <summary>
+        /// Reads a preset file written by get_softConfigMsg and pushes each value back into the
+        /// form. Each line is matched on its first comma field against the same a_lan_label_*[0]
+        /// keys, so line order does not matter and unknown lines are skipped. A missing file is not
+        /// an error: nothing is loaded and the success notice is still shown.
+        /// </summary>
+        public int save_softConfigMsg(string path) {
+            try {
+                if (File.Exists(path)) {
+                    string[] lines = File.ReadAllLines(path);
+                    // The first line must be the start marker, or the file is reported as a failed
+                    // preset. An empty file makes lines[0] throw, and the catch below reports the
+                    // same error.
+                    if (lines[0] == "PRESETS START") {
+                        for (int i = 0; i < lines.Count(); i++) {
+                            string[] split = lines[i].Split(',');
+                            if(split[0] == a_lan_label_c[0]) {
+                                // Booleans are written with bool.ToString(), so only the exact
+                                // "True" counts as true. Anything else selects Fahrenheit here, or
+                                // unchecks the box in the branches below.
+                                if(split[1] == "True") {
+                                    radioButton_c.Checked = true;
+                                } else {
+                                    radioButton_f.Checked = true;
+                                }
+                            } else if (split[0] == a_lan_label_deviceName[0]) {
+                                // The name and trip text take everything after the first comma, so
+                                // commas inside them survive. The password fields below use only
+                                // split[1], so their text is cut at the first comma.
+                                textBox_deviceName.Text = lines[i].Substring(split[0].Length + 1);
+                            } else if (split[0] == a_lan_label_tripInfo[0]) {
+                                textBox_tripMsg.Text = lines[i].Substring(split[0].Length + 1);
+                            } else if (split[0] == a_lan_label_logInterval[0]) {
+                                // Combo indices are set directly. A value out of range for the
+                                // current item list throws, the rest of the file is left unread,
+                                // and the fields already set keep their new values.
+                                comboBox_logInterval.SelectedIndex = Convert.ToInt32(split[1]);
+                            } else if (split[0] == a_lan_label_startDelay[0]) {
+                                comboBox_startDelay.SelectedIndex = Convert.ToInt32(split[1]);
+                            } else if (split[0] == a_lan_label_startByButton[0]) {
+                                if (split[1] == "True") {
+                                    radioButton_startByButton.Checked = true;
+                                } else {
+                                    radioButton_startByButton.Checked = false;
+                                }
+                            } else if (split[0] == a_lan_label_startByTime[0]) {
+                                if (split[1] == "True") {
+                                    radioButton_startByTime.Checked = true;
+                                } else {
+                                    radioButton_startByTime.Checked = false;
+                                }
+                                // A non-numeric or missing tick field throws, and the catch
+                                // reports it as a preset load failure.
+                                long tick = Convert.ToInt64(split[2]);
+                                DateTime date = new DateTime(tick);
+                                dateTimePicker_startTime.Value = date;
+                            } else if (split[0] == a_lan_label_startByTemp[0]) {
+                                if (split[1] == "True") {
+                                    radioButton_startByTemp.Checked = true;
+                                } else {
+                                    radioButton_startByTemp.Checked = false;
+                                }
+                                comboBox_tempStartType.SelectedIndex = Convert.ToInt32(split[2]);
+                                comboBox_tempStartTemp.Text = split[3];
+                                if (split[4] == "True") {
+                                    checkBox_tempStartTimeOut.Checked = true;
+                                } else {
+                                    checkBox_tempStartTimeOut.Checked = false;
+                                }
+                                comboBox_tempStartTimeOut.SelectedIndex = Convert.ToInt32(split[5]);
+                            } else if (split[0] == a_lan_label_stopAfter[0]) {
+                                comboBox_cycleDays.SelectedIndex = Convert.ToInt32(split[1]);
+                                comboBox_cycleHrs.SelectedIndex = Convert.ToInt32(split[2]);
+                                comboBox_cycleMins.SelectedIndex = Convert.ToInt32(split[3]);
+                            } else if (split[0] == a_lan_label_deviceType0[0]) {
+                                comboBox_deviceType0.SelectedIndex = Convert.ToInt32(split[1]);
+                            } else if (split[0] == a_lan_label_manualStop[0]) {
+                                if (split[1] == "True") {
+                                    checkBox_manualStop.Checked = true;
+                                } else {
+                                    checkBox_manualStop.Checked = false;
+                                }
+                            } else if (split[0] == a_lan_label_ledFre[0]) {
+                                comboBox_ledFre.Text = split[1];
+                            } else if (split[0] == a_lan_label_advWhenConfigorNull[0]) {
+                                if (split[1] == "True") {
+                                    checkBox_nullOrConfigAdv.Checked = true;
+                                } else {
+                                    checkBox_nullOrConfigAdv.Checked = false;
+                                }
+                            } else if (split[0] == a_lan_label_manualRestart[0]) {
+                                if (split[1] == "True") {
+                                    checkBox_restart.Checked = true;
+                                } else {
+                                    checkBox_restart.Checked = false;
+                                }
+                            } else if (split[0] == a_lan_label_bleDisable[0]) {
+                                if (split[1] == "True") {
+                                    checkBox_bleCheck.Checked = true;
+                                } else {
+                                    checkBox_bleCheck.Checked = false;
+                                }
+                            } else if (split[0] == a_lan_label_lightDisable[0]) {
+                                if (split[1] == "True") {
+                                    checkBox_light_disable.Checked = true;
+                                } else {
+                                    checkBox_light_disable.Checked = false;
+                                }
+                            } else if (split[0] == a_lan_label_bleTimeout[0]) {
+                                comboBox_bleTimeout.SelectedIndex = Convert.ToInt32(split[1]);
+                            } else if (split[0] == a_lan_label_disableAlwaysOn[0]) {
+                                if (split[1] == "True") {
+                                    checkBox_displayOn.Checked = true;
+                                } else {
+                                    checkBox_displayOn.Checked = false;
+                                }
+                            }   else if (split[0] == a_lan_label_timeFormat[0]) {
+                                comboBox_timeFormat.SelectedIndex = Convert.ToInt32(split[1]);
+                            } else if (split[0] == a_lan_label_timeZone1[0]) {
+                                comboBox_timeZone.SelectedIndex = Convert.ToInt32(split[1]);
+                            } else if (split[0] == a_lan_label_pdfLan[0]) {
+                                comboBox_pdfLan.SelectedIndex = Convert.ToInt32(split[1]);
+                            } else if (split[0] == a_lan_label_pdfType[0]) {
+                                comboBox_pdfType.SelectedIndex = Convert.ToInt32(split[1]);
+                            } else if (split[0] == a_lan_label_pdfPassword[0]) {
+                                textBox_pdfPassword.Text = split[1];
+                            } else if (split[0] == a_lan_label_devicePassword[0]) {
+                                textBox_devicePassword.Text = split[1];
+                            } else if (split[0] == a_lan_label_csv[0]) {
+                                comboBox_csvType.SelectedIndex = Convert.ToInt32(split[1]);
+                            } else if (split[0] == a_lan_labelLoopMode[0]) {
+                                if (split[1] == "True") {
+                                    checkBox_loopMode.Checked = true;
+                                } else {
+                                    checkBox_loopMode.Checked = false;
+                                }
+                            } else if (split[0] == a_lan_labelUsbNoStop[0]) {
+                                if (split[1] == "True") {
+                                    checkBox_usbNoStop.Checked = true;
+                                } else {
+                                    checkBox_usbNoStop.Checked = false;
+                                }
+                            } else if (split[0] == a_lan_label_tempAlarmH2[0]) {
+                                if (split[1] == "True") {
+                                    checkBox_H2.Checked = true;
+                                } else {
+                                    checkBox_H2.Checked = false;
+                                }
+                                comboBox_H2Temp.Text = split[2];
+                                comboBox_H2DelayHrs.SelectedIndex = Convert.ToInt32(split[3]);
+                                comboBox_H2DelayMins.SelectedIndex = Convert.ToInt32(split[4]);
+                                comboBox_H2AlarmType.SelectedIndex = Convert.ToInt32(split[5]);
+                            } else if (split[0] == a_lan_label_tempAlarmH1[0]) {
+                                if (split[1] == "True") {
+                                    checkBox_H1.Checked = true;
+                                } else {
+                                    checkBox_H1.Checked = false;
+                                }
+                                comboBox_H1Temp.Text = split[2];
+                                comboBox_H1DelayHrs.SelectedIndex = Convert.ToInt32(split[3]);
+                                comboBox_H1DelayMins.SelectedIndex = Convert.ToInt32(split[4]);
+                                comboBox_H1AlarmType.SelectedIndex = Convert.ToInt32(split[5]);
+                            } else if (split[0] == a_lan_label_tempAlarmL1[0]) {
+                                if (split[1] == "True") {
+                                    checkBox_L1.Checked = true;
+                                } else {
+                                    checkBox_L1.Checked = false;
+                                }
+                                comboBox_L1Temp.Text = split[2];
+                                comboBox_L1DelayHrs.SelectedIndex = Convert.ToInt32(split[3]);
+                                comboBox_L1DelayMins.SelectedIndex = Convert.ToInt32(split[4]);
+                                comboBox_L1AlarmType.SelectedIndex = Convert.ToInt32(split[5]);
+                            } else if (split[0] == a_lan_label_tempAlarmL2[0]) {
+                                if (split[1] == "True") {
+                                    checkBox_L2.Checked = true;
+                                } else {
+                                    checkBox_L2.Checked = false;
+                                }
+                                comboBox_L2Temp.Text = split[2];
+                                comboBox_L2DelayHrs.SelectedIndex = Convert.ToInt32(split[3]);
+                                comboBox_L2DelayMins.SelectedIndex = Convert.ToInt32(split[4]);
+                                comboBox_L2AlarmType.SelectedIndex = Convert.ToInt32(split[5]);
+                            } else if (split[0] == a_lan_label_humAlarmAbove[0]) {
+                                if (split[1] == "True") {
+                                    checkBox_humH.Checked = true;
+                                } else {
+                                    checkBox_humH.Checked = false;
+                                }
+                                comboBox_humHRh.Text = split[2];
+                            } else if (split[0] == a_lan_label_humAlarmBelow[0]) {
+                                if (split[1] == "True") {
+                                    checkBox_humL.Checked = true;
+                                } else {
+                                    checkBox_humL.Checked = false;
+                                }
+                                comboBox_humLRh.Text = split[2];
+                            }
+                        }
+                    } else {
+                        error_fuc(e_error_presetGetFail);
+                        return e_error_presetGetFail;
+                    }
+                }
+
+            } catch (Exception ex) {
+                MessageBox.Show(ex.Message);
+                error_fuc(e_error_presetGetFail);
+                return e_error_presetGetFail;
+            }
+            notice_device_set(Color.Green, a_lan_notice_presetLoadSuccess[lan_index]);
+            return 0;
+        }
+    }
+}
