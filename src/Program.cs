@@ -16,8 +16,8 @@ namespace datalogger
         static void Main()
         {
             // Version.Major 6 or higher means Vista or later, where SetProcessDPIAware exists in
-            // user32; calling it on older Windows would fail to find the entry point.
-            if (System.Environment.OSVersion.Version.Major >= 6)//判断操作系统是否是Windows Vista以上的版本  
+            // user32; calling it on older Windows, or off Windows (where Major is the kernel's), would fail.
+            if (System.Environment.OSVersion.Platform == PlatformID.Win32NT && System.Environment.OSVersion.Version.Major >= 6)//判断操作系统是否是Windows Vista以上的版本  
             {
                 SetProcessDPIAware();//是，则执行  
             }

@@ -1,6 +1,5 @@
 namespace datalogger
 {
-    using PT_USB_HID;
     using System;
     using System.Drawing;
     using System.IO.Ports;

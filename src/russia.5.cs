@@ -246,7 +246,7 @@ namespace datalogger
                 string text = "";
                 // When deviec_secret_checked is 2, the password read back from the device is
                 // reused instead of the newly typed one.
-                if (this.deviec_secret_checked == 2)
+                if (deviec_secret_checked == 2)
                 {
                     text = this.textBox_getDevicePassword.Text;
                 }
@@ -321,7 +321,7 @@ namespace datalogger
                 usb_classNew.s_hid_config.adv_updateIntervalSecs = 60;
                 // The ON entry means the advertising timeout is kept forever, stored as 65535.
                 // Otherwise the timeout is held in 60-second steps.
-                if (this.comboBox_bleTimeout.Text == this.a_lan_ON[(int)this.lan_index])
+                if (this.comboBox_bleTimeout.Text == this.a_lan_ON[(int)lan_index])
                 {
                     usb_classNew.s_hid_config.adv_onMulti = 65535;
                 }
@@ -544,7 +544,7 @@ namespace datalogger
                         fileStream.Read(s_cusMsg.logo_byte, 0, s_cusMsg.logo_byte.Length);
                         // The whole file has already been read, so the image is decoded from a
                         // stream positioned at its end.
-                        Image image = Image.FromStream(fileStream, true);
+                        System.Drawing.Image image = System.Drawing.Image.FromStream(fileStream, true);
                         s_cusMsg.logo_len = (uint)s_cusMsg.logo_byte.Length;
                         s_cusMsg.logo_width = (uint)image.Width;
                         s_cusMsg.logo_height = (uint)image.Height;

@@ -660,13 +660,13 @@ namespace datalogger
                 PdfContentByte cb = docWrit.DirectContent;
 
                 Rectangle re1 = new Rectangle(84f, 309f, 504f, 326);     //背景色区域
-                re1.BackgroundColor = new iTextSharp.text.Color(235, 235, 235);
+                re1.BackgroundColor = new iTextSharp.text.BaseColor(235, 235, 235);
 
                 Rectangle re2 = new Rectangle(84f, 371f, 504f, 389);     //背景色区域
-                re2.BackgroundColor = new iTextSharp.text.Color(235, 235, 235);
+                re2.BackgroundColor = new iTextSharp.text.BaseColor(235, 235, 235);
 
                  Rectangle re3 = new Rectangle(84f, 599f, 504f, 616);     //背景色区域
-                re3.BackgroundColor = new iTextSharp.text.Color(235, 235, 235);
+                re3.BackgroundColor = new iTextSharp.text.BaseColor(235, 235, 235);
 
 
 
@@ -682,7 +682,7 @@ namespace datalogger
 
                 cb.BeginText();
                 cb.SetFontAndSize(title2, 18);
-                cb.SetColorFill(iTextSharp.text.Color.BLACK);
+                cb.SetColorFill(iTextSharp.text.BaseColor.Black);
                 // Text positions are absolute. Moving a line means editing its X/Y pair, and
                 // nothing else shifts with it.
                 cb.SetTextMatrix(85, 805);//随便标准一个  ＸＹ坐标；
@@ -697,7 +697,7 @@ namespace datalogger
 
 
                 cb.SetFontAndSize(title, 14);
-                cb.SetColorFill(iTextSharp.text.Color.BLACK);
+                cb.SetColorFill(iTextSharp.text.BaseColor.Black);
                 cb.SetTextMatrix(396, 805);//随便标准一个  ＸＹ坐标；
                 if (checkBox_setWebsite.Checked && 0 != textBox_setWebsite.TextLength)
                 {
@@ -709,12 +709,12 @@ namespace datalogger
                 }
 
                 cb.SetFontAndSize(title, 22);
-                cb.SetColorFill(new iTextSharp.text.Color(60, 153, 48));
+                cb.SetColorFill(new iTextSharp.text.BaseColor(60, 153, 48));
                 cb.SetTextMatrix(91, 771);//随便标准一个  ＸＹ坐标；
                 cb.ShowText("Manufacturer’s Validation Certificate");
 
                 cb.SetFontAndSize(title, 13);
-                cb.SetColorFill(new iTextSharp.text.Color(0, 2, 6));
+                cb.SetColorFill(new iTextSharp.text.BaseColor(0, 2, 6));
                 cb.SetTextMatrix(85, 751);//随便标准一个  ＸＹ坐标；
                 cb.ShowText("Certificate No.");
                 cb.SetTextMatrix(85, 735);//随便标准一个  ＸＹ坐标；
@@ -749,13 +749,13 @@ namespace datalogger
                 cb.ShowText("tested,validated and met performance accuracy specifications.");
 
                 cb.SetFontAndSize(title2, 19);
-                cb.SetColorFill(iTextSharp.text.Color.BLACK);
+                cb.SetColorFill(iTextSharp.text.BaseColor.Black);
                 cb.SetTextMatrix(85, 601);//随便标准一个  ＸＹ坐标；
                 cb.ShowText("REFERENCE INSTRUMENTS:");
 
 
                 cb.SetFontAndSize(title, 12);
-                cb.SetColorFill(new iTextSharp.text.Color(0, 2, 6));
+                cb.SetColorFill(new iTextSharp.text.BaseColor(0, 2, 6));
                 cb.SetTextMatrix(85, 493);//随便标准一个  ＸＹ坐标；
                 cb.ShowText("We certifies that the instrumentation listed above has been manufactured and tested for");
                 cb.SetTextMatrix(85, 477);//随便标准一个  ＸＹ坐标；
@@ -771,13 +771,13 @@ namespace datalogger
 
 
                 cb.SetFontAndSize(title2, 19);
-                cb.SetColorFill(iTextSharp.text.Color.BLACK);
+                cb.SetColorFill(iTextSharp.text.BaseColor.Black);
                 cb.SetTextMatrix(85, 374);//随便标准一个  ＸＹ坐标；
                 cb.ShowText("Environment Conditions");
                 cb.SetTextMatrix(85, 311);//随便标准一个  ＸＹ坐标；
                 cb.ShowText("Validation Information ");
                 cb.SetFontAndSize(title, 15);
-                cb.SetColorFill(new iTextSharp.text.Color(0, 2, 6));
+                cb.SetColorFill(new iTextSharp.text.BaseColor(0, 2, 6));
                 cb.SetTextMatrix(85, 351);
                 cb.ShowText("Environment temperature:" + coc_temp + "°C");
                 cb.SetTextMatrix(85, 334);
@@ -875,7 +875,7 @@ namespace datalogger
 
 
                 cb.SetFontAndSize(title, 12);
-                cb.SetColorFill(iTextSharp.text.Color.BLACK);
+                cb.SetColorFill(iTextSharp.text.BaseColor.Black);
                 cb.SetTextMatrix(128, 578);//随便标准一个  ＸＹ坐标；
                 cb.ShowText("Device");
                 cb.SetTextMatrix(238, 578);//随便标准一个  ＸＹ坐标；
@@ -886,7 +886,7 @@ namespace datalogger
                 cb.SetTextMatrix(445, 578);//随便标准一个  ＸＹ坐标；
                 cb.ShowText("SN");
                 cb.SetFontAndSize(title, 11);
-                cb.SetColorFill(new iTextSharp.text.Color(0, 2, 6));
+                cb.SetColorFill(new iTextSharp.text.BaseColor(0, 2, 6));
 
                 cb.SetTextMatrix(88, 558);//随便标准一个  ＸＹ坐标；
                 cb.ShowText("Thermostatic waterbath");
@@ -933,7 +933,7 @@ namespace datalogger
                 cb.BeginText();
 
                 cb.SetFontAndSize(title2, 19);
-                cb.SetColorFill(iTextSharp.text.Color.BLACK);
+                cb.SetColorFill(iTextSharp.text.BaseColor.Black);
                 cb.SetTextMatrix(110, 278);//随便标准一个  ＸＹ坐标；
                 cb.ShowText("Validation Points");
                 cb.SetTextMatrix(283, 278);//随便标准一个  ＸＹ坐标；
@@ -944,7 +944,7 @@ namespace datalogger
 
 
 
-                cb.SetColorFill(new iTextSharp.text.Color(0, 2, 6));
+                cb.SetColorFill(new iTextSharp.text.BaseColor(0, 2, 6));
                 cb.SetFontAndSize(title, 17);
                 // The second SetFontAndSize replaces the first, so the rows are printed at size
                 // 19.

@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using Sample;
 using NPOI.SS.UserModel;
 using NPOI.HSSF.UserModel;
 using System.IO;

@@ -6,9 +6,6 @@ using System.Security.AccessControl;
 using System.Threading;
 using System.Windows.Forms;
 using Microsoft.Win32;
-using Excel;
-using Model;
-using PDF;
 
 namespace datalogger
 {
