@@ -5,7 +5,7 @@ namespace datalogger
 {
     /// <summary>
     /// The auto-config confirmation: shows russia.msgbox_noticeStrH with a "no remind" box captioned
-    /// russia.msgbox_noticeStrL; YES sets russia.msgbox_ret, the box sets russia.b_AutoConfigNoRemind.
+    /// russia.msgbox_noticeStrL; YES sets russia.msgbox_ret and, with the box ticked, russia.b_AutoConfigNoRemind.
     /// The caller sets the texts after creating the dialog, so they are read in Load.
     /// </summary>
     public partial class msgbox : Form
@@ -95,7 +95,6 @@ namespace datalogger
 
         private void button_no_Click(object sender, EventArgs e)
         {
-            russia.b_AutoConfigNoRemind = checkBox_noRemind.Checked;
             Close();
         }
     }
