@@ -1,0 +1,59 @@
+using System;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace datalogger.Tests
+{
+    /// <summary>Reaches a window's private controls and handlers, as its designer code does.</summary>
+    static class Forms
+    {
+        const BindingFlags All = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
+
+        public static T Get<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, All).GetValue(form);
+        }
+
+        public static void Set(object form, string name, object value)
+        {
+            form.GetType().GetField(name, All).SetValue(form, value);
+        }
+
+        public static object Call(object form, string name, params object[] args)
+        {
+            try
+            {
+                return form.GetType().GetMethod(name, All).Invoke(form, args);
+            }
+            catch (TargetInvocationException e)
+            {
+                throw e.InnerException;
+            }
+        }
+
+        /// <summary>Runs a control's handler the way its event would.</summary>
+        public static void Fire(object form, string handler)
+        {
+            Call(form, handler, null, EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// Creates the window the way Program.Main does, unticks the expiry check and runs Load by showing it.
+        /// Files it reads and writes (jdoe.png, zhang.png, record.csv) are beside the test assembly.
+        /// </summary>
+        public static T Open<T>() where T : Form, new()
+        {
+            Directory.SetCurrentDirectory(Path.GetDirectoryName(typeof(Forms).Assembly.Location));
+            Application.CurrentCulture = new System.Globalization.CultureInfo("en-US", true);
+            var form = new T();
+            Get<CheckBox>(form, "checkBox_timecontrol").Checked = false;
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+    }
+}
