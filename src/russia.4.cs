@@ -379,7 +379,7 @@ namespace datalogger
                     timeout_toItems(vtemp);
                 }
 
-                if (usb_classNew.s_hid_config.lcd_onMulti == 255)
+                if (usb_classNew.s_back_hid_config.lcd_onMulti == 255)
                 {
                     checkBox_displayOn.Checked = true;
                 }
@@ -721,9 +721,9 @@ namespace datalogger
                 if (usb_classNew.s_back_hid_config.alarm5.alarm_type != 78)
                 {
                     // Humidity alarms have no negative encoding. The raw value is divided by the
-                    // scale constant and formatted with one decimal.
+                    // scale constant as a float, so the tenth is kept, and formatted with one decimal.
                     comboBox_humHRh.Text =
-                        (usb_classNew.s_back_hid_config.alarm5.alarm_temp / e_error_cocNoCalibratorPicture).ToString("0.0");
+                        (usb_classNew.s_back_hid_config.alarm5.alarm_temp / (float)e_error_cocNoCalibratorPicture).ToString("0.0");
                 }
 
                 switch (usb_classNew.s_back_hid_config.alarm6.alarm_type)
@@ -742,7 +742,7 @@ namespace datalogger
                 if (usb_classNew.s_back_hid_config.alarm6.alarm_type != 78)
                 {
                     comboBox_humLRh.Text =
-                        (usb_classNew.s_back_hid_config.alarm6.alarm_temp / e_error_cocNoCalibratorPicture).ToString("0.0");
+                        (usb_classNew.s_back_hid_config.alarm6.alarm_temp / (float)e_error_cocNoCalibratorPicture).ToString("0.0");
                 }
             }
             catch (Exception vv)

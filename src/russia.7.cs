@@ -66,12 +66,12 @@ namespace datalogger {
                 if (checkBox_setLogo.Checked == true && textBox_setLogo.TextLength != 0) {
                     string strPath = textBox_setLogo.Text;
                     if (File.Exists(strPath)) {//文件存在
-                        // The file is opened only to read its length. The length is still readable
-                        // after Close, so the check below works on the closed stream.
+                        // The file is opened only to read its length, which is read before Close.
                         FileStream fs = new FileStream(strPath, FileMode.Open);
+                        long fsLength = fs.Length;
                         fs.Close();
                         // Logos larger than 65535 bytes are rejected.
-                        if (fs.Length > 65535) {
+                        if (fsLength > 65535) {
                             textBox_setLogo.BackColor = Color.Red;
                         }
                     } else {
