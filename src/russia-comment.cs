@@ -55,7 +55,7 @@ namespace datalogger
             comboBox_startDelay.Text = "0";
 
 
-            dateTimePicker_startTime.Text = DateTime.Now.ToLongTimeString();
+            dateTimePicker_startTime.Value = DateTime.Now;
 
             comboBox_tempStartType.SelectedIndex = 0;
 
