@@ -12,7 +12,6 @@ using NPOI.HSSF.UserModel;
 
 
 using Excel = NPOI.SS.UserModel;
-using usb;
 using System.Drawing.Imaging;
 using System.Drawing;
 using System.Drawing.Printing;

@@ -13,7 +13,7 @@ namespace datalogger
         /// 应用程序的主入口点。
         /// </summary>
         [STAThread]
-        static void Main()
+        static void Main(string[] args)
         {
             // Version.Major 6 or higher means Vista or later, where SetProcessDPIAware exists in
             // user32; calling it on older Windows, or off Windows (where Major is the kernel's), would fail.
@@ -27,7 +27,10 @@ namespace datalogger
             // regional settings.
             System.Globalization.CultureInfo m = new System.Globalization.CultureInfo( "en-US",true);
             Application.CurrentCulture = m;
-            Application.Run(new russia());
+            if (args.Length > 0 && args[0] == "main_form")
+                Application.Run(new main_form());
+            else
+                Application.Run(new russia());
         }
     }
 }

@@ -37,6 +37,11 @@ namespace datalogger
         public static bool msgbox_int_back = false;
         public static bool auto_config_flag = false;
         public static bool msgbox_auto_config_select = false;
+        public static string msgbox_str = "";
+        public static string msgbox_str_select = "";
+        public static string msgbox_Error_str = "";
+        public static string msgbox_Error_title_str = "";
+        public static string msgbox_Error_button_str = "";
 
         public struct S_ALL
         {
@@ -45,6 +50,7 @@ namespace datalogger
             public string str;
             public ushort company_len;
         };
+        public S_ALL s_all;
     }
 
 }

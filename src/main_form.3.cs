@@ -1,7 +1,6 @@
 using System.Speech.Synthesis;
 using System.Windows.Forms;
 using iTextSharp.text;
-using iTextSharp.text.api;
 using iTextSharp.text.pdf;
 using System.Drawing.Imaging;
 
@@ -91,6 +90,19 @@ namespace datalogger
                     source[i + 50 + 50 + 50] = recvbuf[i + 13];
                 }
             }
+            return 1;
+        }
+
+        /// <summary>
+        /// Reads the configuration back: 0 when the read fails, 2 when the logger holds none
+        /// (head neither 'C' nor 'F'), 1 otherwise.
+        /// </summary>
+        public int get_device_config()
+        {
+            if (get_config() == 0)
+                return 0;
+            if (usb_class.s_back_hid_config.head != 'C' && usb_class.s_back_hid_config.head != 'F')
+                return 2;
             return 1;
         }
     }

@@ -1,4 +1,3 @@
-using OfficeDataParse;
 using NPOI.HSSF;
 using System;
 using System.Runtime.ExceptionServices;
@@ -102,30 +101,30 @@ namespace datalogger
 			// The grey bands sit under the section headings drawn later at y 311, 374 and 601.
 			// They are painted first so the text lands on top.
 			iTextSharp.text.Rectangle validationBand = new iTextSharp.text.Rectangle(84f, 309f, 504f, 326f);
-			validationBand.BackgroundColor = new iTextSharp.text.Color(235, 235, 235);
+			validationBand.BackgroundColor = new iTextSharp.text.BaseColor(235, 235, 235);
 			iTextSharp.text.Rectangle environmentBand = new iTextSharp.text.Rectangle(84f, 371f, 504f, 389f);
-			environmentBand.BackgroundColor = new iTextSharp.text.Color(235, 235, 235);
+			environmentBand.BackgroundColor = new iTextSharp.text.BaseColor(235, 235, 235);
 			iTextSharp.text.Rectangle referenceBand = new iTextSharp.text.Rectangle(84f, 599f, 504f, 616f);
-			referenceBand.BackgroundColor = new iTextSharp.text.Color(235, 235, 235);
+			referenceBand.BackgroundColor = new iTextSharp.text.BaseColor(235, 235, 235);
 			directContent.Rectangle(validationBand);
 			directContent.Rectangle(environmentBand);
 			directContent.Rectangle(referenceBand);
 			directContent.Stroke();
 			directContent.BeginText();
 			directContent.SetFontAndSize(headingFont, 18f);
-			directContent.SetColorFill(iTextSharp.text.Color.BLACK);
+			directContent.SetColorFill(iTextSharp.text.BaseColor.Black);
 			directContent.SetTextMatrix(85f, 805f);
 			directContent.ShowText("Galrano");
 			directContent.SetFontAndSize(textFont, 14f);
-			directContent.SetColorFill(iTextSharp.text.Color.BLACK);
+			directContent.SetColorFill(iTextSharp.text.BaseColor.Black);
 			directContent.SetTextMatrix(396f, 805f);
 			directContent.ShowText("www.galrano.example");
 			directContent.SetFontAndSize(textFont, 22f);
-			directContent.SetColorFill(new iTextSharp.text.Color(60, 153, 48));
+			directContent.SetColorFill(new iTextSharp.text.BaseColor(60, 153, 48));
 			directContent.SetTextMatrix(91f, 771f);
 			directContent.ShowText("Manufacturer’s Validation Certificate");
 			directContent.SetFontAndSize(textFont, 13f);
-			directContent.SetColorFill(new iTextSharp.text.Color(0, 2, 6));
+			directContent.SetColorFill(new iTextSharp.text.BaseColor(0, 2, 6));
 			directContent.SetTextMatrix(85f, 751f);
 			directContent.ShowText("Certificate No.");
 			directContent.SetTextMatrix(85f, 735f);
@@ -156,11 +155,11 @@ namespace datalogger
 			directContent.SetTextMatrix(85f, 626f);
 			directContent.ShowText("tested,validated and met performance accuracy specifications.");
 			directContent.SetFontAndSize(headingFont, 19f);
-			directContent.SetColorFill(iTextSharp.text.Color.BLACK);
+			directContent.SetColorFill(iTextSharp.text.BaseColor.Black);
 			directContent.SetTextMatrix(85f, 601f);
 			directContent.ShowText("REFERENCE INSTRUMENTS:");
 			directContent.SetFontAndSize(textFont, 12f);
-			directContent.SetColorFill(new iTextSharp.text.Color(0, 2, 6));
+			directContent.SetColorFill(new iTextSharp.text.BaseColor(0, 2, 6));
 			directContent.SetTextMatrix(85f, 493f);
 			directContent.ShowText("We certifies that the instrumentation listed above has been manufactured and tested for");
 			directContent.SetTextMatrix(85f, 477f);
@@ -174,13 +173,13 @@ namespace datalogger
 			directContent.SetTextMatrix(85f, 413f);
 			directContent.ShowText("according to Multi-Recognition Agreement.");
 			directContent.SetFontAndSize(headingFont, 19f);
-			directContent.SetColorFill(iTextSharp.text.Color.BLACK);
+			directContent.SetColorFill(iTextSharp.text.BaseColor.Black);
 			directContent.SetTextMatrix(85f, 374f);
 			directContent.ShowText("Environment Conditions");
 			directContent.SetTextMatrix(85f, 311f);
 			directContent.ShowText("Validation Information ");
 			directContent.SetFontAndSize(textFont, 15f);
-			directContent.SetColorFill(new iTextSharp.text.Color(0, 2, 6));
+			directContent.SetColorFill(new iTextSharp.text.BaseColor(0, 2, 6));
 			directContent.SetTextMatrix(85f, 351f);
 			directContent.ShowText("Environment temperature:" + this.temp + "°C");
 			directContent.SetTextMatrix(85f, 334f);
@@ -246,7 +245,7 @@ namespace datalogger
 			directContent.Stroke();
 			directContent.BeginText();
 			directContent.SetFontAndSize(textFont, 12f);
-			directContent.SetColorFill(iTextSharp.text.Color.BLACK);
+			directContent.SetColorFill(iTextSharp.text.BaseColor.Black);
 			directContent.SetTextMatrix(128f, 578f);
 			directContent.ShowText("Device");
 			directContent.SetTextMatrix(238f, 578f);
@@ -256,7 +255,7 @@ namespace datalogger
 			directContent.SetTextMatrix(445f, 578f);
 			directContent.ShowText("SN");
 			directContent.SetFontAndSize(textFont, 11f);
-			directContent.SetColorFill(new iTextSharp.text.Color(0, 2, 6));
+			directContent.SetColorFill(new iTextSharp.text.BaseColor(0, 2, 6));
 			directContent.SetTextMatrix(88f, 558f);
 			directContent.ShowText("Thermostatic waterbath");
 			directContent.SetTextMatrix(232f, 558f);
@@ -288,7 +287,7 @@ namespace datalogger
 			directContent.Stroke();
 			directContent.BeginText();
 			directContent.SetFontAndSize(headingFont, 19f);
-			directContent.SetColorFill(iTextSharp.text.Color.BLACK);
+			directContent.SetColorFill(iTextSharp.text.BaseColor.Black);
 			directContent.SetTextMatrix(110f, 278f);
 			directContent.ShowText("Validation Points");
 			directContent.SetTextMatrix(283f, 278f);
@@ -296,7 +295,7 @@ namespace datalogger
 			directContent.SetTextMatrix(402f, 278f);
 			directContent.ShowText("Pass/Fail");
 			directContent.SetFontAndSize(textFont, 17f);
-			directContent.SetColorFill(new iTextSharp.text.Color(0, 2, 6));
+			directContent.SetColorFill(new iTextSharp.text.BaseColor(0, 2, 6));
 			directContent.SetFontAndSize(textFont, 19f);
 			directContent.SetTextMatrix(153f, 249f);
 			directContent.ShowText("+50°C");

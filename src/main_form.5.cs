@@ -15,58 +15,13 @@ namespace datalogger
         public const int HW_high_hum_config_line = 1100;
         //温湿度设备串口头两个字母
         public const string HW_Temp_Hum_Serial_Head = "HS";
-
-        /// <summary>
-        /// Days, counted from the factory date in hardware_check.
-        /// </summary>
-        public uint HW_validity_period;
-
-        public string version_str = " ";
-
-
-        //显示串口的设备连接消息
-        public string[] waring_device_connect_str = { "数据记录仪初始化,请不要移开数据记录仪;", "datalogger is being initialized,Please don't move away;" };
+        //温度设备串口头两个字母
+        public const string HW_Temp_Serial_Head = "SS";
 
         /// <summary>
         /// Remaining service days; 0 blocks writing in hardware_check.
         /// </summary>
         public uint HW_can_used_time_len = 0;
-        public string[] HW_suggest_use_time_len_single_can_use_str = { "此单次性设备尚可使用", "This is a single use device" };
-        public string[] HW_suggest_use_time_len_single_can_not_use_str = { "此单次性设备已经", "This is a single use device has been used for" };
-        public string[] HW_single_str = { "次", "time" };
-        public string[] HW_single_can_usb_days = { "天", "days" };
-
-        // 设备类型字符
-        public static string HW_device_type_str = "温度(单次性使用,外置探头,VS50)";
-        public static string HW_device_type_en_str = "Temp(Single-use External,VS50)";
-
-        //设备电池类型字符
-        public static string HW_device_bat_type = "ER14250H";
-        public static bool HW_device_hum_enable = false;
-        public static bool HW_device_fac_date_enable = false;
-        //设备自检成功与否
-        public static int HW_device_check_ok = 0;
-
-        public static string HW_device_type = "  ";
-        public static string HW_device_type_sub = "VS50";
-        public static int HW_single_use = 0;//单次还是多次
-        /// <summary>
-        /// These defaults match the VS100 range until a device reports its rtd_type.
-        /// </summary>
-        public static int HW_max_temp_level_C = 80;
-        public static int HW_min_temp_level_C = -100;
-        public static int HW_max_temp_level_F = 176;
-        public static int HW_min_temp_level_F = -148;
-        //设备超温报警线
-        public static int HW_high_temp_config_line = 480;
-        public static int HW_low_temp_config_line = -100;
-        public static byte HW_version = 0;
-        /// <summary>
-        /// Indexes every two-element text array, so it must be 0 or 1.
-        /// </summary>
-        public static int worldwide_index = 1;//0 中文;1 english
-
-        usb usb_class = new usb();
 
         private bool flash_error_status = false;
         private bool crystal_error_status = false;
@@ -77,7 +32,6 @@ namespace datalogger
         private ushort battery_vol = 0;
         public bool battery_low = false;
         public string temp_vol_tmp = "";
-        public string temp;
         public short temp_adjust_last = 0;
         public short hum_adjust_last = 0;
 

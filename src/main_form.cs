@@ -7,7 +7,6 @@ using System.IO;
 using System.Media;
 using System.Runtime.InteropServices;
 using System.Security.Cryptography;
-using CE;
 namespace datalogger
 {
     public partial class main_form : Form
@@ -168,6 +167,11 @@ namespace datalogger
         public string temp = "22.5";
         public string humidity = "52.0";
         private DateTime textBox_barcode_time = DateTime.Now;
+        public bool scan_code_gun_flag = false;
+        public byte[] Message_buf;
+        public byte[] Company_buf;
+        public byte[] zhengShu_buf;
+        private StreamWriter sw;
         private detail_data detail_data_form = new detail_data();
         public string[] enlish_lan = new string[] { "Report", "Creation Time", "Device Information", "Serial", "Cycle", "Interval", "Start Mode", "Start Delay", "Type",
                                                     "Logging Summary", "Highest", "Lowest", "Average","First Log", "Last Log", "Duration Time", "Data Points","Stop Mode",

@@ -6,6 +6,9 @@ namespace datalogger
     /// <summary>
     /// The auto-config confirmation: shows russia.msgbox_noticeStrH with a "no remind" box captioned
     /// russia.msgbox_noticeStrL; YES sets russia.msgbox_ret and, with the box ticked, russia.b_AutoConfigNoRemind.
+    /// While a main_form is open it serves main_form's confirmations instead: main_form.msgbox_str with a box
+    /// captioned main_form.msgbox_str_select; YES sets main_form.msgbox_int_back and, with the box ticked,
+    /// msgbox_auto_config_select (auto-config prompt, main_form.auto_config_flag) or else msgbox_int_select.
     /// The caller sets the texts after creating the dialog, so they are read in Load.
     /// </summary>
     public partial class msgbox : Form
@@ -14,6 +17,7 @@ namespace datalogger
         private CheckBox checkBox_noRemind;
         private Button button_yes;
         private Button button_no;
+        private main_form mainForm;
 
         public msgbox()
         {
@@ -79,6 +83,16 @@ namespace datalogger
 
         private void msgbox_Load(object sender, EventArgs e)
         {
+            mainForm = Application.OpenForms["main_form"] as main_form;
+            if (mainForm != null)
+            {
+                this.Text = mainForm.waring_str[main_form.worldwide_index];
+                label_notice.Text = main_form.msgbox_str;
+                checkBox_noRemind.Text = main_form.msgbox_str_select;
+                button_yes.Text = mainForm.yes_str[main_form.worldwide_index];
+                button_no.Text = new string[] { "否", "NO" }[main_form.worldwide_index];
+                return;
+            }
             this.Text = russia.a_lan_waring[russia.lan_index];
             label_notice.Text = russia.msgbox_noticeStrH;
             checkBox_noRemind.Text = russia.msgbox_noticeStrL;
@@ -88,6 +102,16 @@ namespace datalogger
 
         private void button_yes_Click(object sender, EventArgs e)
         {
+            if (mainForm != null)
+            {
+                main_form.msgbox_int_back = true;
+                if (main_form.auto_config_flag)
+                    main_form.msgbox_auto_config_select = checkBox_noRemind.Checked;
+                else
+                    main_form.msgbox_int_select = checkBox_noRemind.Checked;
+                Close();
+                return;
+            }
             russia.msgbox_ret = true;
             russia.b_AutoConfigNoRemind = checkBox_noRemind.Checked;
             Close();
