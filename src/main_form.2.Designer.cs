@@ -24,7 +24,7 @@ namespace datalogger
         public static int HW_max_temp_level_C = 70;
         public static int HW_min_temp_level_C = -40;
         public static int HW_max_temp_level_F = 158;
-        public static int HW_min_temp_level_F = -31;
+        public static int HW_min_temp_level_F = -40;
 
         public static int HW_rtd_limit = 1;
 

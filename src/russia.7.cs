@@ -40,7 +40,6 @@ namespace datalogger {
                                 textBox_setDeviceID.Text = "";
                             }
                             catch {
-                                return;
                             }
                         } else {
                             // An unknown prefix clears the box at once so the next scan starts
@@ -50,8 +49,8 @@ namespace datalogger {
                     }
                 }
             }
-            // Always reset on the way out, including the early return from the catch, so the next
-            // character is handled again.
+            // Always reset on the way out, including after the catch, so the next character is
+            // handled again.
             scan_code_gun_flag = false;
         }
         private void textBox_setDeviceID_Leave(object sender, EventArgs e) {

@@ -382,7 +382,7 @@ namespace datalogger
             label_startTempMin.Text = a_lan_label_min0[index];
 
             label_logInterval.Text = a_lan_label_logInterval[index];
-            label_logIntervalMin.Text = a_lan_label_min0[index];
+            label_logIntervalMin.Text = comboBox_wakeupSec.Text == "NULL" ? a_lan_label_min0[index] : a_lan_label_sec0[index];
 
             label_stopAfter.Text = a_lan_label_stopAfter[index];
             label_days.Text = a_lan_label_days[index];

@@ -3619,7 +3619,7 @@ namespace datalogger
                 this.comboBox_cycleHrs.BackColor = Color.White;
                 this.comboBox_cycleMins.BackColor = Color.White;
 
-                interval = Convert.ToUInt32(this.comboBox_logInterval.Text) * 60;
+                interval = Convert.ToUInt32(this.comboBox_logInterval.Text) * (this.comboBox_wakeupSec.Text == "NULL" ? 60u : 1u);
 
                 cycle = Convert.ToUInt32(this.comboBox_cycleDays.Text) * 3600 * 24 + Convert.ToUInt32(this.comboBox_cycleHrs.Text) * 3600 +
                     Convert.ToUInt32(this.comboBox_cycleMins.Text) * 60;
@@ -3803,7 +3803,7 @@ namespace datalogger
 
         void textBox_devicePassword_Leave(System.Object sender, System.EventArgs e)
         {
-            if (this.textBox_devicePassword.Text.Length == 6)
+            if ((this.textBox_devicePassword.Text.Length == 6) || (this.textBox_devicePassword.Text.Length == 0))
             {
                 this.textBox_devicePassword.BackColor = Color.White;
                 return;
