@@ -235,12 +235,11 @@ namespace datalogger
                             DateTime dateTimeNow8 = System.DateTime.UtcNow;
                             dateTimeNow8.AddSeconds(9 * 3600 + 30 * 60);
                         break;
-                    // These two labels carry no "+" sign, unlike the other positive cases.
-                    case 1050: textBox_timeZone.Text += "10:30"; 
+                    case 1050: textBox_timeZone.Text += "+10:30"; 
                             DateTime dateTimeNow9 = System.DateTime.UtcNow;
                             dateTimeNow9.AddSeconds(10 * 3600 + 30 * 60);
                         break;
-                    case 1275: textBox_timeZone.Text += "12:45"; 
+                    case 1275: textBox_timeZone.Text += "+12:45"; 
                             DateTime dateTimeNow10 = System.DateTime.UtcNow;
                             dateTimeNow10.AddSeconds(12 * 3600 + 45 * 60);
                         break;

@@ -411,10 +411,10 @@ namespace datalogger
                         for (int i = 0; i < array.Length; i++)
                         {
                             // The French message is first written as windows-1252. If any byte is
-                            // above 128, a UTF-8 copy follows it in the same buffer, and
+                            // above 127 (not ASCII), a UTF-8 copy follows it in the same buffer, and
                             // msg_csvLen records that copy's length. array2 holds 765 bytes, so
                             // the two copies together must fit in that.
-                            if (array[i] > Convert.ToByte(128))
+                            if (array[i] > Convert.ToByte(127))
                             {
                                 num4 = 1;
                             }

@@ -30,8 +30,8 @@ namespace datalogger {
                                 Convert.ToInt32(textBox_setDeviceID.Text.Substring(2, 7));
                                 textBox_setDeviceID.BackColor = Color.White;
                                 // Set before calling the config button handler, which is given
-                                // null sender and args as an automatic call.
-                                main_form.msgbox_int_select = true;
+                                // null sender and args as an automatic call: no confirmation.
+                                b_AutoConfigNoRemind = true;
                                 button_Config_Click(null, null);
                                 // Blocks the UI thread for half a second after configuring, before
                                 // the box is cleared for the next scan.
