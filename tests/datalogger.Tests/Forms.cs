@@ -43,11 +43,11 @@ namespace datalogger.Tests
 
         /// <summary>
         /// Creates the window the way Program.Main does, unticks the expiry check and runs Load by showing it.
-        /// Files it reads and writes (jdoe.png, zhang.png, record.csv) are beside the test assembly.
+        /// Files it reads and writes (jdoe.png, zhang.png, record.csv) are beside the built test assembly, not its shadow copy.
         /// </summary>
         public static T Open<T>() where T : Form, new()
         {
-            Directory.SetCurrentDirectory(Path.GetDirectoryName(typeof(Forms).Assembly.Location));
+            Directory.SetCurrentDirectory(Path.GetDirectoryName(new Uri(typeof(Forms).Assembly.CodeBase).LocalPath));
             Application.CurrentCulture = new System.Globalization.CultureInfo("en-US", true);
             var form = new T();
             Get<CheckBox>(form, "checkBox_timecontrol").Checked = false;

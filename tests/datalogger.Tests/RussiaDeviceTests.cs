@@ -51,14 +51,11 @@ namespace datalogger.Tests
         }
 
         /// <summary>
-        /// Opens the window (Load connects), then runs the hardware timer's first tick. The working directory is the
-        /// test assembly's build folder, where jdoe.png and zhang.png are (xunit runs a shadow copy of the assembly
-        /// from a folder without them).
+        /// Opens the window (Load connects), then runs the hardware timer's first tick.
         /// </summary>
         russia Open()
         {
             var form = Forms.Open<russia>();
-            Directory.SetCurrentDirectory(Path.GetDirectoryName(new Uri(typeof(Forms).Assembly.CodeBase).LocalPath));
             forms.Add(form);
             Forms.Get<Timer>(form, "timer_paramCheck").Enabled = false;
             Forms.Fire(form, "timer_hardware_Tick");
