@@ -910,8 +910,7 @@ namespace datalogger
                 //password
                 kk = textBox_password.Text.Length;
                 // Passwords of 1 to 8 characters are copied one byte per char. An empty or longer
-                // password sets the length to 0, so no password is configured. The else branch
-                // writes "NA" with no following comma.
+                // password sets the length to 0, so no password is configured.
                 if (kk > 0 && kk <= 8)
                 {
                     usb_class.s_hid_config.password_len = (byte)kk;
@@ -929,7 +928,7 @@ namespace datalogger
                 else
                 {
                     usb_class.s_hid_config.password_len = 0;
-                    s_all.str += ("NA");
+                    s_all.str += ("NA,");
                 }
 
                 //device password
@@ -951,7 +950,7 @@ namespace datalogger
                 else
                 {
                     usb_class.s_hid_config.device_password_len = 0;
-                    s_all.str += ("NA");
+                    s_all.str += ("NA,");
                 }
 
                 // The point count is the cycle divided by the interval in seconds. For example,
@@ -1000,9 +999,7 @@ namespace datalogger
                 usb_class.s_hid_config.lcd_updateSecs = 5;
                 s_all.str += (",lcd on sec " + usb_class.s_hid_config.lcd_updateSecs.ToString());
 
-                // 255 keeps the display always on; otherwise it is 6 update periods of 5 s. In the
-                // else branch the summary is written before the value is set, so it records the
-                // value left from the previous fill.
+                // 255 keeps the display always on; otherwise it is 6 update periods of 5 s.
                 if (checkBox_disable_on.Checked == true)
                 {
                     usb_class.s_hid_config.lcd_onMulti = 255;
@@ -1010,8 +1007,8 @@ namespace datalogger
                 }
                 else
                 {
-                    s_all.str += (",lcd will off" + usb_class.s_hid_config.lcd_onMulti.ToString());
                     usb_class.s_hid_config.lcd_onMulti = 6;
+                    s_all.str += (",lcd will off" + usb_class.s_hid_config.lcd_onMulti.ToString());
                 }
 
 

@@ -988,9 +988,9 @@ namespace datalogger
             ushort image_height = 0;
             // The logo is sent only if the option is on and the file exists. With no logo, the
             // image length, width and height stay 0 in the config.
-            if (checkBox_pdf_logo.Checked && File.Exists("logo\\\\LOGO-10K.jpg"))
+            if (checkBox_pdf_logo.Checked && File.Exists("logo/LOGO-10K.jpg"))
             {
-                FileStream fs = new FileStream("logo\\\\LOGO-10K.jpg", FileMode.Open);
+                FileStream fs = new FileStream("logo/LOGO-10K.jpg", FileMode.Open);
                 Byte[] Picturebytes = new Byte[fs.Length];
                 // The bytes are read first and the stream is then rewound to position 0, so the
                 // same open file can also be decoded for its pixel size.
@@ -1024,7 +1024,6 @@ namespace datalogger
                 // Logo size and pixel dimensions are added to the CSV record only after a
                 // successful write.
                 pdf_is_ok_ex += ",logo" + image_len + ",width" + image_width + ",height" + image_height + ",";
-                s_all.str += pdf_is_ok_ex;
             }
 
             string txt_zs = "";
@@ -1110,7 +1109,7 @@ namespace datalogger
             s_all.str += textBox_barcode.Text + "," + temp_vol_tmp + back.ToString() + ",";
             temp_vol_tmp = "";
             s_all.str += textBox_mcu_software.Text + ",";
-            s_all.str += txt_zs;
+            s_all.str += pdf_is_ok_ex + txt_zs;
 
 
 

@@ -433,9 +433,9 @@ namespace datalogger
                             label_device_hum.BackColor = Color.White;
                         }
                     }
-                    // adjust_enable is taken from s_hid_config, not from s_hid_read. When it is
-                    // off, both remembered adjustments are zeroed.
-                    if (this.usb_class.s_hid_config.adjust_enable == 1)
+                    // The logger's own adjust_enable decides: when it is off, both remembered
+                    // adjustments are zeroed.
+                    if (this.usb_class.s_hid_read.adjust_enable == 1)
                     {
                         this.temp_adjust_last = this.usb_class.s_hid_read.temp_adjust;
                         if (HW_device_hum_enable == true)
@@ -457,7 +457,7 @@ namespace datalogger
                         battery_vol = usb_class.s_hid_read.vol;
                         // The layout is "volts,temp,low,high," with a trailing comma. vol is in
                         // hundredths of a volt, so 325 gives "3.25".
-                        temp_vol_tmp = (Convert.ToDouble(usb_class.s_hid_read.vol) / 100.0).ToString() + "," + (Convert.ToDouble(usb_class.s_hid_read.temp) / 10.0).ToString() + ','
+                        temp_vol_tmp = (Convert.ToDouble(usb_class.s_hid_read.vol) / 100.0).ToString() + "," + (tmp_temp / 10.0).ToString() + ','
                         + textBox_device_temp_low.Text + ','
                          + textBox_device_temp_high.Text + ',';
                     }
