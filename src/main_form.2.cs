@@ -539,6 +539,7 @@ namespace datalogger
         /// </summary>
         private void comboBox_alarm_high_hum_KeyPress(object sender, KeyPressEventArgs e)
         {
+            e.Handled = true;
             if (Char.IsNumber(e.KeyChar) || e.KeyChar == 8 || e.KeyChar == 46 )
             {
                 if (e.KeyChar == 46)

@@ -541,6 +541,8 @@ namespace datalogger
             {
                 // Conversion runs before the values are read back, so the saved numbers are
                 // already in °C.
+                temp = (Convert.ToDouble(comboBox_alarm_high.Text) - 32) * 5 / 9;
+                comboBox_alarm_high.Text = temp.ToString("0.0");
                 temp = (Convert.ToDouble(comboBox_alarm_temp1.Text) - 32) * 5 / 9;
                 comboBox_alarm_temp1.Text = temp.ToString("0.0");
 

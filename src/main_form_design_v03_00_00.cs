@@ -239,7 +239,7 @@ namespace datalogger
 					}
 					if (num == 0)
 					{
-						comboBox_alarm_high.BackColor = Color.White;
+						comboBox_alarm_temp1.BackColor = Color.White;
 					}
 				}
 				if (checkBox_alarm_enable2.Checked)
@@ -267,7 +267,7 @@ namespace datalogger
 					}
 					if (num3 == 0)
 					{
-						comboBox_alarm_high.BackColor = Color.White;
+						comboBox_alarm_temp2.BackColor = Color.White;
 					}
 				}
 				if (checkBox_alarm_enable3.Checked)
@@ -295,7 +295,7 @@ namespace datalogger
 					}
 					if (num9 == 0)
 					{
-						comboBox_alarm_high.BackColor = Color.White;
+						comboBox_alarm_temp3.BackColor = Color.White;
 					}
 				}
 				if (checkBox_alarm_enable4.Checked)
@@ -323,7 +323,7 @@ namespace datalogger
 					}
 					if (num10 == 0)
 					{
-						comboBox_alarm_high.BackColor = Color.White;
+						comboBox_alarm_temp4.BackColor = Color.White;
 					}
 				}
 				// The handler is called with null arguments each tick to reapply the alarm-enable
