@@ -475,17 +475,6 @@ namespace datalogger.Tests
                 s.Logger = NewLogger(setUp);
                 s.Dialogs = new Dialogs();
                 s.Form = Forms.Open<main_form>();
-                // The runner shadow-copies the test assembly alone: the files the build puts beside the exe
-                // (the PDF logo, the certificate's images) join it in the working directory.
-                string built = Path.GetDirectoryName(new Uri(typeof(Session).Assembly.CodeBase).LocalPath);
-                Directory.CreateDirectory("logo");
-                foreach (string file in new[] { Path.Combine("logo", "LOGO-10K.jpg"), "jdoe.png", "zhang.png" })
-                {
-                    if (Path.GetFullPath(file) != Path.Combine(built, file))
-                    {
-                        File.Copy(Path.Combine(built, file), file, true);
-                    }
-                }
                 return s;
             }
 

@@ -4,9 +4,6 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using AssemblyBuilder = System.Reflection.Emit.AssemblyBuilder;
-using AssemblyBuilderAccess = System.Reflection.Emit.AssemblyBuilderAccess;
-using OpCodes = System.Reflection.Emit.OpCodes;
 using System.Windows.Forms;
 using Xunit;
 
@@ -18,36 +15,10 @@ namespace datalogger.Tests
     /// </summary>
     public class MainFormRulesTests
     {
-        static MainFormRulesTests()
-        {
-            // Every main_form adds a resolver for its embedded libraries that throws on any other name,
-            // so this one is put in front of those already added.
-            ResolveEventHandler speech = (s, e) => e.Name.StartsWith("System.Speech,") ? SilentSpeech.Value : null;
-            var handlers = typeof(AppDomain).GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
-                .First(f => f.FieldType == typeof(ResolveEventHandler) && f.Name.Contains("AssemblyResolve"));
-            handlers.SetValue(AppDomain.CurrentDomain, Delegate.Combine(speech, (Delegate)handlers.GetValue(AppDomain.CurrentDomain)));
-        }
-
-        /// <summary>
-        /// Mono has no System.Speech, so main_form's sound() cannot be compiled there and every
-        /// configuration path that calls it throws. This silent SpeechSynthesizer stands in for it,
-        /// inside the tests only.
-        /// </summary>
-        static readonly Lazy<Assembly> SilentSpeech = new Lazy<Assembly>(() =>
-        {
-            var asm = AssemblyBuilder.DefineDynamicAssembly(new AssemblyName("System.Speech") { Version = new Version(4, 0, 0, 0) }, AssemblyBuilderAccess.Run);
-            var type = asm.DefineDynamicModule("System.Speech").DefineType("System.Speech.Synthesis.SpeechSynthesizer", TypeAttributes.Public);
-            type.DefineDefaultConstructor(MethodAttributes.Public);
-            type.DefineMethod("SetOutputToDefaultAudioDevice", MethodAttributes.Public, typeof(void), Type.EmptyTypes).GetILGenerator().Emit(OpCodes.Ret);
-            type.DefineMethod("Speak", MethodAttributes.Public, typeof(void), new[] { typeof(string) }).GetILGenerator().Emit(OpCodes.Ret);
-            type.CreateType();
-            return asm;
-        });
-
         static main_form Open()
         {
             Environment.SetEnvironmentVariable("DATALOGGER_DEVICE", null);
-            File.Delete(Path.Combine(Path.GetDirectoryName(typeof(Forms).Assembly.Location), "lang.bin"));
+            File.Delete(Path.Combine(Path.GetDirectoryName(new Uri(typeof(Forms).Assembly.CodeBase).LocalPath), "lang.bin"));
             return Forms.Open<main_form>();
         }
 
@@ -101,7 +72,7 @@ namespace datalogger.Tests
         static string Notice(main_form form) { return Get<Label>(form, "label_new_notice").Text; }
         static void Tick(main_form form) { Forms.Fire(form, "timer_check_Tick"); }
 
-        static string LastCsv { get { return Path.Combine(Path.GetDirectoryName(typeof(Forms).Assembly.Location), "last.csv"); } }
+        static string LastCsv { get { return Path.GetFullPath("last.csv"); } }
 
         /// <summary>A barcode of nine characters (a connected logger supplies it), checked by one tick.</summary>
         static void Ready(main_form form)
