@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -50,6 +51,13 @@ namespace datalogger.Tests
             Directory.SetCurrentDirectory(Path.GetDirectoryName(new Uri(typeof(Forms).Assembly.CodeBase).LocalPath));
             Application.CurrentCulture = new System.Globalization.CultureInfo("en-US", true);
             var form = new T();
+            // The windows keep program-wide settings in statics (main_form's hardware_check sets the temperature
+            // range that russia's class_device reads): a test's window leaves them as it found them.
+            var statics = new[] { typeof(main_form), typeof(russia) }
+                .SelectMany(t => t.GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic))
+                .Where(f => !f.IsLiteral && !f.IsInitOnly).ToList();
+            var saved = statics.Select(f => f.GetValue(null)).ToList();
+            form.Disposed += delegate { for (int i = 0; i < statics.Count; i++) statics[i].SetValue(null, saved[i]); };
             Get<CheckBox>(form, "checkBox_timecontrol").Checked = false;
             form.Show();
             Application.DoEvents();
