@@ -19,7 +19,10 @@ namespace datalogger.Tests
         {
             Environment.SetEnvironmentVariable("DATALOGGER_DEVICE", null);
             File.Delete(Path.Combine(Path.GetDirectoryName(new Uri(typeof(Forms).Assembly.CodeBase).LocalPath), "lang.bin"));
-            return Forms.Open<main_form>();
+            var form = Forms.Open<main_form>();
+            // No logger: the hardware timer's "not connected" notice would overwrite the notices under test.
+            Forms.Get<Timer>(form, "timer_hardware").Enabled = false;
+            return form;
         }
 
         /// <summary>A window shown while a handler ran: its class, modality and every text in it.</summary>
