@@ -10,7 +10,7 @@ namespace datalogger
     public partial class about : Form
     {
         private Label label_version;
-        private Button button_ok;
+        protected Button button_ok;
 
         public about()
         {
