@@ -954,13 +954,14 @@ namespace datalogger
                 }
 
                 // The point count is the cycle divided by the interval in seconds. For example,
-                // 95400 s / (5 * 60 s) = 318. It is clamped to HW_max_points. A zero interval
-                // would divide by zero and fall into the catch.
-                usb_class.s_hid_config.record_points = (UInt16)(usb_class.s_hid_config.record_cycle_sec / (usb_class.s_hid_config.record_multi * usb_class.s_hid_config.wakeup_interval_sec));
-                if (usb_class.s_hid_config.record_points > HW_max_points)
+                // 95400 s / (5 * 60 s) = 318. It is clamped to HW_max_points before it is cut to
+                // 16 bits. A zero interval would divide by zero and fall into the catch.
+                UInt32 points = (UInt32)(usb_class.s_hid_config.record_cycle_sec / (usb_class.s_hid_config.record_multi * usb_class.s_hid_config.wakeup_interval_sec));
+                if (points > HW_max_points)
                 {
-                    usb_class.s_hid_config.record_points = HW_max_points;
+                    points = HW_max_points;
                 }
+                usb_class.s_hid_config.record_points = (UInt16)points;
 
                 //adjust data
                 if (checkBox_adjust_enable.Checked == true)

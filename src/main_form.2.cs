@@ -12,6 +12,16 @@ namespace datalogger
     {
 
         /// <summary>
+        /// A limit box's text, converted and shown with one decimal. Text that is no number, such
+        /// as an empty box or a lone "-", stays as typed, for timer_check to mark.
+        /// </summary>
+        private static string unit_text(string text, Func<double, double> convert)
+        {
+            double value;
+            return double.TryParse(text, out value) ? convert(value).ToString("0.0") : text;
+        }
+
+        /// <summary>
         /// Runs when the unit choice changes. Alarm and start limits are converted only when
         /// Fahrenheit becomes checked; the lists and the adjust range are then rebuilt for
         /// whichever unit is now checked.
@@ -28,38 +38,25 @@ namespace datalogger
 
             if (radioButton_f.Checked)
             {
-                double temp_tmp;
+                comboBox_alarm_high.Text = unit_text(comboBox_alarm_high.Text, t => t * 9 / 5 + 32);
+                comboBox_alarm_temp1.Text = unit_text(comboBox_alarm_temp1.Text, t => t * 9 / 5 + 32);
+                comboBox_alarm_temp2.Text = unit_text(comboBox_alarm_temp2.Text, t => t * 9 / 5 + 32);
+                comboBox_alarm_temp3.Text = unit_text(comboBox_alarm_temp3.Text, t => t * 9 / 5 + 32);
+                comboBox_alarm_temp4.Text = unit_text(comboBox_alarm_temp4.Text, t => t * 9 / 5 + 32);
 
-                temp_tmp = Convert.ToDouble(comboBox_alarm_high.Text) * 9 / 5 + 32;
-                comboBox_alarm_high.Text = temp_tmp.ToString("0.0");
-
-                temp_tmp = Convert.ToDouble(comboBox_alarm_temp1.Text) * 9 / 5 + 32;
-                comboBox_alarm_temp1.Text = temp_tmp.ToString("0.0");
-
-                temp_tmp = Convert.ToDouble(comboBox_alarm_temp2.Text) * 9 / 5 + 32;
-                comboBox_alarm_temp2.Text = temp_tmp.ToString("0.0");
-
-                temp_tmp = Convert.ToDouble(comboBox_alarm_temp3.Text) * 9 / 5 + 32;
-                comboBox_alarm_temp3.Text = temp_tmp.ToString("0.0");
-
-                temp_tmp = Convert.ToDouble(comboBox_alarm_temp4.Text) * 9 / 5 + 32;
-                comboBox_alarm_temp4.Text = temp_tmp.ToString("0.0");
-
-                temp_tmp = Convert.ToDouble(comboBox_start_mode_temp_l.Text) * 9 / 5 + 32;
-                comboBox_start_mode_temp_l.Text = temp_tmp.ToString("0.0");
-                temp_tmp = Convert.ToDouble(comboBox_start_mode_temp_h.Text) * 9 / 5 + 32;
-                comboBox_start_mode_temp_h.Text = temp_tmp.ToString("0.0");
+                comboBox_start_mode_temp_l.Text = unit_text(comboBox_start_mode_temp_l.Text, t => t * 9 / 5 + 32);
+                comboBox_start_mode_temp_h.Text = unit_text(comboBox_start_mode_temp_h.Text, t => t * 9 / 5 + 32);
             }
 
 
             // The current alarm texts are read before the item lists are cleared so they can be
             // written back once the lists are rebuilt.
-            double alarm1, alarm2, alarm3, alarm4, alarm5;
-            alarm1 = Convert.ToDouble(comboBox_alarm_temp1.Text);
-            alarm2 = Convert.ToDouble(comboBox_alarm_temp2.Text);
-            alarm3 = Convert.ToDouble(comboBox_alarm_temp3.Text);
-            alarm4 = Convert.ToDouble(comboBox_alarm_temp4.Text);
-            alarm5 = Convert.ToDouble(comboBox_alarm_high.Text);
+            string alarm1, alarm2, alarm3, alarm4, alarm5;
+            alarm1 = comboBox_alarm_temp1.Text;
+            alarm2 = comboBox_alarm_temp2.Text;
+            alarm3 = comboBox_alarm_temp3.Text;
+            alarm4 = comboBox_alarm_temp4.Text;
+            alarm5 = comboBox_alarm_high.Text;
 
             comboBox_alarm_temp1.Items.Clear();
             comboBox_alarm_temp2.Items.Clear();
@@ -90,11 +87,11 @@ namespace datalogger
                     comboBox_alarm_temp4.Items.Add(i.ToString("0.0"));
                     comboBox_alarm_high.Items.Add(i.ToString("0.0"));
                 }
-                comboBox_alarm_temp1.Text = alarm1.ToString("0.0");
-                comboBox_alarm_temp2.Text = alarm2.ToString("0.0");
-                comboBox_alarm_temp3.Text = alarm3.ToString("0.0");
-                comboBox_alarm_temp4.Text = alarm4.ToString("0.0");
-                comboBox_alarm_high.Text = alarm5.ToString("0.0");
+                comboBox_alarm_temp1.Text = unit_text(alarm1, t => t);
+                comboBox_alarm_temp2.Text = unit_text(alarm2, t => t);
+                comboBox_alarm_temp3.Text = unit_text(alarm3, t => t);
+                comboBox_alarm_temp4.Text = unit_text(alarm4, t => t);
+                comboBox_alarm_high.Text = unit_text(alarm5, t => t);
 
 
                 comboBox_temp_adjust.Items.Clear();
@@ -134,11 +131,11 @@ namespace datalogger
                     comboBox_alarm_temp4.Items.Add(i.ToString("0.0"));
                     comboBox_alarm_high.Items.Add(i.ToString("0.0"));
                 }
-                comboBox_alarm_temp1.Text = alarm1.ToString("0.0");
-                comboBox_alarm_temp2.Text = alarm2.ToString("0.0");
-                comboBox_alarm_temp3.Text = alarm3.ToString("0.0");
-                comboBox_alarm_temp4.Text = alarm4.ToString("0.0");
-                comboBox_alarm_high.Text = alarm5.ToString("0.0");
+                comboBox_alarm_temp1.Text = unit_text(alarm1, t => t);
+                comboBox_alarm_temp2.Text = unit_text(alarm2, t => t);
+                comboBox_alarm_temp3.Text = unit_text(alarm3, t => t);
+                comboBox_alarm_temp4.Text = unit_text(alarm4, t => t);
+                comboBox_alarm_high.Text = unit_text(alarm5, t => t);
 
                 comboBox_temp_adjust.Items.Clear();
                 // Fahrenheit offset range is -27.0 to 27.0 in 0.1 steps, which is 541 entries.
@@ -706,7 +703,7 @@ namespace datalogger
         {
             // The message is limited to 100 bytes in the system default code page, not 100
             // characters. A character that takes two bytes uses two of the 100.
-            if (textBox_message.Text.Length >= 100)
+            if (Encoding.Default.GetBytes(textBox_message.Text).Length >= 100)
             {
                 textBox_message.Text = Encoding.Default.GetString(Encoding.Default.GetBytes(textBox_message.Text), 0, 100);
             }
@@ -777,13 +774,15 @@ namespace datalogger
 
         public void sound(string str)
         {
-            // Speech runs only when the sound option is on. A new synthesizer is made per call,
-            // and Speak is synchronous, so the UI waits until the phrase ends.
+            // Speech runs only when the sound option is on. A new synthesizer is made and
+            // released per call, and Speak is synchronous, so the UI waits until the phrase ends.
             if (checkBox_sound.Checked)
             {
-                SpeechSynthesizer speaker = new SpeechSynthesizer();
-                speaker.SetOutputToDefaultAudioDevice();
-                speaker.Speak(str);
+                using (SpeechSynthesizer speaker = new SpeechSynthesizer())
+                {
+                    speaker.SetOutputToDefaultAudioDevice();
+                    speaker.Speak(str);
+                }
             }
         }
 
@@ -1001,6 +1000,7 @@ namespace datalogger
                 int image_width_tmp, image_height_tmp;
                 image_width_tmp = image.Width;
                 image_height_tmp = image.Height;
+                image.Dispose();
 
                 fs.Close();
                 // The length is carried as a ushort, so a logo larger than 65535 bytes would wrap.
@@ -1028,6 +1028,9 @@ namespace datalogger
             }
 
             string txt_zs = "";
+            // The size of the certificate as it is written here. The second main_config_message
+            // below builds the certificate again, and that copy can differ in length.
+            uint zs_bytes = usb_class.s_hid_config.zs_bytes;
             // The certificate (command 17) is written only when selected and when its byte count
             // is non-zero. Its details go to the CSV line.
             if (checkBox_zhengShu_write.Checked == true && usb_class.s_hid_config.zs_bytes != 0)
@@ -1094,8 +1097,9 @@ namespace datalogger
                 return;
             }
 
-            // The image fields are set after main_config_message, so they are the values placed in
-            // the config buffer before it is copied.
+            // The image fields and the certificate size are set after main_config_message, so they
+            // are the values placed in the config buffer before it is copied.
+            usb_class.s_hid_config.zs_bytes = zs_bytes;
             usb_class.s_hid_config.image_len = image_len;
             usb_class.s_hid_config.image_width = image_width;
             usb_class.s_hid_config.image_height = image_height;

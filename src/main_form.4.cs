@@ -338,7 +338,7 @@ namespace datalogger
 			// fully written.
 			document.Close();
 			pdfWriter.Close();
-			this.zhengShu_buf = memoryStream.GetBuffer();
+			this.zhengShu_buf = memoryStream.ToArray();
 			memoryStream.Close();
 			// The size is recorded before the check so the limit applies to the same value the
 			// device code uses.

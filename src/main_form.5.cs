@@ -244,8 +244,8 @@ namespace datalogger
                     // Only the colour changes here; an out-of-range clock does not clear
                     // HW_device_check_ok.
                     if ((usb_class.s_hid_read.s_rtc.year > 99) || (usb_class.s_hid_read.s_rtc.month > 12)
-                        || (usb_class.s_hid_read.s_rtc.day > 31) || (usb_class.s_hid_read.s_rtc.hour > 24)
-                        || (usb_class.s_hid_read.s_rtc.min > 60) || (usb_class.s_hid_read.s_rtc.sec > 60))
+                        || (usb_class.s_hid_read.s_rtc.day > 31) || (usb_class.s_hid_read.s_rtc.hour > 23)
+                        || (usb_class.s_hid_read.s_rtc.min > 59) || (usb_class.s_hid_read.s_rtc.sec > 59))
                     {
                         label_device_time.BackColor = Color.FromArgb(255, 3, 32);
                     }

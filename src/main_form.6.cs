@@ -286,7 +286,7 @@ namespace datalogger
                 label_open_detect.Text = "Open Detect:";
                 
                 label_operate.Text = "OPERATE";
-                button_write.Text = "Submit";
+                button_write.Text = checkBox_format.Checked ? "Format" : "Submit";
 
                 // The report language resets to English whenever the interface switches to
                 // English, and any earlier report language choice is dropped.
@@ -568,7 +568,7 @@ namespace datalogger
                 label_disable_on.Text = "屏幕常显";
 
                 label_operate.Text = "操作";
-                button_write.Text = "配置";
+                button_write.Text = checkBox_format.Checked ? "格式化" : "配置";
 
                 // The report language resets to Chinese whenever the interface switches to
                 // Chinese.

@@ -110,7 +110,8 @@ namespace datalogger
             label_alarm_temp_c_f1.Enabled = _enabled_flag;
             comboBox_alarm_temp1.Enabled = _enabled_flag;
 
-            // Alarms 2 to 6 here follow alarm 1's enable box, not their own.
+            // Alarms 2 to 6 here follow alarm 1's enable box; once unlocked, their own handlers
+            // below set them from their own boxes.
             label_alarm_2.Enabled = _enabled_flag;
 
             comboBox_alarm_type2.Enabled = _enabled_flag;
@@ -156,6 +157,11 @@ namespace datalogger
             label_temp_alarm_high.Enabled = _enabled_flag;
             label_alarm_high_c_f.Enabled = _enabled_flag;
             comboBox_alarm_high.Enabled = _enabled_flag;
+            checkBox_alarm_enable2_CheckedChanged(null, null);
+            checkBox_alarm_enable3_CheckedChanged(null, null);
+            checkBox_alarm_enable4_CheckedChanged(null, null);
+            checkBox_alarm_enable5_CheckedChanged(null, null);
+            checkBox_alarm_enable6_CheckedChanged(null, null);
 
             // The humidity alarm box is enabled only when the barcode starts with the
             // temperature-humidity serial head. Substring throws when the text is shorter than two
@@ -173,8 +179,8 @@ namespace datalogger
                 {
                 	
                 }
-                // This reads the humidity box's own Checked state, even when the box is disabled.
-                _enabled_flag = checkBox_alarm_enable_hum.Checked;
+                // A disabled humidity box counts as unchecked, as in its own handler.
+                _enabled_flag = checkBox_alarm_enable_hum.Enabled && checkBox_alarm_enable_hum.Checked;
             }
             else
             {
@@ -362,7 +368,8 @@ namespace datalogger
                                 // The result is discarded; the conversion only checks that the
                                 // rest is numeric. "EAH" is followed by 6 digits, other prefixes
                                 // by 7, so the total is always 9. A non-numeric rest throws and
-                                // returns, leaving the text in place.
+                                // returns, leaving the text in place and the flag reset for the
+                                // next scan.
                                 if (textBox_barcode.Text.Substring(0, 3) == "EAH")
                                     Convert.ToInt32(textBox_barcode.Text.Substring(3, 6));
                                 else
@@ -380,6 +387,7 @@ namespace datalogger
                             }
                             catch
                             {
+                                scan_code_gun_flag = false;
                                 return;
                             }
                         }

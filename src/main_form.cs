@@ -210,7 +210,8 @@ namespace datalogger
             if (name1.EndsWith("_resources")) { return null; }//忽略
             System.Resources.ResourceManager rm = new System.Resources.ResourceManager(this.GetType().Namespace + ".Properties.Resources", System.Reflection.Assembly.GetExecutingAssembly());
             byte[] bytes = (byte[])rm.GetObject(name1);
-            return System.Reflection.Assembly.Load(bytes);
+            // A name with no embedded resource is left to the runtime.
+            return bytes == null ? null : System.Reflection.Assembly.Load(bytes);
         }
 
         // 主窗口加载函数
@@ -536,41 +537,28 @@ namespace datalogger
             label_alarm_temp_c_f3.Text = radioButton_c.Text;
             label_alarm_temp_c_f4.Text = radioButton_c.Text;
 
-            double temp;
             if (radioButton_c.Checked)
             {
                 // Conversion runs before the values are read back, so the saved numbers are
                 // already in °C.
-                temp = (Convert.ToDouble(comboBox_alarm_high.Text) - 32) * 5 / 9;
-                comboBox_alarm_high.Text = temp.ToString("0.0");
-                temp = (Convert.ToDouble(comboBox_alarm_temp1.Text) - 32) * 5 / 9;
-                comboBox_alarm_temp1.Text = temp.ToString("0.0");
-
-                temp = (Convert.ToDouble(comboBox_alarm_temp2.Text) - 32) * 5 / 9;
-                comboBox_alarm_temp2.Text = temp.ToString("0.0");
-
-
-                temp = (Convert.ToDouble(comboBox_alarm_temp3.Text) - 32) * 5 / 9;
-                comboBox_alarm_temp3.Text = temp.ToString("0.0");
-
-                temp = (Convert.ToDouble(comboBox_alarm_temp4.Text) - 32) * 5 / 9;
-                comboBox_alarm_temp4.Text = temp.ToString("0.0");
+                comboBox_alarm_high.Text = unit_text(comboBox_alarm_high.Text, t => (t - 32) * 5 / 9);
+                comboBox_alarm_temp1.Text = unit_text(comboBox_alarm_temp1.Text, t => (t - 32) * 5 / 9);
+                comboBox_alarm_temp2.Text = unit_text(comboBox_alarm_temp2.Text, t => (t - 32) * 5 / 9);
+                comboBox_alarm_temp3.Text = unit_text(comboBox_alarm_temp3.Text, t => (t - 32) * 5 / 9);
+                comboBox_alarm_temp4.Text = unit_text(comboBox_alarm_temp4.Text, t => (t - 32) * 5 / 9);
 
                 // The start-mode limits are converted too, but their item lists are not rebuilt
                 // here.
-                temp = (Convert.ToDouble(comboBox_start_mode_temp_l.Text) - 32) * 5 / 9;
-                comboBox_start_mode_temp_l.Text = temp.ToString("0.0");
-
-                temp = (Convert.ToDouble(comboBox_start_mode_temp_h.Text) - 32) * 5 / 9;
-                comboBox_start_mode_temp_h.Text = temp.ToString("0.0");
+                comboBox_start_mode_temp_l.Text = unit_text(comboBox_start_mode_temp_l.Text, t => (t - 32) * 5 / 9);
+                comboBox_start_mode_temp_h.Text = unit_text(comboBox_start_mode_temp_h.Text, t => (t - 32) * 5 / 9);
             }
 
             // The current texts are saved before Items.Clear, because clearing the list can reset
             // the displayed text of a combo box.
-            double temp_alarm_temp1 = Convert.ToDouble(comboBox_alarm_temp1.Text);
-            double temp_alarm_temp2 = Convert.ToDouble(comboBox_alarm_temp2.Text);
-            double temp_alarm_temp3 = Convert.ToDouble(comboBox_alarm_temp3.Text);
-            double temp_alarm_temp4 = Convert.ToDouble(comboBox_alarm_temp4.Text);
+            string temp_alarm_temp1 = comboBox_alarm_temp1.Text;
+            string temp_alarm_temp2 = comboBox_alarm_temp2.Text;
+            string temp_alarm_temp3 = comboBox_alarm_temp3.Text;
+            string temp_alarm_temp4 = comboBox_alarm_temp4.Text;
 
 
             comboBox_alarm_temp1.Items.Clear();
@@ -593,10 +581,10 @@ namespace datalogger
 
                 // Saved values are restored as text even when they fall outside the rebuilt list,
                 // for example 25.0 stays 25.0.
-                comboBox_alarm_temp1.Text = temp_alarm_temp1.ToString("0.0");
-                comboBox_alarm_temp2.Text = temp_alarm_temp2.ToString("0.0");
-                comboBox_alarm_temp3.Text = temp_alarm_temp3.ToString("0.0");
-                comboBox_alarm_temp4.Text = temp_alarm_temp4.ToString("0.0");
+                comboBox_alarm_temp1.Text = unit_text(temp_alarm_temp1, t => t);
+                comboBox_alarm_temp2.Text = unit_text(temp_alarm_temp2, t => t);
+                comboBox_alarm_temp3.Text = unit_text(temp_alarm_temp3, t => t);
+                comboBox_alarm_temp4.Text = unit_text(temp_alarm_temp4, t => t);
 
                 comboBox_temp_adjust.Items.Clear();//温度调整
 
@@ -624,10 +612,10 @@ namespace datalogger
                 }
 
 
-                comboBox_alarm_temp1.Text = temp_alarm_temp1.ToString("0.0");
-                comboBox_alarm_temp2.Text = temp_alarm_temp2.ToString("0.0");
-                comboBox_alarm_temp3.Text = temp_alarm_temp3.ToString("0.0");
-                comboBox_alarm_temp4.Text = temp_alarm_temp4.ToString("0.0");
+                comboBox_alarm_temp1.Text = unit_text(temp_alarm_temp1, t => t);
+                comboBox_alarm_temp2.Text = unit_text(temp_alarm_temp2, t => t);
+                comboBox_alarm_temp3.Text = unit_text(temp_alarm_temp3, t => t);
+                comboBox_alarm_temp4.Text = unit_text(temp_alarm_temp4, t => t);
 
 
 

@@ -143,7 +143,7 @@ namespace datalogger.Tests
                 Assert.Equal(new long[] { logo.Length, 120, 40 }, new[] { Cfg(l.Config, "image_len"), Cfg(l.Config, "image_width"), Cfg(l.Config, "image_height") });
                 byte[] certificate = l.Blocks[17];
                 Assert.Equal("%PDF", Encoding.ASCII.GetString(certificate, 0, 4));
-                Assert.Contains("%%EOF", Encoding.ASCII.GetString(certificate));
+                Assert.EndsWith("%%EOF\n", Encoding.ASCII.GetString(certificate), StringComparison.Ordinal); // the PDF itself, no spare buffer
                 Assert.Equal(certificate.Length, Cfg(l.Config, "zs_bytes"));
                 Assert.Equal(Encoding.Default.GetBytes("Trip 7"), l.Blocks[6]);
                 Assert.Equal(6, Cfg(l.Config, "msg_len"));
@@ -168,6 +168,22 @@ namespace datalogger.Tests
                 Assert.All(l.Config, b => Assert.Equal(0, b));
                 Assert.Equal(rows + 1, File.ReadAllLines("record.csv").Length);
                 Assert.Equal(Forms.Get<string[]>(f, "notice_device_flash_erase_ok_str")[lan], Notice(f));
+            }
+        }
+
+        [Fact]
+        public void More_points_than_the_logger_holds_are_cut_to_its_memory_before_16_bits()
+        {
+            using (var s = Session.Start(l => { l.Vol = 335; }))
+            {
+                var f = s.Form;
+                s.Connected();
+                // 46 days at one minute, written before timer_check marks it: 66240 points.
+                Ctl<ComboBox>(f, "comboBox_interval").Text = "1";
+                Ctl<ComboBox>(f, "comboBox_cycle_day").Text = "46";
+                Forms.Fire(f, "button_write_Click");
+                Assert.True(s.Logger.Configured);
+                Assert.Equal(main_form.HW_max_points, Cfg(s.Logger.Config, "record_points"));
             }
         }
 
@@ -253,6 +269,9 @@ namespace datalogger.Tests
 
                 barcode.Text = "XY1234567"; // not a known prefix: cleared, nothing written
                 Assert.Equal("", barcode.Text);
+                Assert.False(s.Logger.Configured);
+                barcode.Text = "SS12345AB"; // a known prefix but no number: kept, nothing written, the next scan is taken
+                Assert.Equal("SS12345AB", barcode.Text);
                 Assert.False(s.Logger.Configured);
 
                 barcode.Text = "SS7654321";

@@ -184,6 +184,14 @@ namespace datalogger.Tests
                 Assert.Equal("℃", Get<Label>(form, "label_temp_adjust_type").Text);
                 Assert.Equal(main_form.HW_min_temp_level_C.ToString("0.0"), Combo(form, "comboBox_alarm_temp1").Items[0]);
                 Assert.Equal(301, Combo(form, "comboBox_temp_adjust").Items.Count);
+
+                // A box left empty or holding a lone "-" stays as typed, for timer_check to mark; the others convert.
+                Combo(form, "comboBox_alarm_temp2").Text = "";
+                Combo(form, "comboBox_alarm_temp3").Text = "-";
+                Get<RadioButton>(form, "radioButton_f").Checked = true;
+                Assert.Equal(new[] { "77.0", "", "-", "59.0", "68.0", "86.0" }, names.Select(n => Combo(form, n).Text));
+                Get<RadioButton>(form, "radioButton_c").Checked = true;
+                Assert.Equal(new[] { "25.0", "", "-", "15.0", "20.0", "30.0" }, names.Select(n => Combo(form, n).Text));
             }
         }
 
