@@ -345,8 +345,8 @@ namespace datalogger
                     device_isMulti = false;
                     if (!checkBox_fac.Checked)
                     {
-                        // Outside factory mode, configuration is allowed only in states 3 or 4 and
-                        // only with at least one option ticked.
+                        // Outside factory mode, a single-use logger that has recorded (state 3 or 4)
+                        // takes a new configuration only with at least one option ticked.
                         if (alarm == 3 || alarm == 4)
                         {
                             //可以配置

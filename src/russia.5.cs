@@ -133,13 +133,14 @@ namespace datalogger
                 usb_classNew.s_hid_config.record_cycle_sec = Convert.ToUInt32(this.comboBox_cycleDays.Text) * 3600u * 24u + Convert.ToUInt32(this.comboBox_cycleHrs.Text) * 3600u + Convert.ToUInt32(this.comboBox_cycleMins.Text) * 60u;
                 // The number of points is the duration divided by seconds per point. For example,
                 // 95400 / (5 * 60) = 318. A record_multi of 0 divides by zero here and ends in
-                // error 3. The cast to ushort keeps only the low 16 bits of a larger quotient.
-                usb_classNew.s_hid_config.record_points = (ushort)(usb_classNew.s_hid_config.record_cycle_sec / (uint)(usb_classNew.s_hid_config.record_multi * usb_classNew.s_hid_config.wakeup_interval_sec));
-                // The point count is capped at the device's capacity.
-                if (usb_classNew.s_hid_config.record_points > this.device_maxPoints)
+                // error 3.
+                uint points = usb_classNew.s_hid_config.record_cycle_sec / (uint)(usb_classNew.s_hid_config.record_multi * usb_classNew.s_hid_config.wakeup_interval_sec);
+                // The point count is capped at the device's capacity before it is cut to 16 bits.
+                if (points > this.device_maxPoints)
                 {
-                    usb_classNew.s_hid_config.record_points = this.device_maxPoints;
+                    points = this.device_maxPoints;
                 }
+                usb_classNew.s_hid_config.record_points = (ushort)points;
                 if (this.deviceType_isT)
                 {
                     usb_classNew.s_hid_config.deviceType = 84;
@@ -542,13 +543,14 @@ namespace datalogger
                         FileStream fileStream = new FileStream(text2, FileMode.Open);
                         s_cusMsg.logo_byte = new byte[fileStream.Length];
                         fileStream.Read(s_cusMsg.logo_byte, 0, s_cusMsg.logo_byte.Length);
-                        // The whole file has already been read, so the image is decoded from a
-                        // stream positioned at its end.
-                        System.Drawing.Image image = System.Drawing.Image.FromStream(fileStream, true);
+                        fileStream.Close();
+                        // The whole file has already been read, so the image is decoded from
+                        // those bytes.
+                        System.Drawing.Image image = System.Drawing.Image.FromStream(new MemoryStream(s_cusMsg.logo_byte), true);
                         s_cusMsg.logo_len = (uint)s_cusMsg.logo_byte.Length;
                         s_cusMsg.logo_width = (uint)image.Width;
                         s_cusMsg.logo_height = (uint)image.Height;
-                        fileStream.Close();
+                        image.Dispose();
                         // The logo must fit in 65535 bytes because image_len is a ushort. The size
                         // check comes only after the bytes have been read.
                         if (s_cusMsg.logo_byte.Length > 65535)

@@ -560,9 +560,9 @@ namespace datalogger
         {
             try
             {
-                // Returns 5 only when neither ID box holds exactly 9 characters. The box actually
-                // used below is chosen by the checkbox, so it may still be the wrong length.
-                if (textBox_setDeviceID.Text.Length != 9 && textBox_deviceId.Text.Length != 9)
+                // Returns 5 when the ID box used below, chosen by the checkbox, does not hold
+                // exactly 9 characters.
+                if ((checkBox_setDeviceId.Checked ? textBox_setDeviceID : textBox_deviceId).Text.Length != 9)
                 {
                     return 5;
                 }
@@ -577,7 +577,7 @@ namespace datalogger
                 }
 
                 // The serial keeps characters 2 to 8 of the 9-character ID behind a fixed "TT"
-                // prefix. An ID shorter than 9 characters throws here and ends in code 16.
+                // prefix.
                 coc_serialNo = "TT" + coc_serialNo.Substring(2, 7);
 
                 if (checkBox_zhengShu_write.Checked)
@@ -1022,9 +1022,9 @@ namespace datalogger
             }
             catch (System.Exception ex)
             {
-                // Any other exception shows the file-error message, but the method still falls
-                // through and returns 0.
+                // Any other exception shows the file-error message and stops the configuration.
                 error_fuc(16);
+                return 16;
             }
             return 0;
         }

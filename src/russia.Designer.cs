@@ -3010,10 +3010,11 @@ namespace datalogger
 
             try
             {
-                h2 = Convert.ToDouble(this.comboBox_H2Temp.Text);
-                h1 = Convert.ToDouble(this.comboBox_H1Temp.Text);
-                l1 = Convert.ToDouble(this.comboBox_L1Temp.Text);
-                l2 = Convert.ToDouble(this.comboBox_L2Temp.Text);
+                // Only a ticked alarm's threshold is read; an unticked one is never compared.
+                h2 = this.checkBox_H2.Checked ? Convert.ToDouble(this.comboBox_H2Temp.Text) : 0;
+                h1 = this.checkBox_H1.Checked ? Convert.ToDouble(this.comboBox_H1Temp.Text) : 0;
+                l1 = this.checkBox_L1.Checked ? Convert.ToDouble(this.comboBox_L1Temp.Text) : 0;
+                l2 = this.checkBox_L2.Checked ? Convert.ToDouble(this.comboBox_L2Temp.Text) : 0;
 
                 if (this.radioButton_c.Checked == true)
                 {
@@ -3624,7 +3625,7 @@ namespace datalogger
                 cycle = Convert.ToUInt32(this.comboBox_cycleDays.Text) * 3600 * 24 + Convert.ToUInt32(this.comboBox_cycleHrs.Text) * 3600 +
                     Convert.ToUInt32(this.comboBox_cycleMins.Text) * 60;
 
-                num = cycle / interval;
+                num = interval == 0 ? 0 : cycle / interval;
                 if ((cycle < interval) || (num > this.device_maxPoints) || (cycle == 0) || (interval == 0))
                 {
                     if (is_interval == true)

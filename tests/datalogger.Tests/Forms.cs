@@ -49,7 +49,7 @@ namespace datalogger.Tests
         public static T Open<T>() where T : Form, new()
         {
             Directory.SetCurrentDirectory(Path.GetDirectoryName(new Uri(typeof(Forms).Assembly.CodeBase).LocalPath));
-            Application.CurrentCulture = new System.Globalization.CultureInfo("en-US", true);
+            Application.CurrentCulture = new System.Globalization.CultureInfo("en-US", false);
             var form = new T();
             // The windows keep program-wide settings in statics (main_form's hardware_check sets the temperature
             // range that russia's class_device reads): a test's window leaves them as it found them.

@@ -646,6 +646,19 @@ namespace datalogger.Tests
         }
 
         [Fact]
+        public void More_points_than_the_logger_holds_are_cut_to_its_memory_before_16_bits()
+        {
+            var logger = Plug(new LoggerStandIn { Id = "SS0000001" });
+            var form = Open();
+            // 46 days at one minute, written before the parameter check marks it: 66240 points.
+            Enter(form, "comboBox_logInterval", "1");
+            Enter(form, "comboBox_cycleDays", "46");
+            Click(form, "button_Config");
+            AssertNotice(form, "a_lan_notice_configSuccess");
+            Assert.Equal(54000, new Block(logger.Config)["record_points"]);
+        }
+
+        [Fact]
         public void A_french_trip_message_gets_its_utf8_copy_for_any_character_beyond_ascii_the_euro_sign_included()
         {
             var logger = Plug(new LoggerStandIn { Id = "SS0000001" });
@@ -752,6 +765,24 @@ namespace datalogger.Tests
             Enter(form, "textBox_jiaozhun_hum", "60.0");
             Click(form, "button_Config");
             AssertNotice(form, "a_lan_notice_cocdateOrTempOrHumError");
+            // The ticked ID box left empty: the certificate has no nine-character ID to take.
+            Tick(form, "checkBox_setDeviceId");
+            Click(form, "button_Config");
+            AssertNotice(form, "a_lan_notice_deviceIdError");
+            Tick(form, "checkBox_setDeviceId", false);
+            // A signature image that cannot be read fails the certificate, and the configuration with it.
+            Enter(form, "textBox_jiaozhun_hum", "45.0");
+            byte[] signature = File.ReadAllBytes("jdoe.png");
+            File.WriteAllText("jdoe.png", "no picture");
+            try
+            {
+                Click(form, "button_Config");
+                AssertNotice(form, "a_lan_notice_cocFileError");
+            }
+            finally
+            {
+                File.WriteAllBytes("jdoe.png", signature);
+            }
             Tick(form, "checkBox_zhengShu_write", false);
 
             string jpg = Path.Combine(Path.GetTempPath(), "russia-" + Guid.NewGuid().ToString("N") + ".jpg");
