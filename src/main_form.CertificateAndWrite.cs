@@ -15,7 +15,7 @@ namespace datalogger
 {
 	public partial class main_form : Form
 	{
-		public int zhegnshu_pdf()
+		public int certificate_pdf()
 		{
 			serialNo = this.textBox_barcode.Text;
 			// The serial number needs at least 9 characters. For example, "AB1234567" gives the
@@ -188,7 +188,7 @@ namespace datalogger
 			directContent.ShowText("Inspector:");
 			directContent.EndText();
 			// The signature and stamp images are required. If either is missing, the document is
-			// closed, a message is shown and 0 is returned, and zhengShu_buf keeps its previous
+			// closed, a message is shown and 0 is returned, and certificate_buf keeps its previous
 			// contents.
 			if (File.Exists(signaturePath))
 			{
@@ -338,11 +338,11 @@ namespace datalogger
 			// fully written.
 			document.Close();
 			pdfWriter.Close();
-			this.zhengShu_buf = memoryStream.ToArray();
+			this.certificate_buf = memoryStream.ToArray();
 			memoryStream.Close();
 			// The size is recorded before the check so the limit applies to the same value the
 			// device code uses.
-			usb_class.s_hid_config.zs_bytes = (uint)zhengShu_buf.Length;
+			usb_class.s_hid_config.zs_bytes = (uint)certificate_buf.Length;
 			// The certificate must fit in 65536 bytes (64 KiB). On overflow the size is reset to 0
 			// so no stale length is left behind, and 0 is returned.
 			if (this.usb_class.s_hid_config.zs_bytes > 65536u)
@@ -429,7 +429,7 @@ namespace datalogger
 							}
 							if (usb_class.s_hid_read.error_code != 0)
 							{
-								msgbox_error_show(this.waring_device_error_back_data_str[worldwide_index] + usb_class.s_hid_read.error_code.ToString(), this.error_str[worldwide_index], this.sure_str[worldwide_index]);
+								msgbox_error_show(this.warning_device_error_back_data_str[worldwide_index] + usb_class.s_hid_read.error_code.ToString(), this.error_str[worldwide_index], this.sure_str[worldwide_index]);
 								return 0;
 							}
 						}
@@ -439,14 +439,14 @@ namespace datalogger
 							// command reports it.
 							if (cmd != 32)
 							{
-								msgbox_error_show(this.waring_device_error_read_data_str[worldwide_index], this.error_str[worldwide_index], this.sure_str[worldwide_index]);
+								msgbox_error_show(this.warning_device_error_read_data_str[worldwide_index], this.error_str[worldwide_index], this.sure_str[worldwide_index]);
 							}
 							return 0;
 						}
 					}
 					else
 					{
-						msgbox_error_show(this.waring_device_error_write_data_str[worldwide_index], this.error_str[worldwide_index], this.sure_str[worldwide_index]);
+						msgbox_error_show(this.warning_device_error_write_data_str[worldwide_index], this.error_str[worldwide_index], this.sure_str[worldwide_index]);
 						return 0;
 					}
 				}
@@ -487,7 +487,7 @@ namespace datalogger
 							}
 							if (usb_class.s_hid_read.error_code != 0)
 							{
-								msgbox_error_show(this.waring_device_error_back_data_str[worldwide_index] + usb_class.s_hid_read.error_code.ToString(), this.error_str[worldwide_index], this.sure_str[worldwide_index]);
+								msgbox_error_show(this.warning_device_error_back_data_str[worldwide_index] + usb_class.s_hid_read.error_code.ToString(), this.error_str[worldwide_index], this.sure_str[worldwide_index]);
 								return 0;
 							}
 						}
@@ -495,14 +495,14 @@ namespace datalogger
 						{
 							if (cmd != 32)
 							{
-								msgbox_error_show(this.waring_device_error_read_data_str[worldwide_index], this.error_str[worldwide_index], this.sure_str[worldwide_index]);
+								msgbox_error_show(this.warning_device_error_read_data_str[worldwide_index], this.error_str[worldwide_index], this.sure_str[worldwide_index]);
 							}
 							return 0;
 						}
 					}
 					else
 					{
-						msgbox_error_show(this.waring_device_error_write_data_str[worldwide_index], this.error_str[worldwide_index], this.sure_str[worldwide_index]);
+						msgbox_error_show(this.warning_device_error_write_data_str[worldwide_index], this.error_str[worldwide_index], this.sure_str[worldwide_index]);
 						return 0;
 					}
 				}

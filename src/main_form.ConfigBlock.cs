@@ -322,7 +322,7 @@ namespace datalogger
                     // not against the PC's clock.
                     if (this.dateTimePicker_t.Value < MainFormT.AddMinutes(1))
                     {
-                        msgbox_error_show(waring_timing_must_big_one_min_str[worldwide_index], waring_str[worldwide_index], sure_str[worldwide_index]);
+                        msgbox_error_show(warning_timing_must_big_one_min_str[worldwide_index], warning_str[worldwide_index], sure_str[worldwide_index]);
                         step_message = 0;
                         goto ERROR_RETURN;
                     }
@@ -332,7 +332,7 @@ namespace datalogger
                     if (this.dateTimePicker_t.Value > DateTime.Now.AddHours(720))
                     {
                         https = new msgboxError();
-                        msgbox_Error_str = waring_timing_big_30_days_str[worldwide_index];
+                        msgbox_Error_str = warning_timing_big_30_days_str[worldwide_index];
                         msgbox_Error_title_str = notice_str[worldwide_index];
                         https.ShowDialog();
                         step_message = 0;
@@ -1227,12 +1227,12 @@ namespace datalogger
                 s_all.company_len += usb_class.s_hid_config.company_urlLen;
                 s_all.company_len += usb_class.s_hid_config.company_headLen;
 
-                // zs_bytes is reset here and is expected to be set by zhegnshu_pdf when the
+                // zs_bytes is reset here and is expected to be set by certificate_pdf when the
                 // certificate is written. A return of 0 from that call counts as failure.
                 usb_class.s_hid_config.zs_bytes = 0;
                 if (checkBox_zhengShu_write.Checked == true)
                 {
-                    kk = zhegnshu_pdf();
+                    kk = certificate_pdf();
                     if (kk == 0)
                     { 
                         MessageBox.Show("证书文件创建失败!!");
@@ -1250,10 +1250,10 @@ namespace datalogger
                 // present; otherwise it shows 0.
                 st = new StackTrace(e, true);
 
-                msgbox_error_show(waring_message_wrong_str[worldwide_index] + "\r\nModule:" +
+                msgbox_error_show(warning_message_wrong_str[worldwide_index] + "\r\nModule:" +
                     st.GetFrame(0).GetMethod().DeclaringType.Name + "\r\nLine:" +
                     st.GetFrame(0).GetFileLineNumber() + "\r\nReason:" +
-                    e.Message, waring_str[worldwide_index], sure_str[worldwide_index]);
+                    e.Message, warning_str[worldwide_index], sure_str[worldwide_index]);
 
                 step_message = 0;
                 goto ERROR_RETURN;
@@ -1267,7 +1267,7 @@ namespace datalogger
             }
             catch (Exception)
             {
-                msgbox_error_show(waring_csv_last_error_str[worldwide_index], waring_str[worldwide_index], sure_str[worldwide_index]);
+                msgbox_error_show(warning_csv_last_error_str[worldwide_index], warning_str[worldwide_index], sure_str[worldwide_index]);
 
                 step_message = 0;
                 goto ERROR_RETURN;

@@ -485,12 +485,12 @@ namespace datalogger
             int dealResult = get_device_config();
             if (dealResult == 0)
             {
-                notice_device_set(Color.Red, waring_device_error_read_config_data_str[worldwide_index]);
+                notice_device_set(Color.Red, warning_device_error_read_config_data_str[worldwide_index]);
                 return;
             }
             else if (dealResult == 2)
             {
-                notice_device_set(Color.Red, waring_device_error_read_config_no_config_str[worldwide_index]);
+                notice_device_set(Color.Red, warning_device_error_read_config_no_config_str[worldwide_index]);
                 return;
             }
             else
@@ -677,9 +677,9 @@ namespace datalogger
                     }
                     hex_str += "'\\0'}";
                     hex_str += "=" + (russian_bytes.Length + 1).ToString();
-                    // Each line is indexed into enlish_lan and russian_lan together, so the two
+                    // Each line is indexed into english_lan and russian_lan together, so the two
                     // arrays must be at least as long as russian_lan.
-                    writer.WriteLine(enlish_lan[index] + "   " + hex_str);
+                    writer.WriteLine(english_lan[index] + "   " + hex_str);
                     hex_str = "";
                 }
                 writer.Close();
@@ -695,7 +695,7 @@ namespace datalogger
         {
             logo_text();
         }
-        public void lan_cn_en_ru_fuc()
+        public void set_message_ime_by_report_lan()
         {
             // Matches the combo text in both English and Chinese UI labels. Only Chinese turns the
             // IME on; any other text leaves ImeMode as it was.
@@ -717,7 +717,7 @@ namespace datalogger
         }
         private void comboBox_reportLan_SelectedIndexChanged(object sender, EventArgs e)
         {
-            lan_cn_en_ru_fuc();
+            set_message_ime_by_report_lan();
         }
 
         private void comboBox_csv_KeyPress(object sender, KeyPressEventArgs e)

@@ -677,11 +677,11 @@ namespace datalogger
                         catch (Exception) { }
                         if (worldwide_index == 1)
                         {
-                            this.Text = version_str + " " + HW_device_type_en_str + "-( " + HW_can_used_time_len + HW_single_can_usb_days[worldwide_index] + " )";
+                            this.Text = version_str + " " + HW_device_type_en_str + "-( " + HW_can_used_time_len + HW_single_can_use_days[worldwide_index] + " )";
                         }
                         else
                         {
-                            this.Text = version_str + " " + HW_device_type_str + "-( " + HW_can_used_time_len + HW_single_can_usb_days[worldwide_index] + " )";
+                            this.Text = version_str + " " + HW_device_type_str + "-( " + HW_can_used_time_len + HW_single_can_use_days[worldwide_index] + " )";
                         }
                     }
                     else
@@ -706,21 +706,21 @@ namespace datalogger
                     {
                         if ((usb_class.s_hid_read.pdf_is_ok == 1) || (HW_can_used_time_len == 0))
                         {
-                            notice_device_set(Color.Red, waring_device_connect_str[worldwide_index]
+                            notice_device_set(Color.Red, warning_device_connect_str[worldwide_index]
                                 + HW_suggest_use_time_len_single_can_not_use_str[worldwide_index]
                                 + HW_single_str[worldwide_index]);
                             button_write.Enabled = false;
                         }
                         else
                         {
-                            notice_device_set(Color.Lime, waring_device_connect_str[worldwide_index]
+                            notice_device_set(Color.Lime, warning_device_connect_str[worldwide_index]
                                 + HW_suggest_use_time_len_single_can_use_str[worldwide_index]
                                 + HW_single_str[worldwide_index]);
                         }
                     }
                     else if (HW_device_fac_date_enable == true && HW_can_used_time_len == 0)
                     {
-                        notice_device_set(Color.Red, waring_device_connect_str[worldwide_index]
+                        notice_device_set(Color.Red, warning_device_connect_str[worldwide_index]
                             + HW_suggest_use_time_len_single_can_not_use_str[worldwide_index]
                             + HW_single_str[worldwide_index]);
                         button_write.Enabled = false;

@@ -28,13 +28,13 @@ namespace datalogger
     public partial class main_form : Form
     {
         //设置软件语言
-        public void set_worldwide(string yuyan)
+        public void set_worldwide(string language)
         {
             // Any argument other than "en" selects the Chinese interface, so an unknown or empty
             // value falls back to Chinese.
             string temp_string = "";
-            worldwide = yuyan;
-            if (yuyan == "en")
+            worldwide = language;
+            if (language == "en")
             {
                 // worldwide_index 1 means English and 0 means Chinese; the about box and the
                 // format checkbox read it to choose their text.

@@ -22,7 +22,7 @@ namespace datalogger
             reg = usb_class.usb_write_cmd(2, 0x00, 0, 0xc0, cmd, ref num);
             if (reg == false)
             {
-                msgbox_error_show(waring_device_error_read_config_data_str[worldwide_index],
+                msgbox_error_show(warning_device_error_read_config_data_str[worldwide_index],
                     error_str[worldwide_index], sure_str[worldwide_index]);
                 return 0;
             }
@@ -31,7 +31,7 @@ namespace datalogger
             reg = usb_class.usb_read_data(recvbuf, 65, ref num, 2000);
             if (reg == false)
             {
-                msgbox_error_show(waring_device_error_read_config_data_str[worldwide_index],
+                msgbox_error_show(warning_device_error_read_config_data_str[worldwide_index],
                     error_str[worldwide_index], sure_str[worldwide_index]);
                 return 0;
             }
@@ -49,7 +49,7 @@ namespace datalogger
             reg = usb_class.usb_read_data(recvbuf, 65, ref num, 2000);
             if (reg == false)
             {
-                msgbox_error_show(waring_device_error_read_config_data_str[worldwide_index],
+                msgbox_error_show(warning_device_error_read_config_data_str[worldwide_index],
                     error_str[worldwide_index], sure_str[worldwide_index]);
                 return 0;
             }
@@ -63,7 +63,7 @@ namespace datalogger
             reg = usb_class.usb_read_data(recvbuf, 65, ref num, 2000);
             if (reg == false)
             {
-                msgbox_error_show(waring_device_error_read_config_data_str[worldwide_index],
+                msgbox_error_show(warning_device_error_read_config_data_str[worldwide_index],
                     error_str[worldwide_index], sure_str[worldwide_index]);
                 return 0;
             }
@@ -77,7 +77,7 @@ namespace datalogger
             reg = usb_class.usb_read_data(recvbuf, 65, ref num, 2000);
             if (reg == false)
             {
-                msgbox_error_show(waring_device_error_read_config_data_str[worldwide_index],
+                msgbox_error_show(warning_device_error_read_config_data_str[worldwide_index],
                     error_str[worldwide_index], sure_str[worldwide_index]);
                 return 0;
             }

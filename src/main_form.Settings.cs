@@ -814,7 +814,7 @@ namespace datalogger
             }
             catch
             {
-                msgbox_error_show(waring_csv_error_str[worldwide_index], waring_str[worldwide_index], sure_str[worldwide_index]);
+                msgbox_error_show(warning_csv_error_str[worldwide_index], warning_str[worldwide_index], sure_str[worldwide_index]);
                 sound("注意:CSV文件被打开了!");
                 return;
             }
@@ -834,7 +834,7 @@ namespace datalogger
             if (back == 0)
             {
                 label_device_type.Text = "无设备";
-                msgbox_error_show(waring_device_null_str[worldwide_index], waring_str[worldwide_index], sure_str[worldwide_index]);
+                msgbox_error_show(warning_device_null_str[worldwide_index], warning_str[worldwide_index], sure_str[worldwide_index]);
                 sound("注意:未检测到设备!");
                 return;
             }
@@ -842,7 +842,7 @@ namespace datalogger
             if (usb_class.HidHandle == 0)
             {
                 label_device_type.Text = "无设备";
-                msgbox_error_show(waring_single_use_str[worldwide_index], notice_str[worldwide_index], sure_str[worldwide_index]);
+                msgbox_error_show(warning_single_use_str[worldwide_index], notice_str[worldwide_index], sure_str[worldwide_index]);
                 sound("注意:未检测到设备!");
                 return;
             }
@@ -908,7 +908,7 @@ namespace datalogger
             // erased.
             if (HW_device_check_ok == 0)
             {
-                msgbox_error_show(waring_device_check_str[worldwide_index], notice_str[worldwide_index], sure_str[worldwide_index]);
+                msgbox_error_show(warning_device_check_str[worldwide_index], notice_str[worldwide_index], sure_str[worldwide_index]);
                 sound("警告:硬件校验获取失败!");
                 return;
             }
@@ -921,13 +921,13 @@ namespace datalogger
                 {
                     if (usb_class.s_hid_read.pdf_is_ok == 1 || HW_can_used_time_len == 0)
                     {
-                        notice_device_set(Color.Red, waring_device_connect_str[worldwide_index] + HW_suggest_use_time_len_single_can_not_use_str[worldwide_index] + HW_single_str[worldwide_index]);
+                        notice_device_set(Color.Red, warning_device_connect_str[worldwide_index] + HW_suggest_use_time_len_single_can_not_use_str[worldwide_index] + HW_single_str[worldwide_index]);
                         return;
                     }
                 }
                 if (HW_device_fac_date_enable == true && HW_can_used_time_len == 0)
                 {
-                    notice_device_set(Color.Red, waring_device_connect_str[worldwide_index] + HW_suggest_use_time_len_single_can_not_use_str[worldwide_index] + HW_single_str[worldwide_index]);
+                    notice_device_set(Color.Red, warning_device_connect_str[worldwide_index] + HW_suggest_use_time_len_single_can_not_use_str[worldwide_index] + HW_single_str[worldwide_index]);
                     return;
                 }
             }
@@ -940,13 +940,13 @@ namespace datalogger
             // override, the job continues without the OK notice.
             if (back == 0)
             {
-                notice_device_set(Color.Red, waring_device_get_device_msg_str[worldwide_index]);
+                notice_device_set(Color.Red, warning_device_get_device_msg_str[worldwide_index]);
 
                 return;
             }
             else if (back == 1)
             {
-                notice_device_set(Color.Red, waring_device_check_str[worldwide_index]);
+                notice_device_set(Color.Red, warning_device_check_str[worldwide_index]);
                 sound("错误:硬件校验失败");
                 return;
             }
@@ -954,7 +954,7 @@ namespace datalogger
             {
                 if (checkBox_allow_config.Checked == false)
                 {
-                    notice_device_set(Color.Red, waring_device_check_battery_low_str[worldwide_index]);
+                    notice_device_set(Color.Red, warning_device_check_battery_low_str[worldwide_index]);
                     sound("警告:电量低!");
                     return;
                 }
@@ -1036,7 +1036,7 @@ namespace datalogger
             if (checkBox_zhengShu_write.Checked == true && usb_class.s_hid_config.zs_bytes != 0)
             {
 
-                back = write_data_to_device(17, zhengShu_buf, usb_class.s_hid_config.zs_bytes, 0, back_m);
+                back = write_data_to_device(17, certificate_buf, usb_class.s_hid_config.zs_bytes, 0, back_m);
                 if (back == 0)
                 {
                     txt_zs +=",Fail ZS" + usb_class.s_hid_config.zs_bytes  + ",";
@@ -1058,7 +1058,7 @@ namespace datalogger
                 // 100.
                 if(s_all.message_len >255)
                 {
-                    msgbox_error_show(waring_device_msg_too_long_str[worldwide_index], waring_str[worldwide_index], sure_str[worldwide_index]);
+                    msgbox_error_show(warning_device_msg_too_long_str[worldwide_index], warning_str[worldwide_index], sure_str[worldwide_index]);
                     sound("注意:用户信息过长!");
                     return;
                 }
@@ -1148,7 +1148,7 @@ namespace datalogger
             }
             catch 
             {
-                msgbox_error_show(waring_csv_error_str[worldwide_index], waring_str[worldwide_index], sure_str[worldwide_index]);
+                msgbox_error_show(warning_csv_error_str[worldwide_index], warning_str[worldwide_index], sure_str[worldwide_index]);
             }
 
             if (checkBox_serial_number.Checked && checkBox_scan_code_gun.Checked == true)

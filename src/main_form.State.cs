@@ -4,8 +4,8 @@ namespace datalogger
     {
         public static ushort HW_max_points = 54000;
 
-        public static uint HW_zhengShu_16000_addr = 1024 * 1920;//0x1E0000
-        public static uint HW_zhengShu_28800_addr = 1024 * 2816;//0x2C0000
+        public static uint HW_certificate_16000_addr = 1024 * 1920;//0x1E0000
+        public static uint HW_certificate_28800_addr = 1024 * 2816;//0x2C0000
         public static int HW_high_temp_config_line = (int)(170.0 * 4);
         public static int HW_low_temp_config_line = (int)(-70.0 * 4);
 

@@ -25,7 +25,7 @@ namespace datalogger
 				if (textBox_barcode.Text.Length != 9)
 				{
 					textBox_barcode.BackColor = Color.Red;
-					notice_set(Color.Red, waring_barcode_len_str[worldwide_index]);
+					notice_set(Color.Red, warning_barcode_len_str[worldwide_index]);
 				}
 				else
 				{
@@ -43,7 +43,7 @@ namespace datalogger
 				if (comboBox_start_delay.Text == "")
 				{
 					comboBox_start_delay.BackColor = Color.Red;
-					notice_set(Color.Red, waring_start_delay_null_str[worldwide_index]);
+					notice_set(Color.Red, warning_start_delay_null_str[worldwide_index]);
 				}
 				else
 				{
@@ -117,22 +117,22 @@ namespace datalogger
 				if (comboBox_interval.Text == "")
 				{
 					comboBox_interval.BackColor = Color.Red;
-					notice_set(Color.Red, waring_record_interval_null_str[worldwide_index]);
+					notice_set(Color.Red, warning_record_interval_null_str[worldwide_index]);
 				}
 				if (comboBox_cycle_day.Text == "")
 				{
 					comboBox_cycle_day.BackColor = Color.Red;
-					notice_set(Color.Red, waring_record_cycle_null_str[worldwide_index]);
+					notice_set(Color.Red, warning_record_cycle_null_str[worldwide_index]);
 				}
 				if (comboBox_cycle_hour.Text == "")
 				{
 					comboBox_cycle_hour.BackColor = Color.Red;
-					notice_set(Color.Red, waring_record_cycle_null_str[worldwide_index]);
+					notice_set(Color.Red, warning_record_cycle_null_str[worldwide_index]);
 				}
 				if (comboBox_cycle_minu.Text == "")
 				{
 					comboBox_cycle_minu.BackColor = Color.Red;
-					notice_set(Color.Red, waring_record_cycle_null_str[worldwide_index]);
+					notice_set(Color.Red, warning_record_cycle_null_str[worldwide_index]);
 				}
 				if (comboBox_interval.Text.Length > 3)
 				{
@@ -155,7 +155,7 @@ namespace datalogger
 					if (num7 == 0)
 					{
 						comboBox_interval.BackColor = Color.Red;
-						notice_set(Color.Red, waring_record_interval_zero_str[worldwide_index]);
+						notice_set(Color.Red, warning_record_interval_zero_str[worldwide_index]);
 						label_points.ForeColor = Color.Red;
 						label_points.Text = "--";
 					}
@@ -164,7 +164,7 @@ namespace datalogger
 						comboBox_cycle_day.BackColor = Color.Red;
 						comboBox_cycle_hour.BackColor = Color.Red;
 						comboBox_cycle_minu.BackColor = Color.Red;
-						notice_set(Color.Red, waring_record_cycle_zero_str[worldwide_index]);
+						notice_set(Color.Red, warning_record_cycle_zero_str[worldwide_index]);
 						label_points.ForeColor = Color.Red;
 						label_points.Text = "--";
 					}
@@ -180,7 +180,7 @@ namespace datalogger
 					num2 = num8 / num7;
 					label_points.ForeColor = Color.Red;
 					label_points.Text = num2.ToString();
-					notice_set(Color.Red, waring_interval_more_then_cycle_str[worldwide_index]);
+					notice_set(Color.Red, warning_interval_more_than_cycle_str[worldwide_index]);
 				}
 				else if (num8 / num7 > num4)
 				{
@@ -195,11 +195,11 @@ namespace datalogger
 					// out the number.
 					if (usb_class.HidHandle == 0)
 					{
-						notice_set(Color.Red, waring_more_then_max_points_str[worldwide_index] + waring_more_then_max_points_str2[worldwide_index]);
+						notice_set(Color.Red, warning_more_than_max_points_str[worldwide_index] + warning_more_than_max_points_str2[worldwide_index]);
 					}
 					else
 					{
-						notice_set(Color.Red, waring_more_then_max_points_str1[worldwide_index] + num4 + waring_more_then_max_points_str2[worldwide_index]);
+						notice_set(Color.Red, warning_more_than_max_points_str1[worldwide_index] + num4 + warning_more_than_max_points_str2[worldwide_index]);
 					}
 				}
 				else
@@ -219,7 +219,7 @@ namespace datalogger
 					if (comboBox_alarm_delay1.Text == "")
 					{
 						comboBox_alarm_delay1.BackColor = Color.Red;
-						notice_set(Color.Red, waring_alarm_delay_null_str[worldwide_index]);
+						notice_set(Color.Red, warning_alarm_delay_null_str[worldwide_index]);
 					}
 					else
 					{
@@ -234,7 +234,7 @@ namespace datalogger
 					if (comboBox_alarm_temp1.Text == "")
 					{
 						comboBox_alarm_temp1.BackColor = Color.Red;
-						notice_set(Color.Red, waring_alarm_null_str[worldwide_index]);
+						notice_set(Color.Red, warning_alarm_null_str[worldwide_index]);
 						num = 1;
 					}
 					if (num == 0)
@@ -247,7 +247,7 @@ namespace datalogger
 					if (comboBox_alarm_delay2.Text == "")
 					{
 						comboBox_alarm_delay2.BackColor = Color.Red;
-						notice_set(Color.Red, waring_alarm_delay_null_str[worldwide_index]);
+						notice_set(Color.Red, warning_alarm_delay_null_str[worldwide_index]);
 					}
 					else
 					{
@@ -262,7 +262,7 @@ namespace datalogger
 					if (comboBox_alarm_temp2.Text == "")
 					{
 						comboBox_alarm_temp2.BackColor = Color.Red;
-						notice_set(Color.Red, waring_alarm_null_str[worldwide_index]);
+						notice_set(Color.Red, warning_alarm_null_str[worldwide_index]);
 						num3 = 1u;
 					}
 					if (num3 == 0)
@@ -275,7 +275,7 @@ namespace datalogger
 					if (comboBox_alarm_delay3.Text == "")
 					{
 						comboBox_alarm_delay3.BackColor = Color.Red;
-						notice_set(Color.Red, waring_alarm_delay_null_str[worldwide_index]);
+						notice_set(Color.Red, warning_alarm_delay_null_str[worldwide_index]);
 					}
 					else
 					{
@@ -290,7 +290,7 @@ namespace datalogger
 					if (comboBox_alarm_temp3.Text == "")
 					{
 						comboBox_alarm_temp3.BackColor = Color.Red;
-						notice_set(Color.Red, waring_alarm_null_str[worldwide_index]);
+						notice_set(Color.Red, warning_alarm_null_str[worldwide_index]);
 						num9 = 1;
 					}
 					if (num9 == 0)
@@ -303,7 +303,7 @@ namespace datalogger
 					if (comboBox_alarm_delay4.Text == "")
 					{
 						comboBox_alarm_delay4.BackColor = Color.Red;
-						notice_set(Color.Red, waring_alarm_delay_null_str[worldwide_index]);
+						notice_set(Color.Red, warning_alarm_delay_null_str[worldwide_index]);
 					}
 					else
 					{
@@ -318,7 +318,7 @@ namespace datalogger
 					if (comboBox_alarm_temp4.Text == "")
 					{
 						comboBox_alarm_temp4.BackColor = Color.Red;
-						notice_set(Color.Red, waring_alarm_null_str[worldwide_index]);
+						notice_set(Color.Red, warning_alarm_null_str[worldwide_index]);
 						num10 = 1;
 					}
 					if (num10 == 0)
@@ -342,7 +342,7 @@ namespace datalogger
 					if (comboBox_alarm_high_hum.Text == "")
 					{
 						comboBox_alarm_high_hum.BackColor = Color.Red;
-						notice_set(Color.Red, waring_hum_alarm_high_null_str[worldwide_index]);
+						notice_set(Color.Red, warning_hum_alarm_high_null_str[worldwide_index]);
 					}
 					else
 					{
@@ -351,7 +351,7 @@ namespace datalogger
 					if (comboBox_alarm_low_hum.Text == "")
 					{
 						comboBox_alarm_low_hum.BackColor = Color.Red;
-						notice_set(Color.Red, waring_hum_alarm_low_null_str[worldwide_index]);
+						notice_set(Color.Red, warning_hum_alarm_low_null_str[worldwide_index]);
 					}
 					else
 					{
@@ -389,7 +389,7 @@ namespace datalogger
 					{
 						comboBox_alarm_high_hum.BackColor = Color.Red;
 						comboBox_alarm_low_hum.BackColor = Color.Red;
-						notice_set(Color.Red, waring_hum_alarm_low_more_then_high_str[worldwide_index]);
+						notice_set(Color.Red, warning_hum_alarm_low_more_than_high_str[worldwide_index]);
 					}
 					else
 					{
@@ -405,7 +405,7 @@ namespace datalogger
 				if (num13 > 4)
 				{
 					textBox_message.BackColor = Color.Red;
-					notice_set(Color.Red, waring_message_line_more_then_4_str[worldwide_index]);
+					notice_set(Color.Red, warning_message_line_more_than_4_str[worldwide_index]);
 					flag = true;
 				}
 				else
@@ -428,13 +428,13 @@ namespace datalogger
 						}
 						break;
 					case 1:
-						if (IsAllChinaChar(textBox_message.Text) || IsAllEnglishChar(textBox_message.Text))
+						if (HasChineseChar(textBox_message.Text) || IsAllEnglishChar(textBox_message.Text))
 						{
 							flag = true;
 						}
 						break;
 					case 2:
-						if (!IsAllChinaChar(textBox_message.Text) && !IsAllEnglishChar(textBox_message.Text))
+						if (!HasChineseChar(textBox_message.Text) && !IsAllEnglishChar(textBox_message.Text))
 						{
 							flag = true;
 						}
@@ -445,7 +445,7 @@ namespace datalogger
 					if (flag)
 					{
 						textBox_message.BackColor = Color.Red;
-						notice_set(Color.Red, waring_chinese_is_not_allow_str[worldwide_index]);
+						notice_set(Color.Red, warning_chinese_is_not_allow_str[worldwide_index]);
 					}
 					else
 					{
@@ -566,7 +566,7 @@ namespace datalogger
 		/// This is true if at least one character falls in the range U+4E00–U+9FA5, not only when
 		/// all of them do. An empty string returns false.
 		/// </summary>
-		public bool IsAllChinaChar(string strValue)
+		public bool HasChineseChar(string strValue)
 		{
 			return System.Text.RegularExpressions.Regex.IsMatch(strValue, "[\\u4e00-\\u9fa5]");
 		}
@@ -593,7 +593,7 @@ namespace datalogger
 					}
 					button_device_connect_status.BackColor = Color.FromArgb(0, 178, 45);
 					roundButton_device_connect_status.BackColor = Color.FromArgb(0, 178, 45);
-					notice_device_set(Color.Lime, waring_device_connect_str[worldwide_index]);
+					notice_device_set(Color.Lime, warning_device_connect_str[worldwide_index]);
 					// The wake-up seconds shown depend only on the logo string read from the
 					// device.
 					if (HW_logo_en_str == "Evreno")
@@ -619,12 +619,12 @@ namespace datalogger
 					int num = hardware_check();
 					if (num == 0)
 					{
-						notice_device_set(Color.Red, waring_device_get_device_msg_str[worldwide_index]);
+						notice_device_set(Color.Red, warning_device_get_device_msg_str[worldwide_index]);
 						return;
 					}
 					if (num == 1)
 					{
-						notice_device_set(Color.Red, waring_device_check_str[worldwide_index]);
+						notice_device_set(Color.Red, warning_device_check_str[worldwide_index]);
 						if (!checkBox_allow_config.Checked)
 						{
 							return;
@@ -634,7 +634,7 @@ namespace datalogger
 					{
 						if (!checkBox_allow_config.Checked)
 						{
-							notice_device_set(Color.Red, waring_device_check_battery_low_str[worldwide_index]);
+							notice_device_set(Color.Red, warning_device_check_battery_low_str[worldwide_index]);
 							return;
 						}
 					}
@@ -676,11 +676,11 @@ namespace datalogger
 					{
 						if (worldwide_index == 1)
 						{
-							Text = version_str + " " + HW_device_type_en_str + "-( " + HW_can_used_time_len + HW_single_can_usb_days[worldwide_index] + " )";
+							Text = version_str + " " + HW_device_type_en_str + "-( " + HW_can_used_time_len + HW_single_can_use_days[worldwide_index] + " )";
 						}
 						else
 						{
-							Text = version_str + " " + HW_device_type_str + "-( " + HW_can_used_time_len + HW_single_can_usb_days[worldwide_index] + " )";
+							Text = version_str + " " + HW_device_type_str + "-( " + HW_can_used_time_len + HW_single_can_use_days[worldwide_index] + " )";
 						}
 					}
 					else if (worldwide_index == 1)
@@ -705,7 +705,7 @@ namespace datalogger
 				pictureBox_middle_power.Visible = false;
 				pictureBox_no_power.Visible = true;
 				label_hardware_status.Text = "";
-				notice_device_set(Color.Red, waring_device_no_connect_str[worldwide_index]);
+				notice_device_set(Color.Red, warning_device_no_connect_str[worldwide_index]);
 				toolTip.SetToolTip(roundButtonhardware_check_status, "");
 				Application.DoEvents();
 			}

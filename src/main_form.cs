@@ -49,10 +49,10 @@ namespace datalogger
         /// Every message array holds the Chinese text at index 0 and the English text at index 1.
         /// Index 0 is chosen only when lang.bin reads "cn"; any other content selects 1.
         /// </summary>
-        public string[] waring_device_get_device_msg_str = new string[] { "警告: 获取硬件设备信息异常!", "Warning: hardware msg error!" };
+        public string[] warning_device_get_device_msg_str = new string[] { "警告: 获取硬件设备信息异常!", "Warning: hardware msg error!" };
 
-        public string[] waring_device_check_str = new string[] { "警告: 硬件设备校验出现异常!", "Warning: hardware check error!" };
-        public string[] waring_device_check_battery_low_str = new string[] { "警告: 电池电量低，无法进行配置!", "Warning: battery low, unable to config!" };
+        public string[] warning_device_check_str = new string[] { "警告: 硬件设备校验出现异常!", "Warning: hardware check error!" };
+        public string[] warning_device_check_battery_low_str = new string[] { "警告: 电池电量低，无法进行配置!", "Warning: battery low, unable to config!" };
 
 
 
@@ -64,11 +64,11 @@ namespace datalogger
         /// <summary>
         /// The 100-character limit counts spaces.
         /// </summary>
-        public string[] waring_device_msg_too_long_str = new string[] { "用户信息太长，保持在100个字符以内（包含空格）!", " Trip info too long, please keep within 100 characters (include space)!" };
+        public string[] warning_device_msg_too_long_str = new string[] { "用户信息太长，保持在100个字符以内（包含空格）!", " Trip info too long, please keep within 100 characters (include space)!" };
         public string[] ok_device_config_str = new string[] { "通知: 配置成功!", "Notice: config successfully!" };
-        public string[] waring_device_config_param_str = new string[] { "警告: 配置参数错误", "Warning: configuration param error!" };
+        public string[] warning_device_config_param_str = new string[] { "警告: 配置参数错误", "Warning: configuration param error!" };
 
-        public string[] waring_device_null_str = new string[] { "未发现记录仪设备!", "No device found!" };
+        public string[] warning_device_null_str = new string[] { "未发现记录仪设备!", "No device found!" };
 
         public string[] Notice_device_format_flash_str = new string[] { "配置设备会格式化之前的数据，点击\"是\"继续配置，点击\"否\"取消配置!",
                                                                         "To start a new configuration, the current data will be formatted, click \"YES\" to continue, click \"NO\" to cancel!" };
@@ -77,81 +77,81 @@ namespace datalogger
         public string[] Notice_device_auto_config_format_flash_str = new string[] { "自动配置已开启!配置设备会格式化之前的数据，点击\"是\"继续配置，点击\"否\"取消配置!",
                                                                                     "Automatic configuration has been enabled! To start a new configuration, the current data will be formatted, click \"YES\" to continue, click \"NO\" to cancel!" };
 
-        public string[] waring_device_error_back_data_str = new string[] { "设备返回数据异常，异常编码:", "Device back data error, error code:" };
-        public string[] waring_device_error_read_data_str = new string[] { "设备读取异常!", "Device read error!" };
-        public string[] waring_device_error_write_data_str = new string[] { "设备写入异常!", "Device write error!" };
+        public string[] warning_device_error_back_data_str = new string[] { "设备返回数据异常，异常编码:", "Device back data error, error code:" };
+        public string[] warning_device_error_read_data_str = new string[] { "设备读取异常!", "Device read error!" };
+        public string[] warning_device_error_write_data_str = new string[] { "设备写入异常!", "Device write error!" };
 
-        public string[] waring_device_error_read_config_data_str = new string[] { "设备配置信息读取异常!", "Configuration information read error!" };
-        public string[] waring_device_error_read_config_no_config_str = new string[] { "警告:设备未配置!", "Waring:device is not configured!" };
+        public string[] warning_device_error_read_config_data_str = new string[] { "设备配置信息读取异常!", "Configuration information read error!" };
+        public string[] warning_device_error_read_config_no_config_str = new string[] { "警告:设备未配置!", "Waring:device is not configured!" };
         public string[] ok_device_get_device_msg_str = new string[] { "通知: 获取设备配置信息成功!", "Notice: configuration information read successfully!" };
 
-        public string[] waring_device_connect_str = new string[] { "通知: 设备已连接!", "Notice: device connected!" };
-        public string[] waring_device_no_connect_str = new string[] { "通知: 设备未连接!", "Notice: device not connected!" };
+        public string[] warning_device_connect_str = new string[] { "通知: 设备已连接!", "Notice: device connected!" };
+        public string[] warning_device_no_connect_str = new string[] { "通知: 设备未连接!", "Notice: device not connected!" };
 
 
 
-        public string[] waring_barcode_len_str = new string[] { "警告: 条形码必须为9个字符!", "Warning: barcode must in 9 digits!" };
+        public string[] warning_barcode_len_str = new string[] { "警告: 条形码必须为9个字符!", "Warning: barcode must in 9 digits!" };
 
-        public string[] waring_record_interval_null_str = new string[] { "警告: 记录间隔不能为空!", "Warning: log interval required!" };
-        public string[] waring_record_cycle_null_str = new string[] { "警告: 记录周期不能为空!", "Warning: log cycle required!" };
-        public string[] waring_record_interval_zero_str = new string[] { "警告:\u00A0记录间隔不能为0!", "Warning: log interval cannot be 0!" };
-        public string[] waring_record_cycle_zero_str = new string[] { "警告: 记录周期不能为0!", "Warning: log cycle cannot be 0!" };
-        public string[] waring_interval_more_then_cycle_str = new string[] { "警告: 记录周期小于记录间隔,请重新设置!", "Warning: log cycle less than log interval, please reset!" };
+        public string[] warning_record_interval_null_str = new string[] { "警告: 记录间隔不能为空!", "Warning: log interval required!" };
+        public string[] warning_record_cycle_null_str = new string[] { "警告: 记录周期不能为空!", "Warning: log cycle required!" };
+        public string[] warning_record_interval_zero_str = new string[] { "警告:\u00A0记录间隔不能为0!", "Warning: log interval cannot be 0!" };
+        public string[] warning_record_cycle_zero_str = new string[] { "警告: 记录周期不能为0!", "Warning: log cycle cannot be 0!" };
+        public string[] warning_interval_more_than_cycle_str = new string[] { "警告: 记录周期小于记录间隔,请重新设置!", "Warning: log cycle less than log interval, please reset!" };
 
         /// <summary>
         /// The fixed limit in this text must stay equal to the point cap that the check enforces.
         /// </summary>
-        public string[] waring_more_then_max_points_str = new string[] { "警告: 总记录点数上限，温度(54000)，温湿度(54000)", "Warning: total points,temperature (54000),temperature and humidity (54000)" };
+        public string[] warning_more_than_max_points_str = new string[] { "警告: 总记录点数上限，温度(54000)，温湿度(54000)", "Warning: total points,temperature (54000),temperature and humidity (54000)" };
 
-        public string[] waring_more_then_max_points_str1 = new string[] { "警告: 总记录点数上限为", "Warning: total recording points maximum is " };
-        public string[] waring_more_then_max_points_str2 = new string[] { ",可通过减小记录周期或增加记录间隔来修正!", ",try shorter log cycle or increase log interval!" };
+        public string[] warning_more_than_max_points_str1 = new string[] { "警告: 总记录点数上限为", "Warning: total recording points maximum is " };
+        public string[] warning_more_than_max_points_str2 = new string[] { ",可通过减小记录周期或增加记录间隔来修正!", ",try shorter log cycle or increase log interval!" };
 
-        public string[] waring_start_delay_null_str = new string[] { "警告: 启动延时不能为空!", "Warning: start delay required!" };
+        public string[] warning_start_delay_null_str = new string[] { "警告: 启动延时不能为空!", "Warning: start delay required!" };
 
-        public string[] waring_alarm_delay_null_str = new string[] { "警告: 报警延时不能为空!", "Warning: alarm delay required!" };
+        public string[] warning_alarm_delay_null_str = new string[] { "警告: 报警延时不能为空!", "Warning: alarm delay required!" };
 
-        public string[] waring_start_mode_temp_null_str = new string[] { "警告: 启动温度不能为空!", "Warning: temp required!" };
-        public string[] waring_start_mode_temp_high_low__str = new string[] { "警告: 启动温度高温需要大于低温!", "Warning: right temp value should higher than left temp value!" };
+        public string[] warning_start_mode_temp_null_str = new string[] { "警告: 启动温度不能为空!", "Warning: temp required!" };
+        public string[] warning_start_mode_temp_high_low_str = new string[] { "警告: 启动温度高温需要大于低温!", "Warning: right temp value should higher than left temp value!" };
 
-        public string[] waring_alarm_null_str = new string[] { "警告: 温度温报警线不能为空!", "Warning: temp alarm required!" };
-        public string[] waring_alarm_low_null_str = new string[] { "警告: 温度报警线不能为空!", "Warning: temp alarm required!" };
-        public string[] waring_alarm_high_low_null_str = new string[] { "警告: 温度报警线异常!", "Warning: temp alarm error!" };
-        public string[] waring_hum_alarm_high_null_str = new string[] { "警告: 湿度高温报警线不能为空!", "Warning: humidity alarm high required!" };
-        public string[] waring_hum_alarm_low_null_str = new string[] { "警告: 湿度低温报警线不能为空!", "Warning: humidity alarm low required!" };
+        public string[] warning_alarm_null_str = new string[] { "警告: 温度温报警线不能为空!", "Warning: temp alarm required!" };
+        public string[] warning_alarm_low_null_str = new string[] { "警告: 温度报警线不能为空!", "Warning: temp alarm required!" };
+        public string[] warning_alarm_high_low_null_str = new string[] { "警告: 温度报警线异常!", "Warning: temp alarm error!" };
+        public string[] warning_hum_alarm_high_null_str = new string[] { "警告: 湿度高温报警线不能为空!", "Warning: humidity alarm high required!" };
+        public string[] warning_hum_alarm_low_null_str = new string[] { "警告: 湿度低温报警线不能为空!", "Warning: humidity alarm low required!" };
 
-        public string[] waring_alarm_low_more_then_high_str = new string[] { "警告: 温度低温报警线不能大于或等于高温报警线!", "Warning: temp alarm low should below alarm high!" };
-        public string[] waring_hum_alarm_low_more_then_high_str = new string[] { "警告: 湿度低温报警线不能大于或等于高温报警线!", "Warning: humidity alarm low should below alarm high!" };
+        public string[] warning_alarm_low_more_than_high_str = new string[] { "警告: 温度低温报警线不能大于或等于高温报警线!", "Warning: temp alarm low should below alarm high!" };
+        public string[] warning_hum_alarm_low_more_than_high_str = new string[] { "警告: 湿度低温报警线不能大于或等于高温报警线!", "Warning: humidity alarm low should below alarm high!" };
 
-        public string[] waring_message_line_more_then_4_str = new string[] { "警告: 用户信息不能超过4行!", "Warning: Trip info cannot exceed 4 lines!" };
+        public string[] warning_message_line_more_than_4_str = new string[] { "警告: 用户信息不能超过4行!", "Warning: Trip info cannot exceed 4 lines!" };
 
-        public string[] waring_chinese_is_not_allow_str = new string[] { "警告: 输入语言请和pdf设置的语言保持一致!", "Warning:Please keep the input language consistent with the language set in the PDF." };
+        public string[] warning_chinese_is_not_allow_str = new string[] { "警告: 输入语言请和pdf设置的语言保持一致!", "Warning:Please keep the input language consistent with the language set in the PDF." };
 
-        public string[] waring_timing_must_big_one_min_str = new string[] { "定时时间应大于当前设置的时区时间至少1分钟!", "Timing must later at least 1 minute than the current time!" };
+        public string[] warning_timing_must_big_one_min_str = new string[] { "定时时间应大于当前设置的时区时间至少1分钟!", "Timing must later at least 1 minute than the current time!" };
 
-        public string[] waring_timing_big_30_days_str = new string[] { "最大定时时间为30天，请重新设置。", "The maximum timing is 30 days, please reconfigure." };
+        public string[] warning_timing_big_30_days_str = new string[] { "最大定时时间为30天，请重新设置。", "The maximum timing is 30 days, please reconfigure." };
 
-        public string[] waring_message_wrong_str = new string[] { "信息输入有误!", "Input message not correct!" };
-        public string[] waring_str = new string[] { "警告", "Warning" };
+        public string[] warning_message_wrong_str = new string[] { "信息输入有误!", "Input message not correct!" };
+        public string[] warning_str = new string[] { "警告", "Warning" };
         public string[] notice_str = new string[] { "注意", "Notice" };
         public string[] error_str = new string[] { "错误", "Error" };
         public string[] sure_str = new string[] { "确定", "OK" };
         public string[] yes_str = new string[] { "是", "YES" };
 
-        public string[] waring_csv_error_str = new string[] { "record.csv文件被打开了，请关闭后再配置!", "\"record.csv\" is opened, please close it to config!" };
-        public string[] waring_csv_last_error_str = new string[] { "last.csv文件被打开了，请关闭后再配置!", "\"last.csv\" is opened, please close it to config!" };
+        public string[] warning_csv_error_str = new string[] { "record.csv文件被打开了，请关闭后再配置!", "\"record.csv\" is opened, please close it to config!" };
+        public string[] warning_csv_last_error_str = new string[] { "last.csv文件被打开了，请关闭后再配置!", "\"last.csv\" is opened, please close it to config!" };
 
 
-        public string[] waring_single_use_str = new string[] { "当前设备为一次性使用产品，无法进行连接配置!", "Current device is a single use product and cannot be configured!" };
+        public string[] warning_single_use_str = new string[] { "当前设备为一次性使用产品，无法进行连接配置!", "Current device is a single use product and cannot be configured!" };
 
         public string[] HW_suggest_use_time_len_str = new string[] { " 常温或冷藏,参考使用时长(天): ", "Room temperature or refrigerated, reference usage time(days): " };
-        public string[] HW_long_then_2Years_str = new string[] { " >2 年", " >2 years" };
+        public string[] HW_longer_than_2Years_str = new string[] { " >2 年", " >2 years" };
 
         public string[] HW_suggest_use_time_len_single_can_use_str = new string[] { " 可使用次数: 1", " Usable times: 1" };
         public string[] HW_suggest_use_time_len_single_can_not_use_str = new string[] { " 使用次数: 0", " Usable times: 0" };
         public string[] HW_single_str = new string[] { "(单次性使用)", "(Single)" };
         public string[] HW_multi_str = new string[] { "", "" };
 
-        public string[] HW_single_can_usb_days = new string[] { "天", " days remaining" };
+        public string[] HW_single_can_use_days = new string[] { "天", " days remaining" };
 
         public string customer_id_dateFormat = "yyyy/MM/dd HH:mm:ss";
 
@@ -170,10 +170,10 @@ namespace datalogger
         public bool scan_code_gun_flag = false;
         public byte[] Message_buf;
         public byte[] Company_buf;
-        public byte[] zhengShu_buf;
+        public byte[] certificate_buf;
         private StreamWriter sw;
         private detail_data detail_data_form = new detail_data();
-        public string[] enlish_lan = new string[] { "Report", "Creation Time", "Device Information", "Serial", "Cycle", "Interval", "Start Mode", "Start Delay", "Type",
+        public string[] english_lan = new string[] { "Report", "Creation Time", "Device Information", "Serial", "Cycle", "Interval", "Start Mode", "Start Delay", "Type",
                                                     "Logging Summary", "Highest", "Lowest", "Average","First Log", "Last Log", "Duration Time", "Data Points","Stop Mode",
                                                     "Alarm Summary", "Alarm","Threshold","Events","First Triggered","Status",
                                                     "Trip Information","Temp","Date","Time", "Manual","Auto","Delay", "Timing","time out", "(Sin)","(Cum)",
@@ -472,7 +472,7 @@ namespace datalogger
 
             logo_text();
 
-            lan_cn_en_ru_fuc();
+            set_message_ime_by_report_lan();
 
             // Calibration offset runs from -15.0 to 15.0 in steps of 0.1, giving 301 entries.
             for (int i = -150; i <= 150; i++)
@@ -522,7 +522,7 @@ namespace datalogger
 
         private void main_form_FormClosed(object sender, FormClosedEventArgs e)
         {
-            usb_class.Dispost();
+            usb_class.Dispose();
         }
 
         /// <summary>

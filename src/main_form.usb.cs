@@ -11,7 +11,7 @@ namespace datalogger
         public new mf_hid_read s_hid_read;
 
         /// <summary>Closes the connection to the logger.</summary>
-        public void Dispost()
+        public void Dispose()
         {
             usb_close();
         }

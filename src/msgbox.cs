@@ -86,7 +86,7 @@ namespace datalogger
             mainForm = Application.OpenForms["main_form"] as main_form;
             if (mainForm != null)
             {
-                this.Text = mainForm.waring_str[main_form.worldwide_index];
+                this.Text = mainForm.warning_str[main_form.worldwide_index];
                 label_notice.Text = main_form.msgbox_str;
                 checkBox_noRemind.Text = main_form.msgbox_str_select;
                 button_yes.Text = mainForm.yes_str[main_form.worldwide_index];

@@ -50,7 +50,7 @@ namespace datalogger.Tests
                 Forms.Fire(f, "roundButton_device_connect_status_Click");
                 s.HardwareTicked();
                 Assert.Equal("无设备", Ctl<Label>(f, "label_device_type").Text);
-                Assert.Equal(Forms.Get<string[]>(f, "waring_device_no_connect_str")[lan], Notice(f));
+                Assert.Equal(Forms.Get<string[]>(f, "warning_device_no_connect_str")[lan], Notice(f));
                 Assert.Equal(main_form.title_str, f.Text);
                 Assert.True(Ctl<PictureBox>(f, "pictureBox_no_power").Visible);
                 Assert.Equal(Color.Gainsboro, Ctl<Button>(f, "roundButton_device_connect_status").BackColor);
@@ -105,7 +105,7 @@ namespace datalogger.Tests
                 Forms.Fire(f, "button_device_status_Click");
                 s.HardwareTicked();
                 Assert.Equal(new[] { "MessageBox: 软件版本错误,请联系软件提供者." }, s.Dialogs.Seen);
-                Assert.Equal(Forms.Get<string[]>(f, "waring_device_get_device_msg_str")[main_form.worldwide_index], Notice(f));
+                Assert.Equal(Forms.Get<string[]>(f, "warning_device_get_device_msg_str")[main_form.worldwide_index], Notice(f));
             }
         }
 
@@ -196,7 +196,7 @@ namespace datalogger.Tests
                 s.Connected();
                 int lan = main_form.worldwide_index;
                 Forms.Fire(f, "button_getDeviceConfigMsg_Click");
-                Assert.Equal(Forms.Get<string[]>(f, "waring_device_error_read_config_no_config_str")[lan], Notice(f));
+                Assert.Equal(Forms.Get<string[]>(f, "warning_device_error_read_config_no_config_str")[lan], Notice(f));
                 Assert.Equal(Red, Ctl<Label>(f, "label_new_notice").ForeColor);
 
                 Forms.Fire(f, "button_write_Click");
@@ -207,7 +207,7 @@ namespace datalogger.Tests
 
                 s.Logger.Stop();
                 Forms.Fire(f, "button_getDeviceConfigMsg_Click");
-                string error = Forms.Get<string[]>(f, "waring_device_error_read_config_data_str")[lan];
+                string error = Forms.Get<string[]>(f, "warning_device_error_read_config_data_str")[lan];
                 Assert.Equal("msgboxError: " + error, s.Dialogs.Seen.Last());
                 Assert.Equal(error, Notice(f));
                 Assert.Equal(Red, Ctl<Label>(f, "label_new_notice").ForeColor);
@@ -308,7 +308,7 @@ namespace datalogger.Tests
                 var f = s.Form;
                 s.Connected();
                 int lan = main_form.worldwide_index;
-                string low = Forms.Get<string[]>(f, "waring_device_check_battery_low_str")[lan];
+                string low = Forms.Get<string[]>(f, "warning_device_check_battery_low_str")[lan];
                 Assert.Equal(low, Notice(f));
                 Forms.Fire(f, "button_write_Click");
                 Assert.Equal(low, Notice(f));
@@ -323,7 +323,7 @@ namespace datalogger.Tests
                 s.Restart(l => { l.Vol = 335; l.Faults = "F"; l.State = 4; l.Records = 100; });
                 s.Reconnect();
                 Forms.Fire(f, "button_write_Click");
-                Assert.Equal(Forms.Get<string[]>(f, "waring_device_check_str")[lan], Notice(f));
+                Assert.Equal(Forms.Get<string[]>(f, "warning_device_check_str")[lan], Notice(f));
                 Assert.Equal(100, s.Logger.Records);
                 Assert.False(s.Logger.Configured);
             }
@@ -404,11 +404,11 @@ namespace datalogger.Tests
 
                 Assert.Equal(new[]
                 {
-                    "msgboxError: " + text(Forms.Get<string[]>(f, "waring_timing_must_big_one_min_str")),
-                    "msgboxError: " + text(Forms.Get<string[]>(f, "waring_timing_big_30_days_str")),
+                    "msgboxError: " + text(Forms.Get<string[]>(f, "warning_timing_must_big_one_min_str")),
+                    "msgboxError: " + text(Forms.Get<string[]>(f, "warning_timing_big_30_days_str")),
                     "MessageBox: 校准时间不对!",
                     "MessageBox: 证书文件创建失败!!",
-                    "msgboxError: " + text(Forms.Get<string[]>(f, "waring_device_null_str")),
+                    "msgboxError: " + text(Forms.Get<string[]>(f, "warning_device_null_str")),
                 }, s.Dialogs.Seen);
                 Assert.False(s.Logger.Configured);
             }

@@ -205,7 +205,7 @@ namespace datalogger.Tests
                 Combo(form, "comboBox_alarm_temp1").Text = "";
                 Tick(form);
                 Assert.True(Red(form, "comboBox_alarm_temp1"));
-                Assert.Equal(Str(form, "waring_alarm_null_str"), Notice(form));
+                Assert.Equal(Str(form, "warning_alarm_null_str"), Notice(form));
                 RefusedByRule(Submit(form));
 
                 Combo(form, "comboBox_alarm_temp1").Text = "25.0";
@@ -214,7 +214,7 @@ namespace datalogger.Tests
                 // Nothing but the missing logger stops it now.
                 var shown = Submit(form);
                 Assert.Equal("msgboxError", Assert.Single(shown).Type);
-                Assert.True(shown[0].Says(Str(form, "waring_device_null_str")));
+                Assert.True(shown[0].Says(Str(form, "warning_device_null_str")));
                 Assert.True(File.Exists(LastCsv));
             }
         }
@@ -232,7 +232,7 @@ namespace datalogger.Tests
                     Assert.True(Red(form, n), n);
                 Assert.Equal((255 * 24 * 60).ToString(), Get<Label>(form, "label_points").Text);
                 Assert.Equal(Color.Red, Get<Label>(form, "label_points").ForeColor);
-                Assert.Equal(Str(form, "waring_more_then_max_points_str") + Str(form, "waring_more_then_max_points_str2"), Notice(form));
+                Assert.Equal(Str(form, "warning_more_than_max_points_str") + Str(form, "warning_more_than_max_points_str2"), Notice(form));
                 RefusedByRule(Submit(form));
             }
         }
@@ -247,14 +247,14 @@ namespace datalogger.Tests
                 Combo(form, "comboBox_start_delay").Text = "";
                 Tick(form);
                 Assert.True(Red(form, "comboBox_start_delay"));
-                Assert.Equal(Str(form, "waring_start_delay_null_str"), Notice(form));
+                Assert.Equal(Str(form, "warning_start_delay_null_str"), Notice(form));
 
                 // main_config_message has no colour check for the start delay: the empty text fails to
                 // convert there, and its error box refuses the configuration.
                 var shown = Submit(form);
                 Assert.Equal("msgboxError", Assert.Single(shown).Type);
-                Assert.True(shown[0].Says(Str(form, "waring_message_wrong_str")));
-                Assert.False(shown[0].Says(Str(form, "waring_device_null_str")));
+                Assert.True(shown[0].Says(Str(form, "warning_message_wrong_str")));
+                Assert.False(shown[0].Says(Str(form, "warning_device_null_str")));
                 Assert.False(File.Exists(LastCsv));
             }
         }
@@ -271,7 +271,7 @@ namespace datalogger.Tests
                 Assert.Equal("MessageBoxForm", Assert.Single(shown).Type);
                 Assert.True(shown[0].Says("FormatException"));
                 Assert.True(Red(form, "comboBox_interval"));
-                Assert.Equal(Str(form, "waring_record_interval_null_str"), Notice(form));
+                Assert.Equal(Str(form, "warning_record_interval_null_str"), Notice(form));
                 Assert.True(Get<Timer>(form, "timer_check").Enabled);
             }
         }
@@ -293,13 +293,13 @@ namespace datalogger.Tests
                 set("1", "0", "0", "0");
                 Assert.All(cycle, n => Assert.True(Red(form, n)));
                 Assert.Equal("--", points.Text);
-                Assert.Equal(Str(form, "waring_record_cycle_zero_str"), Notice(form));
+                Assert.Equal(Str(form, "warning_record_cycle_zero_str"), Notice(form));
 
                 set("120", "0", "1", "0");
                 Assert.True(Red(form, "comboBox_interval"));
                 Assert.All(cycle, n => Assert.True(Red(form, n)));
                 Assert.Equal("0", points.Text);
-                Assert.Equal(Str(form, "waring_interval_more_then_cycle_str"), Notice(form));
+                Assert.Equal(Str(form, "warning_interval_more_than_cycle_str"), Notice(form));
 
                 // 37 days 12 hours at one minute is 54000 points, the most a logger holds.
                 set("1", "37", "12", "0");
@@ -348,7 +348,7 @@ namespace datalogger.Tests
 
                 check(0, "Cold chain", false);
                 check(0, "冷链", true);
-                Assert.Equal(Str(form, "waring_chinese_is_not_allow_str"), Notice(form));
+                Assert.Equal(Str(form, "warning_chinese_is_not_allow_str"), Notice(form));
                 RefusedByRule(Submit(form));
                 check(1, "Cold chain", true);
                 check(1, "Холод", false);
@@ -406,7 +406,7 @@ namespace datalogger.Tests
                     Tick(form);
                     Assert.True(Red(form, "comboBox_alarm_high_hum"));
                     Assert.True(Red(form, "comboBox_alarm_low_hum"));
-                    Assert.Equal(Str(form, "waring_hum_alarm_low_more_then_high_str"), Notice(form));
+                    Assert.Equal(Str(form, "warning_hum_alarm_low_more_than_high_str"), Notice(form));
                     RefusedByRule(Submit(form));
                 }
                 finally { main_form.HW_device_hum_enable = hum; }
