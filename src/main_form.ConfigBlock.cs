@@ -32,19 +32,19 @@ namespace datalogger
         unsafe private int main_config_message()
         {
             int i;
-            DateTime MainFormT;
-            byte[] c_message = new byte[255];
+            DateTime device_time;
+            byte[] text_bytes = new byte[255];
             int ix, jiange, kk;
-            msgboxError https;
-            int hh, jiangeMin, jiangeSec;
+            msgboxError timing_error_box;
+            int alarm_tenths, jiangeMin, jiangeSec;
             string s1;
-            Encoding EN_8859_1;
-            UInt16 uu;
-            Encoding EN_KOI8r;
+            Encoding cp1251_message;
+            UInt16 buf_index;
+            Encoding cp1251_company;
             int mm;
-            StackTrace st;
-            int step_message;
-            string timestr;
+            StackTrace stack_trace;
+            int result;
+            string message_one_line;
             string[] tempstr;
             string findTimeTempstr;
             int nn;
@@ -71,7 +71,7 @@ namespace datalogger
                 {
                     // Each input control is assumed to turn red when its own validation fails, so
                     // a red background here means the value is rejected and nothing is built.
-                    step_message = 0;
+                    result = 0;
                     goto ERROR_RETURN;
                 }
 
@@ -83,7 +83,7 @@ namespace datalogger
                     this.comboBox_cycle_minu.BackColor == DRAWING.Color.Red
                     )
                 {
-                    step_message = 0;
+                    result = 0;
                     goto ERROR_RETURN;
                 }
 
@@ -94,14 +94,14 @@ namespace datalogger
                 {
                     if (this.comboBox_start_mode_temp_l.BackColor == DRAWING.Color.Red)
                     {
-                        step_message = 0;
+                        result = 0;
                         goto ERROR_RETURN;
                     }
                     if (this.comboBox_temp_start.SelectedIndex == 1)
                     {
                         if (this.comboBox_start_mode_temp_h.BackColor == DRAWING.Color.Red)
                         {
-                            step_message = 0;
+                            result = 0;
                             goto ERROR_RETURN;
                         }
                     }
@@ -116,7 +116,7 @@ namespace datalogger
                         this.comboBox_alarm_temp3.BackColor == DRAWING.Color.Red
                         )
                     {
-                        step_message = 0;
+                        result = 0;
                         goto ERROR_RETURN;
                     }
                 }
@@ -128,14 +128,14 @@ namespace datalogger
                         this.comboBox_alarm_low_hum.BackColor == DRAWING.Color.Red
                         )
                     {
-                        step_message = 0;
+                        result = 0;
                         goto ERROR_RETURN;
                     }
                 }
 
                 if (this.textBox_message.BackColor == DRAWING.Color.Red)
                 {
-                    step_message = 0;
+                    result = 0;
                     goto ERROR_RETURN;
                 }
 
@@ -235,62 +235,62 @@ namespace datalogger
                 switch (comboBox_time_zone.Text)
                 {
                     case "UTC":
-                        MainFormT = DateTime.UtcNow;
+                        device_time = DateTime.UtcNow;
                         usb_class.s_hid_config.utcx = 0;
                         break;
                     case "UTC-9:30":
-                        MainFormT = DateTime.UtcNow;
-                        MainFormT = MainFormT.AddMinutes(-570);
+                        device_time = DateTime.UtcNow;
+                        device_time = device_time.AddMinutes(-570);
                         usb_class.s_hid_config.utcx = -38;
                         break;
                     case "UTC-3:30":
-                        MainFormT = DateTime.UtcNow;
-                        MainFormT = MainFormT.AddMinutes(-210);
+                        device_time = DateTime.UtcNow;
+                        device_time = device_time.AddMinutes(-210);
                         usb_class.s_hid_config.utcx = -14;
                         break;
                     case "UTC+3:30":
-                        MainFormT = DateTime.UtcNow;
-                        MainFormT = MainFormT.AddMinutes(210);
+                        device_time = DateTime.UtcNow;
+                        device_time = device_time.AddMinutes(210);
                         usb_class.s_hid_config.utcx = 14;
                         break;
                     case "UTC+4:30":
-                        MainFormT = DateTime.UtcNow;
-                        MainFormT = MainFormT.AddMinutes(270);
+                        device_time = DateTime.UtcNow;
+                        device_time = device_time.AddMinutes(270);
                         usb_class.s_hid_config.utcx = 18;
                         break;
                     case "UTC+5:30":
-                        MainFormT = DateTime.UtcNow;
-                        MainFormT = MainFormT.AddMinutes(330);
+                        device_time = DateTime.UtcNow;
+                        device_time = device_time.AddMinutes(330);
                         usb_class.s_hid_config.utcx = 22;
                         break;
                     case "UTC+5:45":
-                        MainFormT = DateTime.UtcNow;
-                        MainFormT = MainFormT.AddMinutes(345);
+                        device_time = DateTime.UtcNow;
+                        device_time = device_time.AddMinutes(345);
                         usb_class.s_hid_config.utcx = 23;
                         break;
                     case "UTC+6:30":
-                        MainFormT = DateTime.UtcNow;
-                        MainFormT = MainFormT.AddMinutes(390);
+                        device_time = DateTime.UtcNow;
+                        device_time = device_time.AddMinutes(390);
                         usb_class.s_hid_config.utcx = 26;
                         break;
                     case "UTC+8:45":
-                        MainFormT = DateTime.UtcNow;
-                        MainFormT = MainFormT.AddMinutes(525);
+                        device_time = DateTime.UtcNow;
+                        device_time = device_time.AddMinutes(525);
                         usb_class.s_hid_config.utcx = 35;
                         break;
                     case "UTC+9:30":
-                        MainFormT = DateTime.UtcNow;
-                        MainFormT = MainFormT.AddMinutes(570);
+                        device_time = DateTime.UtcNow;
+                        device_time = device_time.AddMinutes(570);
                         usb_class.s_hid_config.utcx = 38;
                         break;
                     case "UTC+10:30":
-                        MainFormT = DateTime.UtcNow;
-                        MainFormT = MainFormT.AddMinutes(630);
+                        device_time = DateTime.UtcNow;
+                        device_time = device_time.AddMinutes(630);
                         usb_class.s_hid_config.utcx = 42;
                         break;
                     case "UTC+12:45":
-                        MainFormT = DateTime.UtcNow;
-                        MainFormT = MainFormT.AddMinutes(765);
+                        device_time = DateTime.UtcNow;
+                        device_time = device_time.AddMinutes(765);
                         usb_class.s_hid_config.utcx = 51;
                         break;
                     default:
@@ -298,32 +298,32 @@ namespace datalogger
                         // example, "UTC-5" gives kk = -5 and utcx = -20. Any other fractional form
                         // would fail to parse here and end up in the catch.
                         kk = Convert.ToInt16(comboBox_time_zone.Text.Substring(3, comboBox_time_zone.Text.Length - 3));
-                        MainFormT = DateTime.UtcNow;
-                        MainFormT = MainFormT.AddHours(kk);
+                        device_time = DateTime.UtcNow;
+                        device_time = device_time.AddHours(kk);
                         usb_class.s_hid_config.utcx = (sbyte)(kk * 4);
                         break;
                 }
 
                 // The leading apostrophe keeps spreadsheet programs from reformatting the
                 // timestamp in the CSV.
-                s_all.str += "'" + MainFormT.ToString() + ",";
+                s_all.str += "'" + device_time.ToString() + ",";
                 //time send to device
-                usb_class.s_hid_config.s_time_set.year = (byte)(MainFormT.Year - 2000);
-                usb_class.s_hid_config.s_time_set.month = (byte)MainFormT.Month;
-                usb_class.s_hid_config.s_time_set.day = (byte)MainFormT.Day;
-                usb_class.s_hid_config.s_time_set.hour = (byte)MainFormT.Hour;
-                usb_class.s_hid_config.s_time_set.min = (byte)MainFormT.Minute;
-                usb_class.s_hid_config.s_time_set.sec = (byte)MainFormT.Second;
+                usb_class.s_hid_config.s_time_set.year = (byte)(device_time.Year - 2000);
+                usb_class.s_hid_config.s_time_set.month = (byte)device_time.Month;
+                usb_class.s_hid_config.s_time_set.day = (byte)device_time.Day;
+                usb_class.s_hid_config.s_time_set.hour = (byte)device_time.Hour;
+                usb_class.s_hid_config.s_time_set.min = (byte)device_time.Minute;
+                usb_class.s_hid_config.s_time_set.sec = (byte)device_time.Second;
 
                 if (comboBox_start_mode.Text == "Timing" || comboBox_start_mode.Text == "定时")
                 {
                     // A timed start must be at least one minute after the zone-adjusted time being
                     // sent to the device. The picker value is compared against that device time,
                     // not against the PC's clock.
-                    if (this.dateTimePicker_t.Value < MainFormT.AddMinutes(1))
+                    if (this.dateTimePicker_t.Value < device_time.AddMinutes(1))
                     {
                         msgbox_error_show(warning_timing_must_big_one_min_str[worldwide_index], warning_str[worldwide_index], sure_str[worldwide_index]);
-                        step_message = 0;
+                        result = 0;
                         goto ERROR_RETURN;
                     }
 
@@ -331,11 +331,11 @@ namespace datalogger
                     // local time, unlike the lower bound above.
                     if (this.dateTimePicker_t.Value > DateTime.Now.AddHours(720))
                     {
-                        https = new msgboxError();
+                        timing_error_box = new msgboxError();
                         msgbox_Error_str = warning_timing_big_30_days_str[worldwide_index];
                         msgbox_Error_title_str = notice_str[worldwide_index];
-                        https.ShowDialog();
-                        step_message = 0;
+                        timing_error_box.ShowDialog();
+                        result = 0;
                         goto ERROR_RETURN;
                     }
 
@@ -551,15 +551,15 @@ namespace datalogger
                     // The alarm temperature is stored as sign and magnitude in tenths of a degree:
                     // bit 15 is the sign and the lower bits hold the absolute value. For example,
                     // -20.5 gives 205 | 0x8000 = 0x80CD. The (int) cast truncates toward zero.
-                    hh = (int)(10 * Convert.ToDouble(comboBox_alarm_temp1.Text));
-                    if (hh < 0)
+                    alarm_tenths = (int)(10 * Convert.ToDouble(comboBox_alarm_temp1.Text));
+                    if (alarm_tenths < 0)
                     {
-                        usb_class.s_hid_config.alarm1.alarm_temp = (UInt16)(-hh);
+                        usb_class.s_hid_config.alarm1.alarm_temp = (UInt16)(-alarm_tenths);
                         usb_class.s_hid_config.alarm1.alarm_temp |= (1 << 15);
                     }
                     else
                     {
-                        usb_class.s_hid_config.alarm1.alarm_temp = (UInt16)(hh);
+                        usb_class.s_hid_config.alarm1.alarm_temp = (UInt16)(alarm_tenths);
                     }
                     s_all.str += (comboBox_alarm_temp1.Text + ",");
 
@@ -622,15 +622,15 @@ namespace datalogger
 
                     usb_class.s_hid_config.alarm2.alarm_mode = (byte)('H');
                     s_all.str += (comboBox_low_high2.Text + ",");
-                    hh = (int)(10 * Convert.ToDouble(comboBox_alarm_temp2.Text));
-                    if (hh < 0)
+                    alarm_tenths = (int)(10 * Convert.ToDouble(comboBox_alarm_temp2.Text));
+                    if (alarm_tenths < 0)
                     {
-                        usb_class.s_hid_config.alarm2.alarm_temp = (UInt16)(-hh);
+                        usb_class.s_hid_config.alarm2.alarm_temp = (UInt16)(-alarm_tenths);
                         usb_class.s_hid_config.alarm2.alarm_temp |= (1 << 15 );
                     }
                     else
                     {
-                        usb_class.s_hid_config.alarm2.alarm_temp = (UInt16)(hh);
+                        usb_class.s_hid_config.alarm2.alarm_temp = (UInt16)(alarm_tenths);
                     }
                     s_all.str += (comboBox_alarm_temp2.Text + ",");
 
@@ -686,15 +686,15 @@ namespace datalogger
 
                     usb_class.s_hid_config.alarm3.alarm_mode = (byte)('L');
                     s_all.str += (comboBox_low_high3.Text + ",");
-                    hh = (int)(10 * Convert.ToDouble(comboBox_alarm_temp3.Text));
-                    if (hh < 0)
+                    alarm_tenths = (int)(10 * Convert.ToDouble(comboBox_alarm_temp3.Text));
+                    if (alarm_tenths < 0)
                     {
-                        usb_class.s_hid_config.alarm3.alarm_temp = (UInt16)(-hh);
+                        usb_class.s_hid_config.alarm3.alarm_temp = (UInt16)(-alarm_tenths);
                         usb_class.s_hid_config.alarm3.alarm_temp |= (1 << 15);
                     }
                     else
                     {
-                        usb_class.s_hid_config.alarm3.alarm_temp = (UInt16)(hh);
+                        usb_class.s_hid_config.alarm3.alarm_temp = (UInt16)(alarm_tenths);
                     }
                     s_all.str += (comboBox_alarm_temp3.Text + ",");
 
@@ -752,15 +752,15 @@ namespace datalogger
 
                     usb_class.s_hid_config.alarm4.alarm_mode = (byte)('L');
                     s_all.str += (comboBox_low_high4.Text + ",");
-                    hh = (int)(10 * Convert.ToDouble(comboBox_alarm_temp4.Text));
-                    if (hh < 0)
+                    alarm_tenths = (int)(10 * Convert.ToDouble(comboBox_alarm_temp4.Text));
+                    if (alarm_tenths < 0)
                     {
-                        usb_class.s_hid_config.alarm4.alarm_temp = (UInt16)(-hh);
+                        usb_class.s_hid_config.alarm4.alarm_temp = (UInt16)(-alarm_tenths);
                         usb_class.s_hid_config.alarm4.alarm_temp |= (1 << 15);
                     }
                     else
                     {
-                        usb_class.s_hid_config.alarm4.alarm_temp = (UInt16)(hh);
+                        usb_class.s_hid_config.alarm4.alarm_temp = (UInt16)(alarm_tenths);
                     }
                     s_all.str += (comboBox_alarm_temp4.Text + ",");
 
@@ -816,15 +816,15 @@ namespace datalogger
 
                     usb_class.s_hid_config.alarm5.alarm_mode = (byte)('H');
                     s_all.str += (comboBox_low_high5.Text + ",");
-                    hh = (int)(10 * Convert.ToDouble(comboBox_alarm_temp5.Text));
-                    if (hh < 0)
+                    alarm_tenths = (int)(10 * Convert.ToDouble(comboBox_alarm_temp5.Text));
+                    if (alarm_tenths < 0)
                     {
-                        usb_class.s_hid_config.alarm5.alarm_temp = (UInt16)(-hh);
+                        usb_class.s_hid_config.alarm5.alarm_temp = (UInt16)(-alarm_tenths);
                         usb_class.s_hid_config.alarm5.alarm_temp |= (1 << 15);
                     }
                     else
                     {
-                        usb_class.s_hid_config.alarm5.alarm_temp = (UInt16)(hh);
+                        usb_class.s_hid_config.alarm5.alarm_temp = (UInt16)(alarm_tenths);
                     }
                     s_all.str += (comboBox_alarm_temp5.Text + ",");
 
@@ -880,15 +880,15 @@ namespace datalogger
 
                     usb_class.s_hid_config.alarm6.alarm_mode = (byte)('L');
                     s_all.str += (comboBox_low_high6.Text + ",");
-                    hh = (int)(10 * Convert.ToDouble(comboBox_alarm_temp6.Text));
-                    if (hh < 0)
+                    alarm_tenths = (int)(10 * Convert.ToDouble(comboBox_alarm_temp6.Text));
+                    if (alarm_tenths < 0)
                     {
-                        usb_class.s_hid_config.alarm6.alarm_temp = (UInt16)(-hh);
+                        usb_class.s_hid_config.alarm6.alarm_temp = (UInt16)(-alarm_tenths);
                         usb_class.s_hid_config.alarm6.alarm_temp |= (1 << 15);
                     }
                     else
                     {
-                        usb_class.s_hid_config.alarm6.alarm_temp = (UInt16)(hh);
+                        usb_class.s_hid_config.alarm6.alarm_temp = (UInt16)(alarm_tenths);
                     }
                     s_all.str += (comboBox_alarm_temp6.Text + ",");
 
@@ -1032,8 +1032,8 @@ namespace datalogger
                 kk = textBox_ble_name.Text.Length;
                 // The wireless name is cut to 15 bytes and zero-padded to 15. kk counts chars, not
                 // encoded bytes, so a name whose byte count is smaller than its char count would
-                // index past c_message and throw.
-                c_message = System.Text.Encoding.Default.GetBytes(textBox_ble_name.Text);
+                // index past text_bytes and throw.
+                text_bytes = System.Text.Encoding.Default.GetBytes(textBox_ble_name.Text);
 
                 if (kk > 15)
                 {
@@ -1044,7 +1044,7 @@ namespace datalogger
                 {
                     for (i = 0; i < kk; i++)
                     {
-                        p[i] = c_message[i];
+                        p[i] = text_bytes[i];
                     }
                     for (i = kk; i < 15; i++)
                     {
@@ -1114,110 +1114,110 @@ namespace datalogger
                 // count.
                 if (comboBox_reportLan.Text == "Russian" || comboBox_reportLan.Text == "俄文")
                 {
-                    EN_8859_1 = Encoding.GetEncoding("windows-1251");
-                    c_message = EN_8859_1.GetBytes(textBox_message.Text);
-                    s_all.message_len = (UInt16)(c_message.Length);
+                    cp1251_message = Encoding.GetEncoding("windows-1251");
+                    text_bytes = cp1251_message.GetBytes(textBox_message.Text);
+                    s_all.message_len = (UInt16)(text_bytes.Length);
                 }
                 else
                 {
-                    c_message = System.Text.Encoding.Default.GetBytes(textBox_message.Text);
+                    text_bytes = System.Text.Encoding.Default.GetBytes(textBox_message.Text);
                     s_all.message_len = (UInt16)(System.Text.Encoding.Default.GetBytes(textBox_message.Text).Length);
                 }
 
 
-                uu = 0;
+                buf_index = 0;
 
                 // Message_buf is filled from index 0 and msg_len tells the device how many bytes
                 // are valid. A message longer than Message_buf throws and is caught below.
                 for (i = 0; i < s_all.message_len; i++)
                 {
-                    Message_buf[uu++] = c_message[i];
+                    Message_buf[buf_index++] = text_bytes[i];
                 }
                 usb_class.s_hid_config.msg_len = s_all.message_len;
-                timestr = textBox_message.Text;
-                timestr = timestr.Replace("\r", " ");
-                timestr = timestr.Replace("\n", " ");
+                message_one_line = textBox_message.Text;
+                message_one_line = message_one_line.Replace("\r", " ");
+                message_one_line = message_one_line.Replace("\n", " ");
 
-                s_all.str += ("," + timestr + ",");
+                s_all.str += ("," + message_one_line + ",");
 
                 // The four company texts are packed back to back in Company_buf in a fixed order:
                 // device type, name, URL, heading. Each length is kept in its own byte field, so
                 // the reader splits them by these lengths. The byte casts keep only the low 8 bits
                 // of any text longer than 255 bytes.
                 Company_buf = new byte[1024];
-                uu = 0;
+                buf_index = 0;
                 if (comboBox_reportLan.Text == "Russian" || comboBox_reportLan.Text == "俄文")
                 {
-                    EN_KOI8r = Encoding.GetEncoding("windows-1251");
-                    c_message = EN_KOI8r.GetBytes(textBox_companyDeviceType.Text);
-                    usb_class.s_hid_config.company_deviceTypeLen = (byte)(c_message.Length);
+                    cp1251_company = Encoding.GetEncoding("windows-1251");
+                    text_bytes = cp1251_company.GetBytes(textBox_companyDeviceType.Text);
+                    usb_class.s_hid_config.company_deviceTypeLen = (byte)(text_bytes.Length);
 
                 }
                 else
                 {
                     usb_class.s_hid_config.company_deviceTypeLen = (byte)(System.Text.Encoding.Default.GetBytes(textBox_companyDeviceType.Text).Length);
 
-                    c_message = System.Text.Encoding.Default.GetBytes(textBox_companyDeviceType.Text);
+                    text_bytes = System.Text.Encoding.Default.GetBytes(textBox_companyDeviceType.Text);
                 }
                 for (i = 0; i < usb_class.s_hid_config.company_deviceTypeLen; i++)
                 {
-                    Company_buf[uu++] = c_message[i];
+                    Company_buf[buf_index++] = text_bytes[i];
                 }
 
                 if (comboBox_reportLan.Text == "Russian" || comboBox_reportLan.Text == "俄文")
                 {
-                    EN_KOI8r = Encoding.GetEncoding("windows-1251");
-                    c_message = EN_KOI8r.GetBytes(textBox_companyName.Text);
-                    usb_class.s_hid_config.company_nameLen = (byte)(c_message.Length);
+                    cp1251_company = Encoding.GetEncoding("windows-1251");
+                    text_bytes = cp1251_company.GetBytes(textBox_companyName.Text);
+                    usb_class.s_hid_config.company_nameLen = (byte)(text_bytes.Length);
 
                 }
                 else
                 {
                     usb_class.s_hid_config.company_nameLen = (byte)(System.Text.Encoding.Default.GetBytes(textBox_companyName.Text).Length);
 
-                    c_message = System.Text.Encoding.Default.GetBytes(textBox_companyName.Text);
+                    text_bytes = System.Text.Encoding.Default.GetBytes(textBox_companyName.Text);
                 }
                 for (i = 0; i < usb_class.s_hid_config.company_nameLen; i++)
                 {
-                    Company_buf[uu++] = c_message[i];
+                    Company_buf[buf_index++] = text_bytes[i];
                 }
 
                 if (comboBox_reportLan.Text == "Russian" || comboBox_reportLan.Text == "俄文")
                 {
-                    EN_KOI8r = Encoding.GetEncoding("windows-1251");
-                    c_message = EN_KOI8r.GetBytes(textBox_companyUrl.Text);
-                    usb_class.s_hid_config.company_urlLen = (byte)(c_message.Length);
+                    cp1251_company = Encoding.GetEncoding("windows-1251");
+                    text_bytes = cp1251_company.GetBytes(textBox_companyUrl.Text);
+                    usb_class.s_hid_config.company_urlLen = (byte)(text_bytes.Length);
 
                 }
                 else
                 {
                     usb_class.s_hid_config.company_urlLen = (byte)(System.Text.Encoding.Default.GetBytes(textBox_companyUrl.Text).Length);
 
-                    c_message = System.Text.Encoding.Default.GetBytes(textBox_companyUrl.Text);
+                    text_bytes = System.Text.Encoding.Default.GetBytes(textBox_companyUrl.Text);
                 }
                 for (i = 0; i < usb_class.s_hid_config.company_urlLen; i++)
                 {
-                    Company_buf[uu++] = c_message[i];
+                    Company_buf[buf_index++] = text_bytes[i];
                 }
 
 
 
                 if (comboBox_reportLan.Text == "Russian" || comboBox_reportLan.Text == "俄文")
                 {
-                    EN_KOI8r = Encoding.GetEncoding("windows-1251");
-                    c_message = EN_KOI8r.GetBytes(textBox_heading.Text);
-                    usb_class.s_hid_config.company_headLen = (byte)(c_message.Length);
+                    cp1251_company = Encoding.GetEncoding("windows-1251");
+                    text_bytes = cp1251_company.GetBytes(textBox_heading.Text);
+                    usb_class.s_hid_config.company_headLen = (byte)(text_bytes.Length);
 
                 }
                 else
                 {
                     usb_class.s_hid_config.company_headLen = (byte)(System.Text.Encoding.Default.GetBytes(textBox_heading.Text).Length);
 
-                    c_message = System.Text.Encoding.Default.GetBytes(textBox_heading.Text);
+                    text_bytes = System.Text.Encoding.Default.GetBytes(textBox_heading.Text);
                 }
                 for (i = 0; i < usb_class.s_hid_config.company_headLen; i++)
                 {
-                    Company_buf[uu++] = c_message[i];
+                    Company_buf[buf_index++] = text_bytes[i];
                 }
                 // The total packed length is kept in s_all.company_len, and it must equal the sum
                 // of the four length fields.
@@ -1236,7 +1236,7 @@ namespace datalogger
                     if (kk == 0)
                     { 
                         MessageBox.Show("证书文件创建失败!!");
-                        step_message = 0;
+                        result = 0;
                         goto ERROR_RETURN;
 
 
@@ -1248,14 +1248,14 @@ namespace datalogger
                 // The error text reports the type and line of the innermost frame where the
                 // exception was thrown. The line number is only available when debug symbols are
                 // present; otherwise it shows 0.
-                st = new StackTrace(e, true);
+                stack_trace = new StackTrace(e, true);
 
                 msgbox_error_show(warning_message_wrong_str[worldwide_index] + "\r\nModule:" +
-                    st.GetFrame(0).GetMethod().DeclaringType.Name + "\r\nLine:" +
-                    st.GetFrame(0).GetFileLineNumber() + "\r\nReason:" +
+                    stack_trace.GetFrame(0).GetMethod().DeclaringType.Name + "\r\nLine:" +
+                    stack_trace.GetFrame(0).GetFileLineNumber() + "\r\nReason:" +
                     e.Message, warning_str[worldwide_index], sure_str[worldwide_index]);
 
-                step_message = 0;
+                result = 0;
                 goto ERROR_RETURN;
             }
 
@@ -1269,13 +1269,13 @@ namespace datalogger
             {
                 msgbox_error_show(warning_csv_last_error_str[worldwide_index], warning_str[worldwide_index], sure_str[worldwide_index]);
 
-                step_message = 0;
+                result = 0;
                 goto ERROR_RETURN;
 
             }
             return (1);
         ERROR_RETURN:
-            return (step_message);
+            return (result);
 
         }
     }

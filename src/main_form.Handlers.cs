@@ -279,11 +279,11 @@ namespace datalogger
         public void msgbox_error_show(String error_str, String title_string, String button_str)
         {
             ///! use the new msgboxerror form to show msg
-            msgboxError msg_id = new msgboxError();
+            msgboxError error_box = new msgboxError();
             msgbox_Error_str = error_str;
             msgbox_Error_title_str = title_string;
             msgbox_Error_button_str = button_str;
-            msg_id.ShowDialog();
+            error_box.ShowDialog();
         }
 
         private void main_form_Shown(object sender, EventArgs e)
@@ -462,20 +462,20 @@ namespace datalogger
         }
 
         /// <summary>
-        /// Sends command 0x20 with connect_status 0. The reset button sends 0x10 with
-        /// connect_status 1.
+        /// Sends command 0x20 with expand_id 0. The reset button sends 0x10 with
+        /// expand_id 1.
         /// </summary>
         private void button_toDfu_Click(object sender, EventArgs e)
         {
-            byte[] read_buffer = new byte[65];  byte connect_status = 0;
-            write_data_to_device(0x20, read_buffer, 50, 0, connect_status);
+            byte[] data_buf = new byte[65];  byte expand_id = 0;
+            write_data_to_device(0x20, data_buf, 50, 0, expand_id);
         }
 
         private void button_reset_Click(object sender, EventArgs e)
         {
-            byte[] read_buffer = new byte[65];  byte connect_status = 0;
-            connect_status = 1;
-            write_data_to_device(0x10, read_buffer, 50, 0, connect_status);
+            byte[] data_buf = new byte[65];  byte expand_id = 0;
+            expand_id = 1;
+            write_data_to_device(0x10, data_buf, 50, 0, expand_id);
         }
 
         private void button_getDeviceConfigMsg_Click(object sender, EventArgs e)

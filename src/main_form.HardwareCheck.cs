@@ -44,16 +44,16 @@ namespace datalogger
         {
             int res;
             //必须全部成功;
-            byte map = 0;
-            byte uart_type = 0;
-            int data_cunt = 64;
-            byte[] temp_hardware = new byte[data_cunt + 1];
+            byte expand_id = 0;
+            byte serial_first_char = 0;
+            int data_count = 64;
+            byte[] temp_hardware = new byte[data_count + 1];
 
             this.temp_vol_tmp = "";
-            map = 0x13;
+            expand_id = 0x13;
             // A zero result ends the check with 0 before any control, limit or status text is
             // changed.
-            res = this.write_data_to_device(0x10, temp_hardware, 50, 0, map);
+            res = this.write_data_to_device(0x10, temp_hardware, 50, 0, expand_id);
             if (res == 0)
             {
                 return 0;
@@ -64,19 +64,19 @@ namespace datalogger
             HW_device_check_ok = 1;
             unsafe
             {
-                fixed (byte* ptr_config = usb_class.s_hid_read.serial_number)
+                fixed (byte* serial_ptr = usb_class.s_hid_read.serial_number)
                 {
                     // Outside factory mode, the first 9 bytes of serial_number are shown as the
                     // barcode and copied into s_hid_config.device_id, one char per byte, so the
-                    // config carries the id just read. Byte 0 is kept in uart_type for the
+                    // config carries the id just read. Byte 0 is kept in serial_first_char for the
                     // humidity test below.
                     if (checkBox_serial_number.Checked == false)
                     {
-                        uart_type = *(ptr_config + 0);
+                        serial_first_char = *(serial_ptr + 0);
                         textBox_barcode.Text = "";
                         for (int i = 0; i < 9; ++i)
                         {
-                            textBox_barcode.Text += (char)*(ptr_config + (i));
+                            textBox_barcode.Text += (char)*(serial_ptr + (i));
                         }
                         //设置序: DLXXXXXXX
                         fixed (byte* ptr = usb_class.s_hid_config.device_id)
@@ -278,20 +278,20 @@ namespace datalogger
                 }
                 //RTD
                 {
-                    int tmp_temp;
+                    int temp_tenths;
                     // temp is sign and magnitude in tenths of a degree: bit 15 is the sign and the
                     // low 15 bits are the size. 0x8064 becomes -100 and shows as "-10.0 ℃"; 250
                     // shows as "25.0 ℃". The label always says ℃, whichever unit button is
                     // checked.
                     if ((usb_class.s_hid_read.temp & 0x8000) != 0)
                     {
-                        tmp_temp = -(int)(usb_class.s_hid_read.temp & 0x7fff);
+                        temp_tenths = -(int)(usb_class.s_hid_read.temp & 0x7fff);
                     }
                     else
                     {
-                        tmp_temp = usb_class.s_hid_read.temp;
+                        temp_tenths = usb_class.s_hid_read.temp;
                     }
-                    label_temp_now.Text = (tmp_temp / 10.0f).ToString("00.0") + " ℃";
+                    label_temp_now.Text = (temp_tenths / 10.0f).ToString("00.0") + " ℃";
                     if (HW_device_hum_enable == true)
                     {
                         label_hum_now.Visible = true;
@@ -303,14 +303,14 @@ namespace datalogger
                     }
                     if (checkBox_serial_number.Checked == true)
                     {
-                        label_device_temp.Text = (tmp_temp / 10.0f).ToString("00.0") + " ℃";
+                        label_device_temp.Text = (temp_tenths / 10.0f).ToString("00.0") + " ℃";
                         int text_config_low, text_config_high;
-                        // The bounds are typed in degrees and scaled to tenths to match tmp_temp.
+                        // The bounds are typed in degrees and scaled to tenths to match temp_tenths.
                         // Both comparisons are strict, so a reading equal to a bound fails. A low
                         // bound of "-10" becomes -100.
                         text_config_low = (int)(Convert.ToDouble(textBox_device_temp_low.Text) * 10);
                         text_config_high = (int)(Convert.ToDouble(textBox_device_temp_high.Text) * 10);
-                        if ((tmp_temp) > text_config_low && (tmp_temp) < text_config_high)
+                        if ((temp_tenths) > text_config_low && (temp_tenths) < text_config_high)
                         {
                             label_device_temp.BackColor = Color.White;
                         }
@@ -328,10 +328,10 @@ namespace datalogger
                             // Only VS50 gets a range test. 480 and -100 are tenths, so readings
                             // above 48.0 ℃ or below -10.0 ℃ are flagged. VS100 and VS200 rely only
                             // on rtd_error_code.
-                            if (tmp_temp > HW_high_temp_config_line || tmp_temp < HW_low_temp_config_line)
+                            if (temp_tenths > HW_high_temp_config_line || temp_tenths < HW_low_temp_config_line)
                             {
                                 temp_error_status = true;
-                                // The raw field is appended here, not tmp_temp, so a negative
+                                // The raw field is appended here, not temp_tenths, so a negative
                                 // reading appears in its undecoded form.
                                 label_hardware_status.Text += "T1" + (usb_class.s_hid_read.temp).ToString();
                             }
@@ -362,7 +362,7 @@ namespace datalogger
                     }
                     else
                     {
-                        if (tmp_temp > HW_high_temp_config_line || tmp_temp < HW_low_temp_config_line)
+                        if (temp_tenths > HW_high_temp_config_line || temp_tenths < HW_low_temp_config_line)
                         {
                             temp_error_status = true;
                             label_hardware_status.Text += "T1" + (usb_class.s_hid_read.temp).ToString();
@@ -389,7 +389,7 @@ namespace datalogger
                         }
 
                     }
-                    else if (uart_type == 'H' && HW_device_type == HW_Temp_Hum_Serial_Head)
+                    else if (serial_first_char == 'H' && HW_device_type == HW_Temp_Hum_Serial_Head)
                     {
                         hum_error_status = false;
                         if (usb_class.s_hid_read.hum > HW_high_hum_config_line || usb_class.s_hid_read.hum < 0)
@@ -457,19 +457,19 @@ namespace datalogger
                         battery_vol = usb_class.s_hid_read.vol;
                         // The layout is "volts,temp,low,high," with a trailing comma. vol is in
                         // hundredths of a volt, so 325 gives "3.25".
-                        temp_vol_tmp = (Convert.ToDouble(usb_class.s_hid_read.vol) / 100.0).ToString() + "," + (tmp_temp / 10.0).ToString() + ','
+                        temp_vol_tmp = (Convert.ToDouble(usb_class.s_hid_read.vol) / 100.0).ToString() + "," + (temp_tenths / 10.0).ToString() + ','
                         + textBox_device_temp_low.Text + ','
                          + textBox_device_temp_high.Text + ',';
                     }
                     if (checkBox_serial_number.Checked == true)
                     {
                         label_device_voltage.Text = (battery_vol / 100.0f).ToString("0.00") + " V";
-                        int text_config_single_use_range_low, text_config_single_use_range_high;
+                        int vol_limit_low, vol_limit_high;
                         // The bounds are typed in volts and scaled to hundredths, so "3.0" becomes
                         // 300. The comparison is strict, as it is for temperature.
-                        text_config_single_use_range_low = (int)(Convert.ToDouble(textBox_device_voltage_low.Text) * 100);
-                        text_config_single_use_range_high = (int)(Convert.ToDouble(textBox_device_voltage_high.Text) * 100);
-                        if (battery_vol > text_config_single_use_range_low && battery_vol < text_config_single_use_range_high)
+                        vol_limit_low = (int)(Convert.ToDouble(textBox_device_voltage_low.Text) * 100);
+                        vol_limit_high = (int)(Convert.ToDouble(textBox_device_voltage_high.Text) * 100);
+                        if (battery_vol > vol_limit_low && battery_vol < vol_limit_high)
                         {
                             label_device_voltage.BackColor = Color.White;
                         }
@@ -636,12 +636,12 @@ namespace datalogger
                                 && (usb_class.s_hid_read.factory_month <= 12 && usb_class.s_hid_read.factory_day <= 31))
                             {
                                 label_utcx.Text = DateTime.UtcNow.ToString();
-                                string factory_met_time_str = "20" + usb_class.s_hid_read.factory_year.ToString("00")
+                                string factory_date_str = "20" + usb_class.s_hid_read.factory_year.ToString("00")
                                     + usb_class.s_hid_read.factory_month.ToString("00")
                                     + usb_class.s_hid_read.factory_day.ToString("00");
                                 string format = "yyyyMMdd";
-                                DateTime dt3 = DateTime.ParseExact(factory_met_time_str, format, provider);
-                                if (DateTime.UtcNow.Ticks <= dt3.Ticks)
+                                DateTime factory_date = DateTime.ParseExact(factory_date_str, format, provider);
+                                if (DateTime.UtcNow.Ticks <= factory_date.Ticks)
                                 {
                                     // The factory date is still ahead, so the days until it are
                                     // added to the period. Ticks / 10,000,000 gives seconds, the
@@ -649,7 +649,7 @@ namespace datalogger
                                     // seconds into whole days. A period of 365 with the date 10
                                     // days ahead gives 375.
                                     this.HW_can_used_time_len = (uint)((long)(HW_validity_period) +
-                                        (dt3.Ticks / ((long)10000000) / ((long)60) * (long)60 - DateTime.UtcNow.Ticks / ((long)10000000) / ((long)60) * (long)60) / (long)((long)24 * (long)3600));
+                                        (factory_date.Ticks / ((long)10000000) / ((long)60) * (long)60 - DateTime.UtcNow.Ticks / ((long)10000000) / ((long)60) * (long)60) / (long)((long)24 * (long)3600));
                                 }
                                 else
                                 {
@@ -658,7 +658,7 @@ namespace datalogger
                                     // floored at 0. With a period of 365, 100 days elapsed leaves
                                     // 265 and 400 days leaves 0.
                                     this.HW_can_used_time_len = (uint)((DateTime.UtcNow.Ticks / ((long)10000000) / ((long)60) * (long)60
-                                        - dt3.Ticks / ((long)10000000) / ((long)60) * (long)60)) / (24 * 3600);
+                                        - factory_date.Ticks / ((long)10000000) / ((long)60) * (long)60)) / (24 * 3600);
                                     if (HW_validity_period > HW_can_used_time_len)
                                     {
                                         HW_can_used_time_len = HW_validity_period - HW_can_used_time_len;

@@ -17,10 +17,10 @@ namespace datalogger
         {
             byte[] cmd = new byte[65];
             byte[] recvbuf = new byte[65];
-            bool reg = false;
-            uint num = 0;
-            reg = usb_class.usb_write_cmd(2, 0x00, 0, 0xc0, cmd, ref num);
-            if (reg == false)
+            bool ok = false;
+            uint transferred = 0;
+            ok = usb_class.usb_write_cmd(2, 0x00, 0, 0xc0, cmd, ref transferred);
+            if (ok == false)
             {
                 msgbox_error_show(warning_device_error_read_config_data_str[worldwide_index],
                     error_str[worldwide_index], sure_str[worldwide_index]);
@@ -28,8 +28,8 @@ namespace datalogger
             }
             // Each read waits up to 2000 and reuses recvbuf, so each chunk must be copied before
             // the next read.
-            reg = usb_class.usb_read_data(recvbuf, 65, ref num, 2000);
-            if (reg == false)
+            ok = usb_class.usb_read_data(recvbuf, 65, ref transferred, 2000);
+            if (ok == false)
             {
                 msgbox_error_show(warning_device_error_read_config_data_str[worldwide_index],
                     error_str[worldwide_index], sure_str[worldwide_index]);
@@ -46,8 +46,8 @@ namespace datalogger
                     source[i] = recvbuf[i + 13];
                 }
             }
-            reg = usb_class.usb_read_data(recvbuf, 65, ref num, 2000);
-            if (reg == false)
+            ok = usb_class.usb_read_data(recvbuf, 65, ref transferred, 2000);
+            if (ok == false)
             {
                 msgbox_error_show(warning_device_error_read_config_data_str[worldwide_index],
                     error_str[worldwide_index], sure_str[worldwide_index]);
@@ -60,8 +60,8 @@ namespace datalogger
                     source[i + 50] = recvbuf[i + 13];
                 }
             }
-            reg = usb_class.usb_read_data(recvbuf, 65, ref num, 2000);
-            if (reg == false)
+            ok = usb_class.usb_read_data(recvbuf, 65, ref transferred, 2000);
+            if (ok == false)
             {
                 msgbox_error_show(warning_device_error_read_config_data_str[worldwide_index],
                     error_str[worldwide_index], sure_str[worldwide_index]);
@@ -74,8 +74,8 @@ namespace datalogger
                     source[i + 50 + 50] = recvbuf[i + 13];
                 }
             }
-            reg = usb_class.usb_read_data(recvbuf, 65, ref num, 2000);
-            if (reg == false)
+            ok = usb_class.usb_read_data(recvbuf, 65, ref transferred, 2000);
+            if (ok == false)
             {
                 msgbox_error_show(warning_device_error_read_config_data_str[worldwide_index],
                     error_str[worldwide_index], sure_str[worldwide_index]);

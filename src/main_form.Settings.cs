@@ -51,12 +51,12 @@ namespace datalogger
 
             // The current alarm texts are read before the item lists are cleared so they can be
             // written back once the lists are rebuilt.
-            string alarm1, alarm2, alarm3, alarm4, alarm5;
+            string alarm1, alarm2, alarm3, alarm4, alarm_high;
             alarm1 = comboBox_alarm_temp1.Text;
             alarm2 = comboBox_alarm_temp2.Text;
             alarm3 = comboBox_alarm_temp3.Text;
             alarm4 = comboBox_alarm_temp4.Text;
-            alarm5 = comboBox_alarm_high.Text;
+            alarm_high = comboBox_alarm_high.Text;
 
             comboBox_alarm_temp1.Items.Clear();
             comboBox_alarm_temp2.Items.Clear();
@@ -91,7 +91,7 @@ namespace datalogger
                 comboBox_alarm_temp2.Text = unit_text(alarm2, t => t);
                 comboBox_alarm_temp3.Text = unit_text(alarm3, t => t);
                 comboBox_alarm_temp4.Text = unit_text(alarm4, t => t);
-                comboBox_alarm_high.Text = unit_text(alarm5, t => t);
+                comboBox_alarm_high.Text = unit_text(alarm_high, t => t);
 
 
                 comboBox_temp_adjust.Items.Clear();
@@ -135,7 +135,7 @@ namespace datalogger
                 comboBox_alarm_temp2.Text = unit_text(alarm2, t => t);
                 comboBox_alarm_temp3.Text = unit_text(alarm3, t => t);
                 comboBox_alarm_temp4.Text = unit_text(alarm4, t => t);
-                comboBox_alarm_high.Text = unit_text(alarm5, t => t);
+                comboBox_alarm_high.Text = unit_text(alarm_high, t => t);
 
                 comboBox_temp_adjust.Items.Clear();
                 // Fahrenheit offset range is -27.0 to 27.0 in 0.1 steps, which is 541 entries.
@@ -667,30 +667,30 @@ namespace datalogger
 
         private void checkBox_alarm_enable_hum_CheckedChanged(object sender, EventArgs e)
         {
-            Boolean tmp;
+            Boolean hum_alarm_enabled;
 
             // A disabled humidity checkbox counts as unchecked. On devices without humidity, the
             // humidity controls are therefore always greyed out, even if the box is still ticked.
             if (checkBox_alarm_enable_hum.Enabled)
             {
-                tmp = checkBox_alarm_enable_hum.Checked;
+                hum_alarm_enabled = checkBox_alarm_enable_hum.Checked;
             }
             else
             {
-                tmp = false;
+                hum_alarm_enabled = false;
             }
 
-            comboBox_alarm_type_hum.Enabled = tmp;
-            comboBox_alarm_delay_hum.Enabled = tmp;
-            comboBox_alarm_delay_unit_hum.Enabled = tmp;
-            comboBox_alarm_high_hum.Enabled = tmp;
-            comboBox_alarm_low_hum.Enabled = tmp;
-            label_hum_alarm_type.Enabled = tmp;
-            label_hum_alarm_delay.Enabled = tmp;
-            label_hum_alarm_low.Enabled = tmp;
-            label_hum_alarm_high.Enabled = tmp;
-            label_alarm_high_c_f_hum.Enabled = tmp;
-            label_alarm_low_c_f_hum.Enabled = tmp;
+            comboBox_alarm_type_hum.Enabled = hum_alarm_enabled;
+            comboBox_alarm_delay_hum.Enabled = hum_alarm_enabled;
+            comboBox_alarm_delay_unit_hum.Enabled = hum_alarm_enabled;
+            comboBox_alarm_high_hum.Enabled = hum_alarm_enabled;
+            comboBox_alarm_low_hum.Enabled = hum_alarm_enabled;
+            label_hum_alarm_type.Enabled = hum_alarm_enabled;
+            label_hum_alarm_delay.Enabled = hum_alarm_enabled;
+            label_hum_alarm_low.Enabled = hum_alarm_enabled;
+            label_hum_alarm_high.Enabled = hum_alarm_enabled;
+            label_alarm_high_c_f_hum.Enabled = hum_alarm_enabled;
+            label_alarm_low_c_f_hum.Enabled = hum_alarm_enabled;
         }
 
 
@@ -712,12 +712,12 @@ namespace datalogger
             // leaves 100 - 4 = 96.
             label_message_len.Text = (100 - Encoding.Default.GetBytes(textBox_message.Text).Length).ToString();//数据显示
 
-            string tmp;
+            string remaining_prefix;
             if (worldwide == "en")
-                tmp = "100 characters maximum, currently characters remaining: ";
+                remaining_prefix = "100 characters maximum, currently characters remaining: ";
             else
-                tmp = "最大100个英文字符,当前剩余字符数为: ";
-            label_trip_max_char_nums.Text = tmp + label_message_len.Text;
+                remaining_prefix = "最大100个英文字符,当前剩余字符数为: ";
+            label_trip_max_char_nums.Text = remaining_prefix + label_message_len.Text;
         }
         private void textBox_message_KeyPress(object sender, KeyPressEventArgs e)
         {        
@@ -798,12 +798,12 @@ namespace datalogger
         public unsafe void device_config()
         {
             int back, i;
-            byte back_m = 0;
+            byte expand_id = 0;
 
 
 
 
-            byte[] h = new byte[65];
+            byte[] erase_buf = new byte[65];
 
             try
             {
@@ -964,14 +964,14 @@ namespace datalogger
                 notice_device_set(Color.Lime, ok_device_state_str[worldwide_index]);
             }
 
-            back_m = 0;
+            expand_id = 0;
             notice_device_set(Color.Black, notice_device_flash_erasing_str[worldwide_index]);
             // Lets the erasing notice repaint before the blocking erase call.
             Application.DoEvents();
             // Command 16 erases the device before anything is written. With the format option
             // checked, the job ends after the erase and writes nothing else, and no CSV line is
             // logged.
-            back = write_data_to_device(16, h, 50, 0, back_m);
+            back = write_data_to_device(16, erase_buf, 50, 0, expand_id);
             if (back == 0)
             {
                 sound("注意:格式化失败!");
@@ -982,7 +982,7 @@ namespace datalogger
 
             notice_device_set(Color.Black, notice_device_config_str[worldwide_index]);
 
-            string pdf_is_ok_ex = "";
+            string logo_csv = "";
             ushort image_len = 0;
             ushort image_width = 0;
             ushort image_height = 0;
@@ -991,10 +991,10 @@ namespace datalogger
             if (checkBox_pdf_logo.Checked && File.Exists("logo/LOGO-10K.jpg"))
             {
                 FileStream fs = new FileStream("logo/LOGO-10K.jpg", FileMode.Open);
-                Byte[] Picturebytes = new Byte[fs.Length];
+                Byte[] logo_bytes = new Byte[fs.Length];
                 // The bytes are read first and the stream is then rewound to position 0, so the
                 // same open file can also be decoded for its pixel size.
-                fs.Read(Picturebytes, 0, Picturebytes.Length);
+                fs.Read(logo_bytes, 0, logo_bytes.Length);
                 fs.Position = 0;
                 Image image = Image.FromStream(fs, true);
                 int image_width_tmp, image_height_tmp;
@@ -1005,47 +1005,47 @@ namespace datalogger
                 fs.Close();
                 // The length is carried as a ushort, so a logo larger than 65535 bytes would wrap.
                 // It is refused, and the job stops after the erase.
-                if (Picturebytes.Length > 65535)
+                if (logo_bytes.Length > 65535)
                 {
-                    pdf_is_ok_ex += ",Fail logo0" + Picturebytes.Length + ",";
+                    logo_csv += ",Fail logo0" + logo_bytes.Length + ",";
                     sound("注意:Logo超出限制大小!");
                     return;
                 }
-                image_len = (ushort)Picturebytes.Length;
+                image_len = (ushort)logo_bytes.Length;
                 image_width = (ushort)image_width_tmp;
                 image_height = (ushort)image_height_tmp;
 
-                back = write_data_to_device(18, Picturebytes, image_len, 0, back_m);
+                back = write_data_to_device(18, logo_bytes, image_len, 0, expand_id);
                 if (back == 0)
                 {
-                    pdf_is_ok_ex += ",Fail logo1" + Picturebytes.Length + ",";
+                    logo_csv += ",Fail logo1" + logo_bytes.Length + ",";
                     sound("注意:logo信息写入失败!");
                     return;
                 }
                 // Logo size and pixel dimensions are added to the CSV record only after a
                 // successful write.
-                pdf_is_ok_ex += ",logo" + image_len + ",width" + image_width + ",height" + image_height + ",";
+                logo_csv += ",logo" + image_len + ",width" + image_width + ",height" + image_height + ",";
             }
 
-            string txt_zs = "";
+            string certificate_csv = "";
             // The size of the certificate as it is written here. The second main_config_message
             // below builds the certificate again, and that copy can differ in length.
-            uint zs_bytes = usb_class.s_hid_config.zs_bytes;
+            uint certificate_bytes = usb_class.s_hid_config.zs_bytes;
             // The certificate (command 17) is written only when selected and when its byte count
             // is non-zero. Its details go to the CSV line.
             if (checkBox_zhengShu_write.Checked == true && usb_class.s_hid_config.zs_bytes != 0)
             {
 
-                back = write_data_to_device(17, certificate_buf, usb_class.s_hid_config.zs_bytes, 0, back_m);
+                back = write_data_to_device(17, certificate_buf, usb_class.s_hid_config.zs_bytes, 0, expand_id);
                 if (back == 0)
                 {
-                    txt_zs +=",Fail ZS" + usb_class.s_hid_config.zs_bytes  + ",";
+                    certificate_csv +=",Fail ZS" + usb_class.s_hid_config.zs_bytes  + ",";
                     sound("注意:证书信息写入失败!");
                     return;
                 }
-                txt_zs += ",ZS" + usb_class.s_hid_config.zs_bytes + ",";
+                certificate_csv += ",ZS" + usb_class.s_hid_config.zs_bytes + ",";
 
-                txt_zs += "certNO:" + certNO + ",certDate:" + certDate + ",certValiDate:" + certValiDate + "," + product + "," + serialNo + "," + quantity + "," + temp + "," + humidity + ",";
+                certificate_csv += "certNO:" + certNO + ",certDate:" + certDate + ",certValiDate:" + certValiDate + "," + product + "," + serialNo + "," + quantity + "," + temp + "," + humidity + ",";
             }
 
             if (textBox_message.Text.Length != 0)
@@ -1053,7 +1053,7 @@ namespace datalogger
 
                 // Message (command 6) and company (command 7) are written with mode 1. The main
                 // config block is later written with mode 0.
-                back_m = 1;
+                expand_id = 1;
                 // A message longer than 255 bytes is refused even though the text box limit is
                 // 100.
                 if(s_all.message_len >255)
@@ -1062,7 +1062,7 @@ namespace datalogger
                     sound("注意:用户信息过长!");
                     return;
                 }
-                back = write_data_to_device(6, Message_buf, s_all.message_len, 0, back_m);
+                back = write_data_to_device(6, Message_buf, s_all.message_len, 0, expand_id);
                 if (back == 0)
                 {
                     sound("注意:用户信息写入失败!");
@@ -1073,9 +1073,9 @@ namespace datalogger
 
             if (s_all.company_len != 0)
             {
-                back_m = 1;
+                expand_id = 1;
 
-                back = write_data_to_device(7, Company_buf, s_all.company_len, 0, back_m);
+                back = write_data_to_device(7, Company_buf, s_all.company_len, 0, expand_id);
                 if (back == 0)
                 {
 
@@ -1099,7 +1099,7 @@ namespace datalogger
 
             // The image fields and the certificate size are set after main_config_message, so they
             // are the values placed in the config buffer before it is copied.
-            usb_class.s_hid_config.zs_bytes = zs_bytes;
+            usb_class.s_hid_config.zs_bytes = certificate_bytes;
             usb_class.s_hid_config.image_len = image_len;
             usb_class.s_hid_config.image_width = image_width;
             usb_class.s_hid_config.image_height = image_height;
@@ -1114,7 +1114,7 @@ namespace datalogger
             s_all.str += textBox_barcode.Text + "," + temp_vol_tmp + back.ToString() + ",";
             temp_vol_tmp = "";
             s_all.str += textBox_mcu_software.Text + ",";
-            s_all.str += pdf_is_ok_ex + txt_zs;
+            s_all.str += logo_csv + certificate_csv;
 
 
 
@@ -1123,16 +1123,16 @@ namespace datalogger
 
             // The main config block is exactly the first 192 bytes of the config buffer. The
             // buffer must hold at least 192 bytes.
-            byte[] p_body = new byte[192];
-            fixed (byte* udd = usb_class.s_hid_config.buf)
+            byte[] config_block = new byte[192];
+            fixed (byte* config_ptr = usb_class.s_hid_config.buf)
                 for (i = 0; i < 192; i++)
                 {
-                    p_body[i] = *(udd + i);
+                    config_block[i] = *(config_ptr + i);
                 }
-            back_m = 0;
+            expand_id = 0;
             // Command 1 carries the main configuration and is written last, after all the
             // auxiliary data.
-            back = write_data_to_device(1, p_body, (ushort)p_body.Length, 0, back_m);
+            back = write_data_to_device(1, config_block, (ushort)config_block.Length, 0, expand_id);
             if (back == 0)
             {
 
@@ -1165,18 +1165,18 @@ namespace datalogger
             // and the barcode grows longer.
             if (checkBox_serial_auto_add.Checked == true)                               // 自动增加串号
             {
-                string trip_tmp_string;
-                trip_tmp_string = textBox_barcode.Text;
-                int tmp_int;
+                string barcode_str;
+                barcode_str = textBox_barcode.Text;
+                int next_number;
                 if(HW_device_type == "EAH")
                 {
-                    tmp_int = Convert.ToInt32(trip_tmp_string.Substring(3, 6)) + 1;
-                    textBox_barcode.Text = textBox_barcode.Text.Substring(0, 3) + tmp_int.ToString("000000");
+                    next_number = Convert.ToInt32(barcode_str.Substring(3, 6)) + 1;
+                    textBox_barcode.Text = textBox_barcode.Text.Substring(0, 3) + next_number.ToString("000000");
                 }
                 else
                 {
-                    tmp_int = Convert.ToInt32(trip_tmp_string.Substring(2, 7)) + 1;
-                    textBox_barcode.Text = textBox_barcode.Text.Substring(0, 2) + tmp_int.ToString("0000000");
+                    next_number = Convert.ToInt32(barcode_str.Substring(2, 7)) + 1;
+                    textBox_barcode.Text = textBox_barcode.Text.Substring(0, 2) + next_number.ToString("0000000");
                 }
             }
 

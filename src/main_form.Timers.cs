@@ -9,11 +9,11 @@ namespace datalogger
 	{
 		private void timer_check_Tick(object sender, EventArgs e)
 		{
-			int num = 0;
-			uint num2 = 0u;
-			uint num3 = 0u;
-			uint num4 = 0u;
-			num4 = HW_max_points;
+			int alarm1_temp_empty = 0;
+			uint points = 0u;
+			uint alarm2_temp_empty = 0u;
+			uint max_points = 0u;
+			max_points = HW_max_points;
 			// The timer is stopped for the whole pass because notice_set calls
 			// Application.DoEvents, which could otherwise let another Tick start while this one is
 			// still running.
@@ -109,8 +109,8 @@ namespace datalogger
 					// This takes everything after the first three characters as a signed whole
 					// hour. For example, "UTC+8" gives 8 and "UTC-5" gives -5. Any other form
 					// throws and ends the pass.
-					int num6 = Convert.ToInt16(comboBox_time_zone.Text.Substring(3, comboBox_time_zone.Text.Length - 3));
-					label_utcx.Text = DateTime.UtcNow.AddHours(num6).ToString(customer_id_dateFormat);
+					int zone_hours = Convert.ToInt16(comboBox_time_zone.Text.Substring(3, comboBox_time_zone.Text.Length - 3));
+					label_utcx.Text = DateTime.UtcNow.AddHours(zone_hours).ToString(customer_id_dateFormat);
 					break;
 				}
 				}
@@ -144,22 +144,22 @@ namespace datalogger
 				_ = Convert.ToUInt32(comboBox_interval.Text);
 				// The interval is entered in minutes and compared here in seconds. For example, 10
 				// minutes gives 600.
-				uint num7 = Convert.ToUInt32(comboBox_interval.Text) * 60;
+				uint interval_sec = Convert.ToUInt32(comboBox_interval.Text) * 60;
 				// This is the total recording length in seconds. For example, 1 day, 2 hours and
 				// 30 minutes gives 86400 + 7200 + 1800 = 95400.
-				uint num8 = Convert.ToUInt32(comboBox_cycle_day.Text) * 3600 * 24 + Convert.ToUInt32(comboBox_cycle_hour.Text) * 3600 + Convert.ToUInt32(comboBox_cycle_minu.Text) * 60;
+				uint cycle_sec = Convert.ToUInt32(comboBox_cycle_day.Text) * 3600 * 24 + Convert.ToUInt32(comboBox_cycle_hour.Text) * 3600 + Convert.ToUInt32(comboBox_cycle_minu.Text) * 60;
 				// The zero cases are tested first because both quantities are used as divisors
 				// below.
-				if (num7 == 0 || num8 == 0)
+				if (interval_sec == 0 || cycle_sec == 0)
 				{
-					if (num7 == 0)
+					if (interval_sec == 0)
 					{
 						comboBox_interval.BackColor = Color.Red;
 						notice_set(Color.Red, warning_record_interval_zero_str[worldwide_index]);
 						label_points.ForeColor = Color.Red;
 						label_points.Text = "--";
 					}
-					if (num8 == 0)
+					if (cycle_sec == 0)
 					{
 						comboBox_cycle_day.BackColor = Color.Red;
 						comboBox_cycle_hour.BackColor = Color.Red;
@@ -169,7 +169,7 @@ namespace datalogger
 						label_points.Text = "--";
 					}
 				}
-				else if (num8 < num7)
+				else if (cycle_sec < interval_sec)
 				{
 					comboBox_interval.BackColor = Color.Red;
 					comboBox_cycle_day.BackColor = Color.Red;
@@ -177,19 +177,19 @@ namespace datalogger
 					comboBox_cycle_minu.BackColor = Color.Red;
 					// Integer division, so a cycle shorter than the interval always shows 0 points
 					// here.
-					num2 = num8 / num7;
+					points = cycle_sec / interval_sec;
 					label_points.ForeColor = Color.Red;
-					label_points.Text = num2.ToString();
+					label_points.Text = points.ToString();
 					notice_set(Color.Red, warning_interval_more_than_cycle_str[worldwide_index]);
 				}
-				else if (num8 / num7 > num4)
+				else if (cycle_sec / interval_sec > max_points)
 				{
 					comboBox_interval.BackColor = Color.Red;
 					comboBox_cycle_day.BackColor = Color.Red;
 					comboBox_cycle_hour.BackColor = Color.Red;
 					comboBox_cycle_minu.BackColor = Color.Red;
-					num2 = num8 / num7;
-					label_points.Text = num2.ToString();
+					points = cycle_sec / interval_sec;
+					label_points.Text = points.ToString();
 					label_points.ForeColor = Color.Red;
 					// With no device open there is no known limit to quote, so the message leaves
 					// out the number.
@@ -199,7 +199,7 @@ namespace datalogger
 					}
 					else
 					{
-						notice_set(Color.Red, warning_more_than_max_points_str1[worldwide_index] + num4 + warning_more_than_max_points_str2[worldwide_index]);
+						notice_set(Color.Red, warning_more_than_max_points_str1[worldwide_index] + max_points + warning_more_than_max_points_str2[worldwide_index]);
 					}
 				}
 				else
@@ -210,9 +210,9 @@ namespace datalogger
 					comboBox_cycle_minu.BackColor = Color.White;
 					// The whole seconds of the cycle that do not fill a full interval are dropped
 					// by the division.
-					num2 = num8 / num7;
+					points = cycle_sec / interval_sec;
 					label_points.ForeColor = Color.Black;
-					label_points.Text = num2.ToString();
+					label_points.Text = points.ToString();
 				}
 				if (checkBox_alarm_enable1.Checked)
 				{
@@ -230,14 +230,14 @@ namespace datalogger
 						comboBox_alarm_delay1.Text = comboBox_alarm_delay1.Text.Substring(0, 4);
 						comboBox_alarm_delay1.Select(comboBox_alarm_delay1.Text.Length, 0);
 					}
-					num = 0;
+					alarm1_temp_empty = 0;
 					if (comboBox_alarm_temp1.Text == "")
 					{
 						comboBox_alarm_temp1.BackColor = Color.Red;
 						notice_set(Color.Red, warning_alarm_null_str[worldwide_index]);
-						num = 1;
+						alarm1_temp_empty = 1;
 					}
-					if (num == 0)
+					if (alarm1_temp_empty == 0)
 					{
 						comboBox_alarm_temp1.BackColor = Color.White;
 					}
@@ -258,14 +258,14 @@ namespace datalogger
 						comboBox_alarm_delay2.Text = comboBox_alarm_delay2.Text.Substring(0, 4);
 						comboBox_alarm_delay2.Select(comboBox_alarm_delay2.Text.Length, 0);
 					}
-					num3 = 0u;
+					alarm2_temp_empty = 0u;
 					if (comboBox_alarm_temp2.Text == "")
 					{
 						comboBox_alarm_temp2.BackColor = Color.Red;
 						notice_set(Color.Red, warning_alarm_null_str[worldwide_index]);
-						num3 = 1u;
+						alarm2_temp_empty = 1u;
 					}
-					if (num3 == 0)
+					if (alarm2_temp_empty == 0)
 					{
 						comboBox_alarm_temp2.BackColor = Color.White;
 					}
@@ -286,14 +286,14 @@ namespace datalogger
 						comboBox_alarm_delay3.Text = comboBox_alarm_delay3.Text.Substring(0, 4);
 						comboBox_alarm_delay3.Select(comboBox_alarm_delay3.Text.Length, 0);
 					}
-					int num9 = 0;
+					int alarm3_temp_empty = 0;
 					if (comboBox_alarm_temp3.Text == "")
 					{
 						comboBox_alarm_temp3.BackColor = Color.Red;
 						notice_set(Color.Red, warning_alarm_null_str[worldwide_index]);
-						num9 = 1;
+						alarm3_temp_empty = 1;
 					}
-					if (num9 == 0)
+					if (alarm3_temp_empty == 0)
 					{
 						comboBox_alarm_temp3.BackColor = Color.White;
 					}
@@ -314,14 +314,14 @@ namespace datalogger
 						comboBox_alarm_delay4.Text = comboBox_alarm_delay4.Text.Substring(0, 4);
 						comboBox_alarm_delay4.Select(comboBox_alarm_delay4.Text.Length, 0);
 					}
-					int num10 = 0;
+					int alarm4_temp_empty = 0;
 					if (comboBox_alarm_temp4.Text == "")
 					{
 						comboBox_alarm_temp4.BackColor = Color.Red;
 						notice_set(Color.Red, warning_alarm_null_str[worldwide_index]);
-						num10 = 1;
+						alarm4_temp_empty = 1;
 					}
-					if (num10 == 0)
+					if (alarm4_temp_empty == 0)
 					{
 						comboBox_alarm_temp4.BackColor = Color.White;
 					}
@@ -359,33 +359,33 @@ namespace datalogger
 					}
 					// This runs even after the empty checks above. An empty limit therefore throws
 					// here.
-					double num11 = Convert.ToDouble(comboBox_alarm_high_hum.Text);
-					double num12 = Convert.ToDouble(comboBox_alarm_low_hum.Text);
+					double hum_high = Convert.ToDouble(comboBox_alarm_high_hum.Text);
+					double hum_low = Convert.ToDouble(comboBox_alarm_low_hum.Text);
 					// Each limit is clamped to 0–100 in the box. The comparison further down still
 					// uses the values read before clamping.
-					if (num11 < 0.0)
+					if (hum_high < 0.0)
 					{
 						comboBox_alarm_high_hum.Text = "0";
 						comboBox_alarm_high_hum.Select(comboBox_alarm_high_hum.Text.Length, 0);
 					}
-					else if (num11 > 100.0)
+					else if (hum_high > 100.0)
 					{
 						comboBox_alarm_high_hum.Text = "100";
 						comboBox_alarm_high_hum.Select(comboBox_alarm_high_hum.Text.Length, 0);
 					}
-					if (num12 < 0.0)
+					if (hum_low < 0.0)
 					{
 						comboBox_alarm_low_hum.Text = "0";
 						comboBox_alarm_low_hum.Select(comboBox_alarm_low_hum.Text.Length, 0);
 					}
-					else if (num12 > 100.0)
+					else if (hum_low > 100.0)
 					{
 						comboBox_alarm_low_hum.Text = "100";
 						comboBox_alarm_low_hum.Select(comboBox_alarm_low_hum.Text.Length, 0);
 					}
 					// Equal limits are rejected as well as a reversed pair. Low must be strictly
 					// below high.
-					if (num12 >= num11)
+					if (hum_low >= hum_high)
 					{
 						comboBox_alarm_high_hum.BackColor = Color.Red;
 						comboBox_alarm_low_hum.BackColor = Color.Red;
@@ -400,13 +400,13 @@ namespace datalogger
 				checkBox_alarm_enable_hum_CheckedChanged(null, null);
 				// The line index of the last character plus one gives the line count. Empty text
 				// counts as 1 line.
-				int num13 = textBox_message.GetLineFromCharIndex(textBox_message.Text.Length) + 1;
-				bool flag = false;
-				if (num13 > 4)
+				int message_lines = textBox_message.GetLineFromCharIndex(textBox_message.Text.Length) + 1;
+				bool message_bad = false;
+				if (message_lines > 4)
 				{
 					textBox_message.BackColor = Color.Red;
 					notice_set(Color.Red, warning_message_line_more_than_4_str[worldwide_index]);
-					flag = true;
+					message_bad = true;
 				}
 				else
 				{
@@ -424,25 +424,25 @@ namespace datalogger
 					case 0:
 						if (!IsAllEnglishChar(textBox_message.Text))
 						{
-							flag = true;
+							message_bad = true;
 						}
 						break;
 					case 1:
 						if (HasChineseChar(textBox_message.Text) || IsAllEnglishChar(textBox_message.Text))
 						{
-							flag = true;
+							message_bad = true;
 						}
 						break;
 					case 2:
 						if (!HasChineseChar(textBox_message.Text) && !IsAllEnglishChar(textBox_message.Text))
 						{
-							flag = true;
+							message_bad = true;
 						}
 						break;
 					}
 					// This flag also carries the more-than-4-lines result from above. Either cause
 					// shows the character warning.
-					if (flag)
+					if (message_bad)
 					{
 						textBox_message.BackColor = Color.Red;
 						notice_set(Color.Red, warning_chinese_is_not_allow_str[worldwide_index]);
@@ -463,9 +463,9 @@ namespace datalogger
 						// Limits are compared in tenths, truncated toward zero. For example, 25.37
 						// becomes 253. The pair is red when the lower limit (4) is not below the
 						// upper limit (1).
-						int num14 = (int)(Convert.ToDouble(comboBox_alarm_temp4.Text) * 10.0);
-						int num15 = (int)(Convert.ToDouble(comboBox_alarm_temp1.Text) * 10.0);
-						if (num14 >= num15)
+						int alarm4_tenths = (int)(Convert.ToDouble(comboBox_alarm_temp4.Text) * 10.0);
+						int alarm1_tenths = (int)(Convert.ToDouble(comboBox_alarm_temp1.Text) * 10.0);
+						if (alarm4_tenths >= alarm1_tenths)
 						{
 							comboBox_alarm_temp1.BackColor = Color.Red;
 							comboBox_alarm_temp4.BackColor = Color.Red;
@@ -483,9 +483,9 @@ namespace datalogger
 					}
 					if (checkBox_alarm_enable2.Checked && checkBox_alarm_enable3.Checked)
 					{
-						int num16 = (int)(Convert.ToDouble(comboBox_alarm_temp3.Text) * 10.0);
-						int num17 = (int)(Convert.ToDouble(comboBox_alarm_temp2.Text) * 10.0);
-						if (num16 >= num17)
+						int alarm3_tenths = (int)(Convert.ToDouble(comboBox_alarm_temp3.Text) * 10.0);
+						int alarm2_tenths = (int)(Convert.ToDouble(comboBox_alarm_temp2.Text) * 10.0);
+						if (alarm3_tenths >= alarm2_tenths)
 						{
 							comboBox_alarm_temp3.BackColor = Color.Red;
 							comboBox_alarm_temp2.BackColor = Color.Red;
@@ -503,9 +503,9 @@ namespace datalogger
 					}
 					if (checkBox_alarm_enable5.Checked && checkBox_alarm_enable6.Checked)
 					{
-						int num18 = (int)(Convert.ToDouble(comboBox_alarm_temp6.Text) * 10.0);
-						int num19 = (int)(Convert.ToDouble(comboBox_alarm_temp5.Text) * 10.0);
-						if (num18 >= num19)
+						int alarm6_tenths = (int)(Convert.ToDouble(comboBox_alarm_temp6.Text) * 10.0);
+						int alarm5_tenths = (int)(Convert.ToDouble(comboBox_alarm_temp5.Text) * 10.0);
+						if (alarm6_tenths >= alarm5_tenths)
 						{
 							comboBox_alarm_temp5.BackColor = Color.Red;
 							comboBox_alarm_temp6.BackColor = Color.Red;
@@ -522,9 +522,9 @@ namespace datalogger
 						comboBox_alarm_temp6.BackColor = Color.White;
 					}
 					// Voltages are compared in hundredths. For example, 3.456 becomes 345.
-					int num20 = (int)(Convert.ToDouble(textBox_device_voltage_low.Text) * 100.0);
-					int num21 = (int)(Convert.ToDouble(textBox_device_voltage_high.Text) * 100.0);
-					if (num20 >= num21)
+					int vol_low = (int)(Convert.ToDouble(textBox_device_voltage_low.Text) * 100.0);
+					int vol_high = (int)(Convert.ToDouble(textBox_device_voltage_high.Text) * 100.0);
+					if (vol_low >= vol_high)
 					{
 						textBox_device_voltage_low.BackColor = Color.Red;
 						textBox_device_voltage_high.BackColor = Color.Red;
@@ -550,10 +550,10 @@ namespace datalogger
 		/// </summary>
 		public bool IsAllEnglishChar(string strValue)
 		{
-			char[] array = strValue.ToCharArray();
-			for (int i = 0; i < array.Length; i++)
+			char[] chars = strValue.ToCharArray();
+			for (int i = 0; i < chars.Length; i++)
 			{
-				char c = array[i];
+				char c = chars[i];
 				if (c >= '\u0080')
 				{
 					return false;
@@ -616,13 +616,13 @@ namespace datalogger
 					// hardware_check result 0 means the device details could not be read, so the
 					// method stops. Result 1 means the check failed, and the method goes on only
 					// if configuring anyway is allowed.
-					int num = hardware_check();
-					if (num == 0)
+					int check_result = hardware_check();
+					if (check_result == 0)
 					{
 						notice_device_set(Color.Red, warning_device_get_device_msg_str[worldwide_index]);
 						return;
 					}
-					if (num == 1)
+					if (check_result == 1)
 					{
 						notice_device_set(Color.Red, warning_device_check_str[worldwide_index]);
 						if (!checkBox_allow_config.Checked)
@@ -651,11 +651,11 @@ namespace datalogger
 							// This flag is set only while the modal dialog is open, and it is
 							// cleared right after the dialog closes.
 							auto_config_flag = true;
-							msgbox msgbox = new msgbox();
+							msgbox confirm_box = new msgbox();
 							msgbox_str = Notice_device_auto_config_format_flash_str[worldwide_index];
 							msgbox_str_select = Notice_device_format_flash_select_str[worldwide_index];
 							msgbox_int_back = false;
-							msgbox.ShowDialog();
+							confirm_box.ShowDialog();
 							auto_config_flag = false;
 							// The dialog reports its answer through msgbox_int_back. It is preset
 							// to false, so closing the dialog without choosing means no write.

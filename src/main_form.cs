@@ -203,13 +203,13 @@ namespace datalogger
         /// </summary>
         private System.Reflection.Assembly CurrentDomain_AssemblyResolve(object sender, ResolveEventArgs args)
         {
-            string name1 = args.Name.Contains(",") ? args.Name.Substring(0, args.Name.IndexOf(',')) : args.Name.Replace(".dll", "");
-            name1 = name1.Replace(".", "_");
+            string resource_name = args.Name.Contains(",") ? args.Name.Substring(0, args.Name.IndexOf(',')) : args.Name.Replace(".dll", "");
+            resource_name = resource_name.Replace(".", "_");
             // Satellite lookups such as "X.resources" are refused here so the runtime falls back
             // to the neutral culture instead of trying to load a resource-only name as code.
-            if (name1.EndsWith("_resources")) { return null; }//忽略
-            System.Resources.ResourceManager rm = new System.Resources.ResourceManager(this.GetType().Namespace + ".Properties.Resources", System.Reflection.Assembly.GetExecutingAssembly());
-            byte[] bytes = (byte[])rm.GetObject(name1);
+            if (resource_name.EndsWith("_resources")) { return null; }//忽略
+            System.Resources.ResourceManager resources = new System.Resources.ResourceManager(this.GetType().Namespace + ".Properties.Resources", System.Reflection.Assembly.GetExecutingAssembly());
+            byte[] bytes = (byte[])resources.GetObject(resource_name);
             // A name with no embedded resource is left to the runtime.
             return bytes == null ? null : System.Reflection.Assembly.Load(bytes);
         }
