@@ -454,7 +454,7 @@ namespace datalogger
 				{
 					// sendBuf is reused. Bytes past the remainder still hold the previous block's
 					// data, and packetLen limits how many are sent as valid.
-					for (i = 0; i < (int)remainder; i++)
+					for (i = 0; i < remainder; i++)
 					{
 						srcIndex = i + blockCount * 50;
 						sendBuf[i] = buf_fp[srcIndex];

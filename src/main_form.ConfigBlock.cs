@@ -34,20 +34,15 @@ namespace datalogger
             int i;
             DateTime device_time;
             byte[] text_bytes = new byte[255];
-            int ix, jiange, kk;
+            int ix, kk;
             msgboxError timing_error_box;
-            int alarm_tenths, jiangeMin, jiangeSec;
-            string s1;
+            int alarm_tenths;
             Encoding cp1251_message;
             UInt16 buf_index;
             Encoding cp1251_company;
-            int mm;
             StackTrace stack_trace;
             int result;
             string message_one_line;
-            string[] tempstr;
-            string findTimeTempstr;
-            int nn;
 
             try
             {
@@ -58,7 +53,7 @@ namespace datalogger
                 {
                     for (i = 0; i < 192; i++)
                     {
-                        *(p + i) = (byte)0;
+                        *(p + i) = 0;
                     }
                 }
                 //***************************sanity check
@@ -193,7 +188,7 @@ namespace datalogger
 
                 //sampling cycle
 
-                usb_class.s_hid_config.record_cycle_sec = (UInt32)(Convert.ToUInt32(comboBox_cycle_day.Text) * 3600 * 24 + Convert.ToUInt32(comboBox_cycle_hour.Text) * 3600 + Convert.ToUInt32(comboBox_cycle_minu.Text) * 60);
+                usb_class.s_hid_config.record_cycle_sec = Convert.ToUInt32(comboBox_cycle_day.Text) * 3600 * 24 + Convert.ToUInt32(comboBox_cycle_hour.Text) * 3600 + Convert.ToUInt32(comboBox_cycle_minu.Text) * 60;
                 s_all.str += (comboBox_cycle_day.Text + "D" + comboBox_cycle_hour.Text + "H" + comboBox_cycle_minu.Text + "M," );
 
 
@@ -211,8 +206,8 @@ namespace datalogger
                     // "UTC" is sent as an empty string.
                     if (comboBox_time_zone.Text == "UTC")
                     {
-                        *(p + 0) = (byte)0;
-                        *(p + 1) = (byte)0;
+                        *(p + 0) = 0;
+                        *(p + 1) = 0;
                     }
                     else
                     {
@@ -222,7 +217,7 @@ namespace datalogger
                         }
                         // After the loop, i equals the text length, so this terminator lands right
                         // after the last copied character.
-                        p[i - 3] = (byte)0;
+                        p[i - 3] = 0;
                     }
 
                 }
@@ -468,12 +463,12 @@ namespace datalogger
 
                 if (radioButton_c.Checked == true)
                 {
-                    usb_class.s_hid_config.temp_type = (byte)(0x43);
+                    usb_class.s_hid_config.temp_type = 0x43;
                     s_all.str += ("C,");
                 }
                 else
                 {
-                    usb_class.s_hid_config.temp_type = (byte)(0x46);
+                    usb_class.s_hid_config.temp_type = 0x46;
                     s_all.str += (" F,");
                 }
 
@@ -490,12 +485,12 @@ namespace datalogger
 
                 // All six alarm slots start as 'N' (none). Each enabled block below replaces its
                 // own slot, and max_alarms counts how many were enabled.
-                usb_class.s_hid_config.alarm1.alarm_type = (byte)(0x4E);
-                usb_class.s_hid_config.alarm2.alarm_type = (byte)(0x4E);
-                usb_class.s_hid_config.alarm3.alarm_type = (byte)(0x4E);
-                usb_class.s_hid_config.alarm4.alarm_type = (byte)(0x4E);
-                usb_class.s_hid_config.alarm5.alarm_type = (byte)(0x4E);
-                usb_class.s_hid_config.alarm6.alarm_type = (byte)(0x4E);
+                usb_class.s_hid_config.alarm1.alarm_type = 0x4E;
+                usb_class.s_hid_config.alarm2.alarm_type = 0x4E;
+                usb_class.s_hid_config.alarm3.alarm_type = 0x4E;
+                usb_class.s_hid_config.alarm4.alarm_type = 0x4E;
+                usb_class.s_hid_config.alarm5.alarm_type = 0x4E;
+                usb_class.s_hid_config.alarm6.alarm_type = 0x4E;
 
                 usb_class.s_hid_config.max_alarms = 0;
                 if (checkBox_alarm_enable1.Checked == true)
@@ -524,19 +519,19 @@ namespace datalogger
                     {
                         case "Sec":
                         case "秒":
-                            usb_class.s_hid_config.alarm1.alarm_delay_sec = (UInt32)(Convert.ToUInt32(comboBox_alarm_delay1.Text));
+                            usb_class.s_hid_config.alarm1.alarm_delay_sec = Convert.ToUInt32(comboBox_alarm_delay1.Text);
                             break;
                         case "Min":
                         case "分":
-                            usb_class.s_hid_config.alarm1.alarm_delay_sec = (UInt32)(Convert.ToUInt32(comboBox_alarm_delay1.Text) * 60);
+                            usb_class.s_hid_config.alarm1.alarm_delay_sec = Convert.ToUInt32(comboBox_alarm_delay1.Text) * 60;
                             break;
                         case "Hour":
                         case "时":
-                            usb_class.s_hid_config.alarm1.alarm_delay_sec = (UInt32)(Convert.ToUInt32(comboBox_alarm_delay1.Text) * 60 * 60);
+                            usb_class.s_hid_config.alarm1.alarm_delay_sec = Convert.ToUInt32(comboBox_alarm_delay1.Text) * 60 * 60;
                             break;
                         case "Day":
                         case "天":
-                            usb_class.s_hid_config.alarm1.alarm_delay_sec = (UInt32)(Convert.ToUInt32(comboBox_alarm_delay1.Text) * 60 * 60 * 24);
+                            usb_class.s_hid_config.alarm1.alarm_delay_sec = Convert.ToUInt32(comboBox_alarm_delay1.Text) * 60 * 60 * 24;
                             break;
                         default:
                             break;
@@ -600,19 +595,19 @@ namespace datalogger
                     {
                         case "Sec":
                         case "秒":
-                            usb_class.s_hid_config.alarm2.alarm_delay_sec = (UInt32)(Convert.ToUInt32(comboBox_alarm_delay2.Text));
+                            usb_class.s_hid_config.alarm2.alarm_delay_sec = Convert.ToUInt32(comboBox_alarm_delay2.Text);
                             break;
                         case "Min":
                         case "分":
-                            usb_class.s_hid_config.alarm2.alarm_delay_sec = (UInt32)(Convert.ToUInt32(comboBox_alarm_delay2.Text) * 60);
+                            usb_class.s_hid_config.alarm2.alarm_delay_sec = Convert.ToUInt32(comboBox_alarm_delay2.Text) * 60;
                             break;
                         case "Hour":
                         case "时":
-                            usb_class.s_hid_config.alarm2.alarm_delay_sec = (UInt32)(Convert.ToUInt32(comboBox_alarm_delay2.Text) * 60 * 60);
+                            usb_class.s_hid_config.alarm2.alarm_delay_sec = Convert.ToUInt32(comboBox_alarm_delay2.Text) * 60 * 60;
                             break;
                         case "Day":
                         case "天":
-                            usb_class.s_hid_config.alarm2.alarm_delay_sec = (UInt32)(Convert.ToUInt32(comboBox_alarm_delay2.Text) * 60 * 60 * 24);
+                            usb_class.s_hid_config.alarm2.alarm_delay_sec = Convert.ToUInt32(comboBox_alarm_delay2.Text) * 60 * 60 * 24;
                             break;
                         default:
                             break;
@@ -665,19 +660,19 @@ namespace datalogger
                     {
                         case "Sec":
                         case "秒":
-                            usb_class.s_hid_config.alarm3.alarm_delay_sec = (UInt32)(Convert.ToUInt32(comboBox_alarm_delay3.Text));
+                            usb_class.s_hid_config.alarm3.alarm_delay_sec = Convert.ToUInt32(comboBox_alarm_delay3.Text);
                             break;
                         case "Min":
                         case "分":
-                            usb_class.s_hid_config.alarm3.alarm_delay_sec = (UInt32)(Convert.ToUInt32(comboBox_alarm_delay3.Text) * 60);
+                            usb_class.s_hid_config.alarm3.alarm_delay_sec = Convert.ToUInt32(comboBox_alarm_delay3.Text) * 60;
                             break;
                         case "Hour":
                         case "时":
-                            usb_class.s_hid_config.alarm3.alarm_delay_sec = (UInt32)(Convert.ToUInt32(comboBox_alarm_delay3.Text) * 60 * 60);
+                            usb_class.s_hid_config.alarm3.alarm_delay_sec = Convert.ToUInt32(comboBox_alarm_delay3.Text) * 60 * 60;
                             break;
                         case "Day":
                         case "天":
-                            usb_class.s_hid_config.alarm3.alarm_delay_sec = (UInt32)(Convert.ToUInt32(comboBox_alarm_delay3.Text) * 60 * 60 * 24);
+                            usb_class.s_hid_config.alarm3.alarm_delay_sec = Convert.ToUInt32(comboBox_alarm_delay3.Text) * 60 * 60 * 24;
                             break;
                         default:
                             break;
@@ -729,19 +724,19 @@ namespace datalogger
                     {
                         case "Sec":
                         case "秒":
-                            usb_class.s_hid_config.alarm4.alarm_delay_sec = (UInt32)(Convert.ToUInt32(comboBox_alarm_delay4.Text));
+                            usb_class.s_hid_config.alarm4.alarm_delay_sec = Convert.ToUInt32(comboBox_alarm_delay4.Text);
                             break;
                         case "Min":
                         case "分":
-                            usb_class.s_hid_config.alarm4.alarm_delay_sec = (UInt32)(Convert.ToUInt32(comboBox_alarm_delay4.Text) * 60);
+                            usb_class.s_hid_config.alarm4.alarm_delay_sec = Convert.ToUInt32(comboBox_alarm_delay4.Text) * 60;
                             break;
                         case "Hour":
                         case "时":
-                            usb_class.s_hid_config.alarm4.alarm_delay_sec = (UInt32)(Convert.ToUInt32(comboBox_alarm_delay4.Text) * 60 * 60);
+                            usb_class.s_hid_config.alarm4.alarm_delay_sec = Convert.ToUInt32(comboBox_alarm_delay4.Text) * 60 * 60;
                             break;
                         case "Day":
                         case "天":
-                            usb_class.s_hid_config.alarm4.alarm_delay_sec = (UInt32)(Convert.ToUInt32(comboBox_alarm_delay4.Text) * 60 * 60 * 24);
+                            usb_class.s_hid_config.alarm4.alarm_delay_sec = Convert.ToUInt32(comboBox_alarm_delay4.Text) * 60 * 60 * 24;
                             break;
                         default:
                             break;
@@ -795,19 +790,19 @@ namespace datalogger
                     {
                         case "Sec":
                         case "秒":
-                            usb_class.s_hid_config.alarm5.alarm_delay_sec = (UInt32)(Convert.ToUInt32(comboBox_alarm_delay5.Text));
+                            usb_class.s_hid_config.alarm5.alarm_delay_sec = Convert.ToUInt32(comboBox_alarm_delay5.Text);
                             break;
                         case "Min":
                         case "分":
-                            usb_class.s_hid_config.alarm5.alarm_delay_sec = (UInt32)(Convert.ToUInt32(comboBox_alarm_delay5.Text) * 60);
+                            usb_class.s_hid_config.alarm5.alarm_delay_sec = Convert.ToUInt32(comboBox_alarm_delay5.Text) * 60;
                             break;
                         case "Hour":
                         case "时":
-                            usb_class.s_hid_config.alarm5.alarm_delay_sec = (UInt32)(Convert.ToUInt32(comboBox_alarm_delay5.Text) * 60 * 60);
+                            usb_class.s_hid_config.alarm5.alarm_delay_sec = Convert.ToUInt32(comboBox_alarm_delay5.Text) * 60 * 60;
                             break;
                         case "Day":
                         case "天":
-                            usb_class.s_hid_config.alarm5.alarm_delay_sec = (UInt32)(Convert.ToUInt32(comboBox_alarm_delay5.Text) * 60 * 60 * 24);
+                            usb_class.s_hid_config.alarm5.alarm_delay_sec = Convert.ToUInt32(comboBox_alarm_delay5.Text) * 60 * 60 * 24;
                             break;
                         default:
                             break;
@@ -859,19 +854,19 @@ namespace datalogger
                     {
                         case "Sec":
                         case "秒":
-                            usb_class.s_hid_config.alarm6.alarm_delay_sec = (UInt32)(Convert.ToUInt32(comboBox_alarm_delay6.Text));
+                            usb_class.s_hid_config.alarm6.alarm_delay_sec = Convert.ToUInt32(comboBox_alarm_delay6.Text);
                             break;
                         case "Min":
                         case "分":
-                            usb_class.s_hid_config.alarm6.alarm_delay_sec = (UInt32)(Convert.ToUInt32(comboBox_alarm_delay6.Text) * 60);
+                            usb_class.s_hid_config.alarm6.alarm_delay_sec = Convert.ToUInt32(comboBox_alarm_delay6.Text) * 60;
                             break;
                         case "Hour":
                         case "时":
-                            usb_class.s_hid_config.alarm6.alarm_delay_sec = (UInt32)(Convert.ToUInt32(comboBox_alarm_delay6.Text) * 60 * 60);
+                            usb_class.s_hid_config.alarm6.alarm_delay_sec = Convert.ToUInt32(comboBox_alarm_delay6.Text) * 60 * 60;
                             break;
                         case "Day":
                         case "天":
-                            usb_class.s_hid_config.alarm6.alarm_delay_sec = (UInt32)(Convert.ToUInt32(comboBox_alarm_delay6.Text) * 60 * 60 * 24);
+                            usb_class.s_hid_config.alarm6.alarm_delay_sec = Convert.ToUInt32(comboBox_alarm_delay6.Text) * 60 * 60 * 24;
                             break;
                         default:
                             break;
@@ -1028,7 +1023,6 @@ namespace datalogger
 
                 //ble name  
 
-                kk = 0;
                 kk = textBox_ble_name.Text.Length;
                 // The wireless name is cut to 15 bytes and zero-padded to 15. kk counts chars, not
                 // encoded bytes, so a name whose byte count is smaller than its char count would
@@ -1048,7 +1042,7 @@ namespace datalogger
                     }
                     for (i = kk; i < 15; i++)
                     {
-                        p[i] = (byte)(0x00);
+                        p[i] = 0x00;
                     }
                 }
 

@@ -801,9 +801,9 @@ namespace datalogger
         {
             // Allows digits and backspace only, and no digit once the text already has 5 or more
             // characters.
-            if (Char.IsNumber(e.KeyChar) || (UInt16)e.KeyChar == 8)
+            if (Char.IsNumber(e.KeyChar) || e.KeyChar == 8)
             {
-                if ((UInt16)e.KeyChar != 8)
+                if (e.KeyChar != 8)
                 {
                     if (comboBox_adv.Text.Length > 4)
                     {

@@ -648,8 +648,8 @@ namespace datalogger
                                     // /60*60 pair drops the seconds part, and / 86,400 turns
                                     // seconds into whole days. A period of 365 with the date 10
                                     // days ahead gives 375.
-                                    this.HW_can_used_time_len = (uint)((long)(HW_validity_period) +
-                                        (factory_date.Ticks / ((long)10000000) / ((long)60) * (long)60 - DateTime.UtcNow.Ticks / ((long)10000000) / ((long)60) * (long)60) / (long)((long)24 * (long)3600));
+                                    this.HW_can_used_time_len = (uint)(HW_validity_period +
+                                        (factory_date.Ticks / 10000000 / 60 * 60 - DateTime.UtcNow.Ticks / 10000000 / 60 * 60) / (24 * 3600));
                                 }
                                 else
                                 {
@@ -657,8 +657,8 @@ namespace datalogger
                                     // it are subtracted from HW_validity_period and the result is
                                     // floored at 0. With a period of 365, 100 days elapsed leaves
                                     // 265 and 400 days leaves 0.
-                                    this.HW_can_used_time_len = (uint)((DateTime.UtcNow.Ticks / ((long)10000000) / ((long)60) * (long)60
-                                        - factory_date.Ticks / ((long)10000000) / ((long)60) * (long)60)) / (24 * 3600);
+                                    this.HW_can_used_time_len = (uint)(DateTime.UtcNow.Ticks / 10000000 / 60 * 60
+                                        - factory_date.Ticks / 10000000 / 60 * 60) / (24 * 3600);
                                     if (HW_validity_period > HW_can_used_time_len)
                                     {
                                         HW_can_used_time_len = HW_validity_period - HW_can_used_time_len;

@@ -100,7 +100,7 @@ namespace datalogger
                 // reset to 0.0 on every unit change.
                 for (i = min_temp; i <= max_temp; i++)
                 {
-                    level = (float)i;
+                    level = i;
 
                     comboBox_temp_adjust.Items.Add((level / 10).ToString("0.0"));
                 }
@@ -142,7 +142,7 @@ namespace datalogger
                 // This is the Celsius span of 15.0 times 9/5.
                 for (i = min_temp; i <= max_temp; i++)
                 {
-                    level = (float)i;
+                    level = i;
 
                     comboBox_temp_adjust.Items.Add((level / 10).ToString("0.0"));
                 }

@@ -12,8 +12,7 @@ namespace datalogger
 			int alarm1_temp_empty = 0;
 			uint points = 0u;
 			uint alarm2_temp_empty = 0u;
-			uint max_points = 0u;
-			max_points = HW_max_points;
+			uint max_points = HW_max_points;
 			// The timer is stopped for the whole pass because notice_set calls
 			// Application.DoEvents, which could otherwise let another Tick start while this one is
 			// still running.
@@ -56,12 +55,10 @@ namespace datalogger
 				}
 				if (dateTimePicker_t.Enabled)
 				{
-					DateTimePicker obj = dateTimePicker_t;
-					DateTime value = dateTimePicker_t.Value;
 					// This replaces only the seconds of the picked time with the current clock
 					// second, so the shown time keeps ticking without losing the user's date, hour
 					// and minute.
-					obj.Value = value.AddSeconds(-dateTimePicker_t.Value.Second + DateTime.Now.Second);
+					dateTimePicker_t.Value = dateTimePicker_t.Value.AddSeconds(-dateTimePicker_t.Value.Second + DateTime.Now.Second);
 				}
 				// Zones with a fractional hour are listed one by one because the default branch
 				// parses only whole hours. The minute values are hours × 60 + minutes. For
@@ -412,7 +409,6 @@ namespace datalogger
 				{
 					textBox_message.BackColor = Color.White;
 				}
-				textBox_message.Text.ToCharArray();
 				if (textBox_message.Text.Length != 0)
 				{
 					// Rule by report language. Index 0 requires every character below U+0080.
