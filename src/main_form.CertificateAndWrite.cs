@@ -11,6 +11,7 @@ using System.Speech.Synthesis;
 using iTextSharp.text;
 using iTextSharp.text.pdf;
 using System.Security.AccessControl;
+using USB;
 namespace datalogger
 {
 	public partial class main_form : Form
@@ -368,8 +369,8 @@ namespace datalogger
 			uint transferred = 0u;
 			int blockCount = 0;
 			// Each report is 65 bytes, of which only the first 50 carry data per packet.
-			byte[] sendBuf = new byte[65];
-			byte[] recvBuf = new byte[65];
+			byte[] sendBuf = new byte[usb_report.report_len];
+			byte[] recvBuf = new byte[usb_report.report_len];
 			if (left_len_fp != 0u)
 			{
 				// For example, a length of 120 gives 2 full packets at addr_fp and addr_fp+50,
@@ -409,11 +410,11 @@ namespace datalogger
 						// 3000 ms for the tail. All other packets wait 2000 ms and 500 ms.
 						if (cmd == 16 && expand_id == 0)
 						{
-							ok = usb_class.usb_read_data(recvBuf, 65u, ref transferred, 15000);
+							ok = usb_class.usb_read_data(recvBuf, usb_report.report_len, ref transferred, 15000);
 						}
 						else
 						{
-							ok = usb_class.usb_read_data(recvBuf, 65u, ref transferred, 2000);
+							ok = usb_class.usb_read_data(recvBuf, usb_report.report_len, ref transferred, 2000);
 						}
 						if (ok)
 						{
@@ -422,7 +423,7 @@ namespace datalogger
 							usb_class.s_hid_read.error_code = 0;
 							fixed (byte* buf_back = usb_class.s_hid_read.buf)
 							{
-								for (i = 0; i < 65; i++)
+								for (i = 0; i < usb_report.report_len; i++)
 								{
 									buf_back[i] = recvBuf[i];
 								}
@@ -469,18 +470,18 @@ namespace datalogger
 					{
 						if (cmd == 16 && expand_id == 0)
 						{
-							ok = usb_class.usb_read_data(recvBuf, 65u, ref transferred, 3000);
+							ok = usb_class.usb_read_data(recvBuf, usb_report.report_len, ref transferred, 3000);
 						}
 						else
 						{
-							ok = usb_class.usb_read_data(recvBuf, 65u, ref transferred, 500);
+							ok = usb_class.usb_read_data(recvBuf, usb_report.report_len, ref transferred, 500);
 						}
 						if (ok)
 						{
 							usb_class.s_hid_read.error_code = 0;
 							fixed (byte* buf_back2 = usb_class.s_hid_read.buf)
 							{
-								for (i = 0; i < 65; i++)
+								for (i = 0; i < usb_report.report_len; i++)
 								{
 									buf_back2[i] = recvBuf[i];
 								}

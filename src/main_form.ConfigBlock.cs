@@ -18,6 +18,7 @@ using System.Drawing.Printing;
 using NPOI.SS.UserModel;
 using System.Timers;
 using System.Speech.Synthesis;
+using USB;
 
 namespace datalogger
 {
@@ -51,7 +52,7 @@ namespace datalogger
                 // out as zero and not as leftovers from the previous configuration.
                 fixed (byte* p = usb_class.s_hid_config.buf)
                 {
-                    for (i = 0; i < 192; i++)
+                    for (i = 0; i < usb_report.config_len; i++)
                     {
                         *(p + i) = 0;
                     }

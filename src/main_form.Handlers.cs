@@ -8,6 +8,7 @@ using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
 using iTextSharp.text;
 using iTextSharp.text.pdf;
+using USB;
 
 
 namespace datalogger
@@ -467,13 +468,13 @@ namespace datalogger
         /// </summary>
         private void button_toDfu_Click(object sender, EventArgs e)
         {
-            byte[] data_buf = new byte[65];  byte expand_id = 0;
+            byte[] data_buf = new byte[usb_report.report_len];  byte expand_id = 0;
             write_data_to_device(0x20, data_buf, 50, 0, expand_id);
         }
 
         private void button_reset_Click(object sender, EventArgs e)
         {
-            byte[] data_buf = new byte[65];  byte expand_id = 0;
+            byte[] data_buf = new byte[usb_report.report_len];  byte expand_id = 0;
             expand_id = 1;
             write_data_to_device(0x10, data_buf, 50, 0, expand_id);
         }

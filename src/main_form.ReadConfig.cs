@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using iTextSharp.text;
 using iTextSharp.text.pdf;
 using System.Drawing.Imaging;
+using USB;
 
 namespace datalogger
 {
@@ -15,8 +16,8 @@ namespace datalogger
         /// </summary>
         public unsafe int get_config()
         {
-            byte[] cmd = new byte[65];
-            byte[] recvbuf = new byte[65];
+            byte[] cmd = new byte[usb_report.report_len];
+            byte[] recvbuf = new byte[usb_report.report_len];
             bool ok = false;
             uint transferred = 0;
             ok = usb_class.usb_write_cmd(2, 0x00, 0, 0xc0, cmd, ref transferred);
@@ -28,7 +29,7 @@ namespace datalogger
             }
             // Each read waits up to 2000 and reuses recvbuf, so each chunk must be copied before
             // the next read.
-            ok = usb_class.usb_read_data(recvbuf, 65, ref transferred, 2000);
+            ok = usb_class.usb_read_data(recvbuf, usb_report.report_len, ref transferred, 2000);
             if (ok == false)
             {
                 msgbox_error_show(warning_device_error_read_config_data_str[worldwide_index],
@@ -43,10 +44,10 @@ namespace datalogger
                 // 50 and 100.
                 for (int i = 0; i < 50; i++)
                 {
-                    source[i] = recvbuf[i + 13];
+                    source[i] = recvbuf[i + usb_report.data];
                 }
             }
-            ok = usb_class.usb_read_data(recvbuf, 65, ref transferred, 2000);
+            ok = usb_class.usb_read_data(recvbuf, usb_report.report_len, ref transferred, 2000);
             if (ok == false)
             {
                 msgbox_error_show(warning_device_error_read_config_data_str[worldwide_index],
@@ -57,10 +58,10 @@ namespace datalogger
             {
                 for (int i = 0; i < 50; i++)
                 {
-                    source[i + 50] = recvbuf[i + 13];
+                    source[i + 50] = recvbuf[i + usb_report.data];
                 }
             }
-            ok = usb_class.usb_read_data(recvbuf, 65, ref transferred, 2000);
+            ok = usb_class.usb_read_data(recvbuf, usb_report.report_len, ref transferred, 2000);
             if (ok == false)
             {
                 msgbox_error_show(warning_device_error_read_config_data_str[worldwide_index],
@@ -71,10 +72,10 @@ namespace datalogger
             {
                 for (int i = 0; i < 50; i++)
                 {
-                    source[i + 50 + 50] = recvbuf[i + 13];
+                    source[i + 50 + 50] = recvbuf[i + usb_report.data];
                 }
             }
-            ok = usb_class.usb_read_data(recvbuf, 65, ref transferred, 2000);
+            ok = usb_class.usb_read_data(recvbuf, usb_report.report_len, ref transferred, 2000);
             if (ok == false)
             {
                 msgbox_error_show(warning_device_error_read_config_data_str[worldwide_index],
@@ -87,7 +88,7 @@ namespace datalogger
                 // 50+50+50+42 = 192.
                 for (int i = 0; i < 42; i++)
                 {
-                    source[i + 50 + 50 + 50] = recvbuf[i + 13];
+                    source[i + 50 + 50 + 50] = recvbuf[i + usb_report.data];
                 }
             }
             return 1;

@@ -4,6 +4,7 @@ using System.IO;
 using System.Speech.Synthesis;
 using System.Text;
 using System.Windows.Forms;
+using USB;
 
 namespace datalogger
 {
@@ -803,7 +804,7 @@ namespace datalogger
 
 
 
-            byte[] erase_buf = new byte[65];
+            byte[] erase_buf = new byte[usb_report.report_len];
 
             try
             {
@@ -1123,9 +1124,9 @@ namespace datalogger
 
             // The main config block is exactly the first 192 bytes of the config buffer. The
             // buffer must hold at least 192 bytes.
-            byte[] config_block = new byte[192];
+            byte[] config_block = new byte[usb_report.config_len];
             fixed (byte* config_ptr = usb_class.s_hid_config.buf)
-                for (i = 0; i < 192; i++)
+                for (i = 0; i < usb_report.config_len; i++)
                 {
                     config_block[i] = *(config_ptr + i);
                 }
