@@ -31,7 +31,7 @@ namespace datalogger
         private bool vol_error_status = false;
         private ushort battery_vol = 0;
         public bool battery_low = false;
-        public string temp_vol_tmp = "";
+        public string vol_temp_csv = "";
         public short temp_adjust_last = 0;
         public short hum_adjust_last = 0;
 
@@ -49,7 +49,7 @@ namespace datalogger
             int data_count = 64;
             byte[] temp_hardware = new byte[data_count + 1];
 
-            this.temp_vol_tmp = "";
+            this.vol_temp_csv = "";
             expand_id = 0x13;
             // A zero result ends the check with 0 before any control, limit or status text is
             // changed.
@@ -304,13 +304,13 @@ namespace datalogger
                     if (checkBox_serial_number.Checked == true)
                     {
                         label_device_temp.Text = (temp_tenths / 10.0f).ToString("00.0") + " ℃";
-                        int text_config_low, text_config_high;
+                        int limit_low, limit_high;
                         // The bounds are typed in degrees and scaled to tenths to match temp_tenths.
                         // Both comparisons are strict, so a reading equal to a bound fails. A low
                         // bound of "-10" becomes -100.
-                        text_config_low = (int)(Convert.ToDouble(textBox_device_temp_low.Text) * 10);
-                        text_config_high = (int)(Convert.ToDouble(textBox_device_temp_high.Text) * 10);
-                        if ((temp_tenths) > text_config_low && (temp_tenths) < text_config_high)
+                        limit_low = (int)(Convert.ToDouble(textBox_device_temp_low.Text) * 10);
+                        limit_high = (int)(Convert.ToDouble(textBox_device_temp_high.Text) * 10);
+                        if ((temp_tenths) > limit_low && (temp_tenths) < limit_high)
                         {
                             label_device_temp.BackColor = Color.White;
                         }
@@ -414,10 +414,10 @@ namespace datalogger
                             // hum is in tenths of a percent, so 456 shows as "45.6 %". The bounds
                             // are scaled the same way and compared strictly.
                             label_device_hum.Text = (usb_class.s_hid_read.hum / 10.0f).ToString("00.0") + " %";
-                            int text_config_low, text_config_high;
-                            text_config_low = (int)(Convert.ToDouble(textBox_device_hum_low.Text) * 10);
-                            text_config_high = (int)(Convert.ToDouble(textBox_device_hum_high.Text) * 10);
-                            if ((usb_class.s_hid_read.hum) > text_config_low && (usb_class.s_hid_read.hum) < text_config_high)
+                            int limit_low, limit_high;
+                            limit_low = (int)(Convert.ToDouble(textBox_device_hum_low.Text) * 10);
+                            limit_high = (int)(Convert.ToDouble(textBox_device_hum_high.Text) * 10);
+                            if ((usb_class.s_hid_read.hum) > limit_low && (usb_class.s_hid_read.hum) < limit_high)
                             {
                                 label_device_hum.BackColor = Color.White;
                             }
@@ -457,7 +457,7 @@ namespace datalogger
                         battery_vol = usb_class.s_hid_read.vol;
                         // The layout is "volts,temp,low,high," with a trailing comma. vol is in
                         // hundredths of a volt, so 325 gives "3.25".
-                        temp_vol_tmp = (Convert.ToDouble(usb_class.s_hid_read.vol) / 100.0).ToString() + "," + (temp_tenths / 10.0).ToString() + ','
+                        vol_temp_csv = (Convert.ToDouble(usb_class.s_hid_read.vol) / 100.0).ToString() + "," + (temp_tenths / 10.0).ToString() + ','
                         + textBox_device_temp_low.Text + ','
                          + textBox_device_temp_high.Text + ',';
                     }
@@ -617,7 +617,7 @@ namespace datalogger
                     label_hardware_status.Text += "FD" + (usb_class.s_hid_read.factory_year).ToString()
                         + "#" + (usb_class.s_hid_read.factory_month).ToString()
                         + "#" + (usb_class.s_hid_read.factory_day).ToString()
-                        + "BM" + (usb_class.s_hid_read.battery_mpdel).ToString();
+                        + "BM" + (usb_class.s_hid_read.battery_model).ToString();
                     //PDF
                     label_hardware_status.Text += "PF" + (usb_class.s_hid_read.pdf_is_ok).ToString();
                     //device_type

@@ -1112,8 +1112,8 @@ namespace datalogger
             s_all.str += HW_device_type_en_str + "," + label_hardware_status.Text + ",";
             // The value of back written to the CSV here is the result of main_config_message,
             // which is non-zero at this point.
-            s_all.str += textBox_barcode.Text + "," + temp_vol_tmp + back.ToString() + ",";
-            temp_vol_tmp = "";
+            s_all.str += textBox_barcode.Text + "," + vol_temp_csv + back.ToString() + ",";
+            vol_temp_csv = "";
             s_all.str += textBox_mcu_software.Text + ",";
             s_all.str += logo_csv + certificate_csv;
 

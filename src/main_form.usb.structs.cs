@@ -99,7 +99,7 @@ namespace datalogger
         [FieldOffset(50)] public byte factory_year;
         [FieldOffset(51)] public byte factory_month;
         [FieldOffset(52)] public byte factory_day;
-        [FieldOffset(53)] public byte battery_mpdel;
+        [FieldOffset(53)] public byte battery_model;
         [FieldOffset(54)] public byte pdf_is_ok;
     }
 }

@@ -432,7 +432,7 @@ namespace LoggerStub
             m.factory_year = (byte)(FactoryDate.Year - 2000);
             m.factory_month = (byte)FactoryDate.Month;
             m.factory_day = (byte)FactoryDate.Day;
-            m.battery_mpdel = BatteryModel;
+            m.battery_model = BatteryModel;
             m.pdf_is_ok = PdfDone;
             CopyOut(m.buf, reply);
             return reply;
