@@ -1012,15 +1012,15 @@ namespace datalogger
 
                 if (checkBox_hum_yohua.Checked == true)
                 {
-                    usb_class.s_hid_config.hum_jzEnable = 1;
+                    usb_class.s_hid_config.hum_calibrationEnable = 1;
 
                 }
                 else
                 {
-                    usb_class.s_hid_config.hum_jzEnable = 0;
+                    usb_class.s_hid_config.hum_calibrationEnable = 0;
                 }
 
-                s_all.str += (",hum jz" + usb_class.s_hid_config.hum_jzEnable.ToString());
+                s_all.str += (",hum jz" + usb_class.s_hid_config.hum_calibrationEnable.ToString());
 
                 //ble name  
 

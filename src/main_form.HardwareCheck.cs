@@ -570,7 +570,7 @@ namespace datalogger
                     }
                     int mcu_software_version = usb_class.s_hid_read.mcu_soft_version;
                     //校准功能
-                    if ((this.usb_class.s_hid_read.fuc_support & 0x1) == 0x1)
+                    if ((this.usb_class.s_hid_read.function_support & 0x1) == 0x1)
                     {
                         //设备支持高低温校准功能
                         this.label_adjustKeep.Enabled = true;
@@ -589,7 +589,7 @@ namespace datalogger
                     }
 
                     //使能功能
-                    if ((this.usb_class.s_hid_read.fuc_support & 0x2) == 0x2)
+                    if ((this.usb_class.s_hid_read.function_support & 0x2) == 0x2)
                     {
                         this.checkBox_disable_on.Enabled = true;
                         this.label_disable_on.Enabled = this.checkBox_disable_on.Checked;

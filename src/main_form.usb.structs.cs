@@ -51,7 +51,7 @@ namespace datalogger
         [FieldOffset(124)] public byte pdf_firstEnable;
         [FieldOffset(125)] public byte lcd_updateSecs;
         [FieldOffset(126)] public byte lcd_onMulti;
-        [FieldOffset(127)] public byte hum_jzEnable;
+        [FieldOffset(127)] public byte hum_calibrationEnable;
         [FieldOffset(128)] public fixed byte a_bleName[15];
         [FieldOffset(143)] public byte adv_updateIntervalSecs;
         [FieldOffset(144)] public ushort adv_onMulti;
@@ -94,7 +94,7 @@ namespace datalogger
         [FieldOffset(44)] public ushort vol;
         [FieldOffset(46)] public byte version;
         [FieldOffset(47)] public byte mcu_soft_version;
-        [FieldOffset(48)] public byte fuc_support;
+        [FieldOffset(48)] public byte function_support;
         [FieldOffset(49)] public byte error;
         [FieldOffset(50)] public byte factory_year;
         [FieldOffset(51)] public byte factory_month;

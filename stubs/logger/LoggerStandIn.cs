@@ -427,7 +427,7 @@ namespace LoggerStub
             m.vol = Vol;
             m.version = ProtocolVersion;
             m.mcu_soft_version = Version;
-            m.fuc_support = FucSupport;
+            m.function_support = FucSupport;
             m.error = 0;
             m.factory_year = (byte)(FactoryDate.Year - 2000);
             m.factory_month = (byte)FactoryDate.Month;
