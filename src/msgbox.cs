@@ -93,7 +93,7 @@ namespace datalogger
                 button_no.Text = new string[] { "否", "NO" }[main_form.worldwide_index];
                 return;
             }
-            this.Text = russia.a_lan_waring[russia.lan_index];
+            this.Text = russia.a_lan_warning[russia.lan_index];
             label_notice.Text = russia.msgbox_noticeStrH;
             checkBox_noRemind.Text = russia.msgbox_noticeStrL;
             button_yes.Text = russia.a_lan_yes[russia.lan_index];

@@ -88,7 +88,7 @@ namespace datalogger
                     usb_classNew.s_hid_config.s_time_start.hour = (byte)this.dateTimePicker_startTime.Value.Hour;
                     usb_classNew.s_hid_config.s_time_start.min = (byte)this.dateTimePicker_startTime.Value.Minute;
                     usb_classNew.s_hid_config.s_time_start.sec = (byte)this.dateTimePicker_startTime.Value.Second;
-                    long num2 = this.timingStartCheck();
+                    long num2 = this.timingStartUtcTicks();
                     long ticks = DateTime.UtcNow.Ticks;
                     // A start time that is already in the past is rejected before anything else is
                     // packed.
@@ -197,7 +197,7 @@ namespace datalogger
                 }
                 // The password bytes below take only the low byte of each char, so anything
                 // outside Latin-1 is truncated.
-                this.getUtxDate();
+                this.setUtcxDate();
                 if (this.comboBox_pdfLan.Text == this.lan_language_e)
                 {
                     usb_classNew.s_hid_config.lan = 69;
@@ -245,9 +245,9 @@ namespace datalogger
                     usb_classNew.s_hid_config.password_len = 0;
                 }
                 string text = "";
-                // When deviec_secret_checked is 2, the password read back from the device is
+                // When device_secret_checked is 2, the password read back from the device is
                 // reused instead of the newly typed one.
-                if (deviec_secret_checked == 2)
+                if (device_secret_checked == 2)
                 {
                     text = this.textBox_getDevicePassword.Text;
                 }
@@ -622,9 +622,9 @@ namespace datalogger
                 usb_classNew.s_hid_config.zs_bytes = 0;
                 if (this.checkBox_zhengShu_write.Checked)
                 {
-                    // Any nonzero result from zhegnshu_pdf is passed through as this method's
+                    // Any nonzero result from certificate_pdf is passed through as this method's
                     // error code.
-                    int num6 = this.zhegnshu_pdf();
+                    int num6 = this.certificate_pdf();
                     if (num6 != 0)
                     {
                         int result = num6;

@@ -3633,11 +3633,11 @@ namespace datalogger
                         this.comboBox_logInterval.BackColor = Color.Red;
                         if (num > this.device_maxPoints)
                         {
-                            this.error_fuc(e_error_pointsMoreThanMax);
+                            this.error_notice(e_error_pointsMoreThanMax);
                         }
                         else
                         {
-                            this.error_fuc(e_error_recordIntervalCycleError);
+                            this.error_notice(e_error_recordIntervalCycleError);
                         }
                     }
                     else
@@ -3647,11 +3647,11 @@ namespace datalogger
                         this.comboBox_cycleMins.BackColor = Color.Red;
                         if (num > this.device_maxPoints)
                         {
-                            this.error_fuc(e_error_pointsMoreThanMax);
+                            this.error_notice(e_error_pointsMoreThanMax);
                         }
                         else
                         {
-                            this.error_fuc(e_error_recordIntervalCycleError);
+                            this.error_notice(e_error_recordIntervalCycleError);
                         }
                     }
                 }

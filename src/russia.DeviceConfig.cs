@@ -758,7 +758,7 @@ namespace datalogger
 
         /// <summary>
         /// Parses the MAC text as hex pairs and sends it to the device behind a leading 'M' byte.
-        /// Every failure is reported through error_fuc and stops before anything is written.
+        /// Every failure is reported through error_notice and stops before anything is written.
         /// </summary>
         public void mac_config()
         {
@@ -771,7 +771,7 @@ namespace datalogger
             if (ret == 0)
             {
                 ret = e_error_usbNoDevice;
-                error_fuc(ret);
+                error_notice(ret);
                 return;
             }
 
@@ -779,7 +779,7 @@ namespace datalogger
             if (usb_classNew.HidHandle == 0)
             {
                 ret = e_error_usbNoDevice;
-                error_fuc(ret);
+                error_notice(ret);
                 return;
             }
 
@@ -788,7 +788,7 @@ namespace datalogger
             if (textBox_SetDeviceMac.TextLength != e_error_macLen)
             {
                 ret = e_error_macLen;
-                error_fuc(ret);
+                error_notice(ret);
                 return;
             }
 
@@ -809,7 +809,7 @@ namespace datalogger
                     else
                     {
                         ret = e_error_macFormat;
-                        error_fuc(ret);
+                        error_notice(ret);
                         return;
                     }
 
@@ -823,7 +823,7 @@ namespace datalogger
             catch (Exception)
             {
                 ret = e_error_macFormat;
-                error_fuc(ret);
+                error_notice(ret);
                 return;
             }
 
@@ -834,7 +834,7 @@ namespace datalogger
                 7, 0, snCheck);
             if (ret == 0)
             {
-                error_fuc(ret);
+                error_notice(ret);
                 return;
             }
 
@@ -934,7 +934,7 @@ namespace datalogger
             if (ret == 0)
             {
                 ret = e_error_usbNoDevice;
-                error_fuc(ret);
+                error_notice(ret);
                 return;
             }
 
@@ -942,7 +942,7 @@ namespace datalogger
             if (usb_classNew.HidHandle == 0)
             {
                 ret = e_error_usbNoDevice;
-                error_fuc(ret);
+                error_notice(ret);
                 return;
             }
 
@@ -951,7 +951,7 @@ namespace datalogger
             ret = hardware_check(1);
             if (ret != 0)
             {
-                error_fuc(ret);
+                error_notice(ret);
                 if (checkBox_allow_config.Checked != true)
                 {
                     return;
@@ -963,7 +963,7 @@ namespace datalogger
             ret = get_controlToBuff();
             if (ret != 0)
             {
-                error_fuc(ret);
+                error_notice(ret);
                 return;
             }
 
@@ -978,7 +978,7 @@ namespace datalogger
             if (ret == 0)
             {
                 ret = 1;
-                error_fuc(ret);
+                error_notice(ret);
                 return;
             }
 
@@ -999,7 +999,7 @@ namespace datalogger
                     s_cusMsg.logo_len, 0, snCheck);
                 if (ret == 0)
                 {
-                    error_fuc(ret);
+                    error_notice(ret);
                     return;
                 }
 
@@ -1016,12 +1016,12 @@ namespace datalogger
                 fullBuff_config_len = (s_cusMsg.brand_len + s_cusMsg.uDisk_len + s_cusMsg.website_len);
                 if (fullBuff_config_len != 0)
                 {
-                    notice_device_set(Color.Green, a_lan_notice_cusstomerMsgWriting[lan_index]);
+                    notice_device_set(Color.Green, a_lan_notice_customerMsgWriting[lan_index]);
                     ret = write_data_to_device(7, s_cusMsg.company_buf,
                         (ushort)fullBuff_config_len, 0, snCheck);
                     if (ret == 0)
                     {
-                        error_fuc(ret);
+                        error_notice(ret);
                         return;
                     }
 
@@ -1038,7 +1038,7 @@ namespace datalogger
                     0, snCheck);
                 if (ret == 0)
                 {
-                    error_fuc(ret);
+                    error_notice(ret);
                     return;
                 }
 
@@ -1054,7 +1054,7 @@ namespace datalogger
                     s_cusMsg.font_len, 0, snCheck);
                 if (ret == 0)
                 {
-                    error_fuc(ret);
+                    error_notice(ret);
                     return;
                 }
             }
@@ -1068,7 +1068,7 @@ namespace datalogger
                     s_cusMsg.Trip_buf, s_cusMsg.Trip_Len, 0, snCheck);
                 if (ret == 0)
                 {
-                    error_fuc(ret);
+                    error_notice(ret);
                     return;
                 }
 
@@ -1077,7 +1077,7 @@ namespace datalogger
 
             // The time-zone date is applied into s_hid_config before the 192-byte snapshot is
             // taken, so the snapshot carries it.
-            getUtxDate();
+            setUtcxDate();
             var currentHidConfig = new byte[192];
             fixed (byte* fixedPSD = &usb_classNew.s_hid_config.buf[0])
             {
@@ -1097,7 +1097,7 @@ namespace datalogger
             {
                 ret = e_error_configFail;
                 notice_device_set(Color.Green, a_lan_notice_configFail[lan_index]);
-                error_fuc(ret);
+                error_notice(ret);
                 return;
             }
 
@@ -1110,7 +1110,7 @@ namespace datalogger
             ret = hardware_check(0);
             if (ret != 0)
             {
-                error_fuc(ret);
+                error_notice(ret);
                 if (checkBox_allow_config.Checked != true)
                 {
                     return;

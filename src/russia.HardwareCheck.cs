@@ -547,19 +547,19 @@ namespace datalogger
                 button_connectStatus.Text = "ok";
 
 //提示按键
-                notice_device_set(System.Drawing.Color.Green, a_lan_notice_conncetted[lan_index]);
+                notice_device_set(System.Drawing.Color.Green, a_lan_notice_connected[lan_index]);
 //检查硬件
                 int errCode = hardware_check(1);
                 // Automatic configuration runs only for the tick that follows a device arrival. It
                 // also needs the check to return 0 and the Config button to be enabled.
-                if (usb_wndInFlag && checkBox_autoConfig.Checked && errCode == 0 && button_Config.Enabled )
+                if (usb_arrivalFlag && checkBox_autoConfig.Checked && errCode == 0 && button_Config.Enabled )
                 {
                     button_Config_Click(null,null);//配置
                 }
                 // The arrival flag is cleared after each connected tick, so a manual refresh never
                 // triggers automatic configuration.
-                usb_wndInFlag = false;
-                error_fuc(errCode);
+                usb_arrivalFlag = false;
+                error_notice(errCode);
             }
             else
             {
@@ -599,7 +599,7 @@ namespace datalogger
 
                 int errCode = get_device_config();
 
-                error_fuc(errCode);
+                error_notice(errCode);
             }
             // The timer is restarted even when no handle was obtained, so the form then shows the
             // no-device state.

@@ -19,8 +19,8 @@ namespace datalogger {
                 // This flag stops re-entry. Clearing the box at the end raises TextChanged again
                 // inside this handler, and without the flag that nested call would run the checks
                 // a second time.
-                if (scan_code_gun_flag == false) {
-                    scan_code_gun_flag = true;
+                if (scanner_reentryFlag == false) {
+                    scanner_reentryFlag = true;
                     if (textBox_setDeviceID.Text.Length == 9) {
                         if (textBox_setDeviceID.Text.Substring(0, 2) == "SS" || textBox_setDeviceID.Text.Substring(0, 2) == "VC" || textBox_setDeviceID.Text.Substring(0, 2) == "TB") {
                             try {
@@ -51,7 +51,7 @@ namespace datalogger {
             }
             // Always reset on the way out, including after the catch, so the next character is
             // handled again.
-            scan_code_gun_flag = false;
+            scanner_reentryFlag = false;
         }
         private void textBox_setDeviceID_Leave(object sender, EventArgs e) {
         }
@@ -188,7 +188,7 @@ namespace datalogger {
         /// UI language is active. The result is returned through str, and the return value is
         /// always 0.
         /// </summary>
-        public int get_softConfigMsg(ref string str) {
+        public int get_presetText(ref string str) {
             string split = ",";
             string Return = "\r\n";
             // config_str is a field. It is reset here so text from an earlier call is not appended
@@ -205,7 +205,7 @@ namespace datalogger {
             // DateTime(ticks).
             config_str = config_str + a_lan_label_startByTime[0] + split + radioButton_startByTime.Checked+ split + dateTimePicker_startTime.Value.Ticks  + Return;
             // Field order here (checked, type index, temperature text, timeout checked, timeout
-            // index) has to match the split indices 1 to 5 in save_softConfigMsg.
+            // index) has to match the split indices 1 to 5 in load_presetFile.
             config_str = config_str + a_lan_label_startByTemp[0] + split + radioButton_startByTemp.Checked + split + comboBox_tempStartType.SelectedIndex + split + comboBox_tempStartTemp.Text + split
                                         +checkBox_tempStartTimeOut.Checked + split + comboBox_tempStartTimeOut.SelectedIndex + Return;
             // The days, hours and minutes combo indices are read back as split[1..3].
@@ -250,12 +250,12 @@ namespace datalogger {
             return 0;
         }
         /// <summary>
-        /// Reads a preset file written by get_softConfigMsg and pushes each value back into the
+        /// Reads a preset file written by get_presetText and pushes each value back into the
         /// form. Each line is matched on its first comma field against the same a_lan_label_*[0]
         /// keys, so line order does not matter and unknown lines are skipped. A missing file is not
         /// an error: nothing is loaded and the success notice is still shown.
         /// </summary>
-        public int save_softConfigMsg(string path) {
+        public int load_presetFile(string path) {
             try {
                 if (File.Exists(path)) {
                     string[] lines = File.ReadAllLines(path);
@@ -448,14 +448,14 @@ namespace datalogger {
                             }
                         }
                     } else {
-                        error_fuc(e_error_presetGetFail);
+                        error_notice(e_error_presetGetFail);
                         return e_error_presetGetFail;
                     }
                 }
 
             } catch (Exception ex) {
                 MessageBox.Show(ex.Message);
-                error_fuc(e_error_presetGetFail);
+                error_notice(e_error_presetGetFail);
                 return e_error_presetGetFail;
             }
             notice_device_set(Color.Green, a_lan_notice_presetLoadSuccess[lan_index]);

@@ -339,7 +339,7 @@ namespace datalogger
                 // built below.
                 if (File.Exists("record.csv") == false)
                 {
-                    sw = File.AppendText("record.csv"); // create record.csv   
+                    recordWriter = File.AppendText("record.csv"); // create record.csv   
 
                     // Header labels always use index 0 of each language table, whatever language
                     // is selected, so the header text is the same on every run.
@@ -405,12 +405,12 @@ namespace datalogger
                     addStrTemp += a_lan_label_facCoc[0] + dotTemp + emmtyTemp;
                     addStrTemp += a_lan_label_facCocDate[0] + dotTemp + emmtyTemp;
                     addStrTemp += a_lan_label_facCocValidDate[0] + dotTemp + emmtyTemp;
-                    addStrTemp += a_lan_label_facCovTemp[0] + dotTemp + emmtyTemp;
+                    addStrTemp += a_lan_label_facCocTemp[0] + dotTemp + emmtyTemp;
                     addStrTemp += a_lan_label_facCocHum[0] + dotTemp + emmtyTemp;
 
 
-                    sw.WriteLine(addStrTemp);
-                    sw.Close();
+                    recordWriter.WriteLine(addStrTemp);
+                    recordWriter.Close();
                 }
 
 
@@ -421,7 +421,7 @@ namespace datalogger
                 // cell, so a row's cell count matches the header's one-label-per-cell layout.
                 dotTemp = "+";
                 emmtyTemp = ",";
-                sw = File.AppendText("record.csv"); // revcord config                   
+                recordWriter = File.AppendText("record.csv"); // revcord config                   
 
 
                 // cus data
@@ -528,7 +528,7 @@ namespace datalogger
                 s_configCsv.facCoc = "";
                 s_configCsv.facCocDate = "";
                 s_configCsv.facCocValidDate = "";
-                s_configCsv.facCovTemp = "";
+                s_configCsv.facCocTemp = "";
                 s_configCsv.facCocHum = "";
 
                 // The customer column always takes the hardware type string, whichever boxes are
@@ -567,7 +567,7 @@ namespace datalogger
                     s_configCsv.facCoc = "YES";
                     s_configCsv.facCocDate = textBox_jiaozhun_date.Text;
                     s_configCsv.facCocValidDate = textBox_youxiao_date.Text;
-                    s_configCsv.facCovTemp = textBox_jiaozhun_temp.Text;
+                    s_configCsv.facCocTemp = textBox_jiaozhun_temp.Text;
                     s_configCsv.facCocHum = textBox_jiaozhun_hum.Text;
                 }
                 else
@@ -587,7 +587,7 @@ namespace datalogger
                 fac_csvStr += s_configCsv.facCoc + emmtyTemp;
                 fac_csvStr += s_configCsv.facCocDate + emmtyTemp;
                 fac_csvStr += s_configCsv.facCocValidDate + emmtyTemp;
-                fac_csvStr += s_configCsv.facCovTemp + emmtyTemp;
+                fac_csvStr += s_configCsv.facCocTemp + emmtyTemp;
                 fac_csvStr += s_configCsv.facCocHum + emmtyTemp;
 
 
@@ -602,8 +602,8 @@ namespace datalogger
                     fac_csvStr += "Font:No" + emmtyTemp; 
                 }
 
-                sw.WriteLine(fac_csvStr);
-                sw.Close();
+                recordWriter.WriteLine(fac_csvStr);
+                recordWriter.Close();
 
             }
             catch (Exception ex1)

@@ -28,7 +28,7 @@ namespace datalogger
                     String file = savedlg.FileName;
                     // The settings text is built only after a file is chosen, so a cancelled
                     // dialog does no work. An exception here is caught just like a failed write.
-                    get_softConfigMsg(ref savedata);
+                    get_presetText(ref savedata);
                     System.IO.File.WriteAllText(file, savedata);
                 } else
                 {
@@ -38,7 +38,7 @@ namespace datalogger
             catch (System.Exception ex)
             {
                 MessageBox.Show(ex.Message);
-                error_fuc(e_error_presetSaveFail);
+                error_notice(e_error_presetSaveFail);
                 return e_error_presetSaveFail;
             }
             // Reached only after a successful write; both the cancel path and the failure path
@@ -48,7 +48,7 @@ namespace datalogger
         }
 
         /// <summary>
-        /// Loads a preset CSV through save_softConfigMsg and passes on its result. Returns 0 when
+        /// Loads a preset CSV through load_presetFile and passes on its result. Returns 0 when
         /// the dialog is cancelled.
         /// </summary>
         public int get_preset()
@@ -58,7 +58,7 @@ namespace datalogger
             if (opendlg.ShowDialog() == DialogResult.OK)
             {
                 String file = opendlg.FileName;
-                return save_softConfigMsg(file);
+                return load_presetFile(file);
             }
             return 0;
         }
@@ -442,7 +442,7 @@ namespace datalogger
 
             label_brandName.Text = a_lan_label_brandName[index];
             label_website.Text = a_lan_label_website[index];
-            button_logoSelect.Text = a_lan_label_button_logoSelectt[index];
+            button_logoSelect.Text = a_lan_label_button_logoSelect[index];
 
             label_setDeviceId.Text = a_lan_label_setDeviceId[index];
             label_udisk.Text = a_lan_label_udisk[index];
@@ -464,8 +464,8 @@ namespace datalogger
 
             temp0010 = comboBox_pdfType.SelectedIndex;
             comboBox_pdfType.Items.Clear();
-            comboBox_pdfType.Items.Add(a_lan_pdfType_comples[index]);
-            comboBox_pdfType.Items.Add(a_lan_pdfType_simply[index]);
+            comboBox_pdfType.Items.Add(a_lan_pdfType_complex[index]);
+            comboBox_pdfType.Items.Add(a_lan_pdfType_simple[index]);
             comboBox_pdfType.SelectedIndex = temp0010;
 
             temp0010 = comboBox_deviceType0.SelectedIndex;

@@ -27,7 +27,7 @@ namespace datalogger
             public string facCoc;
             public string facCocDate;
             public string facCocValidDate;
-            public string facCovTemp;
+            public string facCocTemp;
             public string facCocHum;
 
         };
@@ -74,7 +74,7 @@ namespace datalogger
         /// Zero means no device secret length has been recorded yet.
         /// </summary>
         public static int device_secret_len = 0; //设备密钥长度标记
-        public static int deviec_secret_checked = 0;
+        public static int device_secret_checked = 0;
         public static string device_secret_now_str = "";
         public static string device_keep_secret_str = "";
         /// <summary>
@@ -94,7 +94,7 @@ namespace datalogger
         /// </summary>
         public static string[] a_lan_yes = { "YES", ("A décider"), ("是"), "OUI", };
         public static string[] a_lan_no = { "NO", ("A décider"), ("否"), "NON"};
-        public static string[] a_lan_waring = { "Waring", ("A décider"), ("警告"), "Avertissement" };
+        public static string[] a_lan_warning = { "Waring", ("A décider"), ("警告"), "Avertissement" };
         #endregion
 
         /// <summary>

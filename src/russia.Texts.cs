@@ -63,7 +63,7 @@ public string[] a_lan_alarmOK = { "OK", "", "正常", "OK" };
 public string[] a_lan_alarmTypeSingle = { "Single", "", "连续", "Unique" };
 public string[] a_lan_alarmTypeCumulation = { "Cumulation", "", "累计", "Cumulée" };
 // notice
-public string[] a_lan_notice_conncetted = { "Notice: device connected!", "", "通知: 设备已连接!", "Info : appareil connecté !" };
+public string[] a_lan_notice_connected = { "Notice: device connected!", "", "通知: 设备已连接!", "Info : appareil connecté !" };
 public string[] a_lan_notice_noDevice = { "Notice: no device!", "", "通知: 未发现设备!", "Info : aucun Enregistreur!" };
 
 public string[] a_lan_notice_hardwareCheckError = { "Warning: hardware check error!", "", "警告: 硬件设备校验出现异常!", "Avertissement : erreur de vérification du matériel !" };
@@ -75,7 +75,7 @@ public string[] a_lan_notice_waitForConfig = { "Notice: Waiting for configuratio
 
 public string[] a_lan_notice_eraseFlash = { "Notice: device flash erasing…", "", "通知: 存储器擦擦除中......", "Info : effacement de la mémoire flash…" };
 public string[] a_lan_notice_logoWriting = { "Notice: logo file writing...", "", "通知: logo文件写入中......", "Info : écriture du fichier logo…" };
-public string[] a_lan_notice_cusstomerMsgWriting = { "Notice: customer message writing...", "", "通知: 用户信息写入中......", "Info : écriture du message client…" };
+public string[] a_lan_notice_customerMsgWriting = { "Notice: customer message writing...", "", "通知: 用户信息写入中......", "Info : écriture du message client…" };
 public string[] a_lan_notice_tripMsgWriting = { "Notice: trip information writing...", "", "通知: 追溯信息写入中......", "Info : écriture des informations de trajet…" };
 public string[] a_lan_notice_cocWriting = { "Notice: coc writing...", "", "通知: 校准证书写入中......", "Info : écriture du COC…" };
 public string[] a_lan_notice_configWriting = { "Notice: config message writing...", "", "通知: 配置信息写入中......", "Info : écriture du message de configuration…" };
@@ -85,7 +85,7 @@ public string[] a_lan_notice_getConfigSuccess = { "Notice: get config successful
 
 public string[] a_lan_notice_configSuccess = { "Notice: config successfully!", "", "通知: 配置成功!", "Info : configuration réussie !" };
 public string[] a_lan_notice_configFail = { "Waring: config failed!", "", "警告: 配置失败!", "Avertissement : échec de la configuration !" };
-public string[] a_lan_notice_getDeviceMSgSuccess = { "Notice: information read successfully!", "", "通知: 获取设备信息成功!", "Info : lecture des informations réussie !" };
+public string[] a_lan_notice_getDeviceMsgSuccess = { "Notice: information read successfully!", "", "通知: 获取设备信息成功!", "Info : lecture des informations réussie !" };
 
 /// <summary>
 /// The 54000 quoted in every language here is the same number held in device_maxPoints, so a change
@@ -236,7 +236,7 @@ public string[] a_lan_msgbox_noticeStrForAutoConfigL = { "No remind", "", "不�
     public string[] a_lan_label_facCoc = { "FAC COC", "", "COC", "COC" };
     public string[] a_lan_label_facCocDate = { "FAC COC DATE", "", "COC日期", "COC date" };
     public string[] a_lan_label_facCocValidDate = { "FAC COC VALID DATE", "", "COC有效日期", "FAC COC VALID DATE" };
-    public string[] a_lan_label_facCovTemp = { "FAC COC TEMP.", "", "COC温度", "FAC COC TEMP." };
+    public string[] a_lan_label_facCocTemp = { "FAC COC TEMP.", "", "COC温度", "FAC COC TEMP." };
     public string[] a_lan_label_facCocHum = { "FAC COC HUM.", "", "COC湿度", " FAC COC HUM." };
 
     
@@ -247,8 +247,8 @@ public string[] a_lan_msgbox_noticeStrForAutoConfigL = { "No remind", "", "不�
     public string[] a_lan_DDMMYY = { "DD/MM/YY", "ДД/MM/ГГ", "日月年", "JJ/MM/AA" };
 public string[] a_lan_MMDDYY = { "MM/DD/YY", "MM/ДД/ГГ", "月日年", "MM/JJ/AA" };
 public string[] a_lan_YYMMDD = { "YY/MM/DD", "ГГ/MM/ДД", "年月日", "AA/MM/JJ" };
-public string[] a_lan_pdfType_simply = { "Simple", "индикатор", "统计", "Simples" };
-public string[] a_lan_pdfType_comples = { "Complex", "регистратор", "统计和详情", "Complexes" };
+public string[] a_lan_pdfType_simple = { "Simple", "индикатор", "统计", "Simples" };
+public string[] a_lan_pdfType_complex = { "Complex", "регистратор", "统计和详情", "Complexes" };
 public string[] a_lan_deviceType_t_H = { "Temperature & Humidity", "Температура + Влажность", "温湿度", "Température et Humidité" };
 public string[] a_lan_deviceType_t = { "Temperature", "Температура", "温度", "Température" };
 /// <summary>
@@ -261,7 +261,7 @@ public string[] a_lan_alarmType_sin = { "single", "Продолжительно"
 
     public string[] a_lan_label_brandName = { "Set brand name", "", "商标名称", "Définir le nom de la marque" };
 public string[] a_lan_label_website = { "Set website", "", "网址名称", "Définir le site web" };
-public string[] a_lan_label_button_logoSelectt = { "Set logo", "", "设置LOGO", "Définir le logo" };
+public string[] a_lan_label_button_logoSelect = { "Set logo", "", "设置LOGO", "Définir le logo" };
 public string[] a_lan_label_setDeviceId = { "Set device ID", "", "设备ID", " Définir l’id de l' appareil" };
 public string[] a_lan_label_udisk = { "U disk", "", "盘符", "Disque U :" };
 public string[] a_lan_label_pdfPwr1 = { "PDF password", "", "PDF密码", "Passcode PDF " };
@@ -290,7 +290,7 @@ public string[] a_lan_label_use = { "Use", "", "次数", "Utiliser" };
     /// Date strings follow a day/month/year layout.
     /// </summary>
     public string coc_certDate = "15/11/2022";
-    public string coc_certValiDate = "15/11/2024";
+    public string coc_certValidDate = "15/11/2024";
     public string coc_product = "Data Logger";
     /// <summary>
     /// The trailing space is part of the stored value and is carried along wherever this string is

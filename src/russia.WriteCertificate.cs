@@ -23,7 +23,7 @@ namespace datalogger
         /// unlisted code show nothing. The return value is always 0, so callers must keep their own
         /// code.
         /// </summary>
-        public int error_fuc(Int32 code)
+        public int error_notice(Int32 code)
         {
             int i_error = code;
 
@@ -149,7 +149,7 @@ namespace datalogger
         protected override void WndProc(ref Message m)
         {
             // Arrival and removal both trigger a new USB scan and re-enable the hardware timer.
-            // Only usb_wndInFlag records which of the two events happened.
+            // Only usb_arrivalFlag records which of the two events happened.
             if (m.Msg == WM_DEVICECHANGE)
             {
                 IntPtr WParm = (IntPtr)m.WParam;
@@ -157,13 +157,13 @@ namespace datalogger
                 {
                     usb_classNew.usb_connect();
                     timer_hardware.Enabled = true;
-                    usb_wndInFlag = true;
+                    usb_arrivalFlag = true;
                 }
                 else if (m.WParam.ToInt32() == DBT_DEVICEREMOVECOMPLETE)
                 {
                     usb_classNew.usb_connect();
                     timer_hardware.Enabled = true;
-                    usb_wndInFlag = false;
+                    usb_arrivalFlag = false;
                 }
             }
             // Every message, device-change ones included, still goes to the base handler so the
@@ -173,7 +173,7 @@ namespace datalogger
 
 
         //获取UTC时间；
-        public void getUtxDate()
+        public void setUtcxDate()
         {
             DateTime dateTime;
 
@@ -289,12 +289,12 @@ namespace datalogger
         }
 
         //计算开始时间，以ticks为单位；
-        public Int64 timingStartCheck()
+        public Int64 timingStartUtcTicks()
         {
             DateTime dateTime = dateTimePicker_startTime.Value;
             // The picker value is read as wall-clock time in the chosen zone. Subtracting that
             // zone's offset gives UTC. For example, 12:00 in UTC+5:30 becomes 06:30. The signs
-            // here must stay the opposite of those in getUtxDate.
+            // here must stay the opposite of those in setUtcxDate.
             switch (comboBox_timeZone.Text)
             {
                 case "UTC-9:30":
@@ -372,7 +372,7 @@ namespace datalogger
                 default:
                     {
                         dateTime = dateTimePicker_startTime.Value;
-                        // Same parsing as getUtxDate, with the same requirement that the text be
+                        // Same parsing as setUtcxDate, with the same requirement that the text be
                         // "UTC" followed by a signed whole hour.
                         int hour_set = Convert.ToInt16(comboBox_timeZone.Text.Substring(3, comboBox_timeZone.Text.Length - 3));
 
@@ -556,7 +556,7 @@ namespace datalogger
         /// PDF函数
         /// </summary>
         /// <returns></returns>
-        public int zhegnshu_pdf()
+        public int certificate_pdf()
         {
             try
             {
@@ -609,7 +609,7 @@ namespace datalogger
                             int len = isNo2.Length;
                             if (len != 10 || (day <= 0 || day >= 32) || isNo != "/" || (mouth <= 0 || mouth >= 13) || isNo1 != "/" || (year <= 2022 || year >= 2100))
                             {
-                                error_fuc(7);
+                                error_notice(7);
                                 return 7;
                             }
                         }
@@ -622,13 +622,13 @@ namespace datalogger
                         // though it is in range.
                         if (cocTempFloat > 30 || cocTempFloat < 23 || cocHumFloat > 55 || cocHumFloat < 30 || TempIndex != 4 || isNoHum != 4)
                         {
-                            error_fuc(7);
+                            error_notice(7);
                             return 7;
                         }
                     }
                     catch
                     {
-                        error_fuc(7);
+                        error_notice(7);
                         return 7;
                     }
                 }
@@ -636,7 +636,7 @@ namespace datalogger
                 // These fields are copied even when the check above is skipped, so unchecked text
                 // goes into the certificate unvalidated.
                 coc_certDate = textBox_jiaozhun_date.Text;
-                coc_certValiDate = textBox_youxiao_date.Text;
+                coc_certValidDate = textBox_youxiao_date.Text;
                 coc_temp = textBox_jiaozhun_temp.Text;
                 coc_humidity = textBox_jiaozhun_hum.Text;
 
@@ -733,7 +733,7 @@ namespace datalogger
                 cb.SetTextMatrix(297, 735);//随便标准一个  ＸＹ坐标；
                 cb.ShowText(coc_certDate);
                 cb.SetTextMatrix(297, 719);//随便标准一个  ＸＹ坐标；
-                cb.ShowText(coc_certValiDate);
+                cb.ShowText(coc_certValidDate);
                 cb.SetTextMatrix(297, 703);//随便标准一个  ＸＹ坐标；
                 cb.ShowText(coc_product);
                 cb.SetTextMatrix(297, 687);//随便标准一个  ＸＹ坐标；
@@ -792,7 +792,7 @@ namespace datalogger
                 iTextSharp.text.Image image;
                 // Both image files are looked up in the current working directory, not the program
                 // folder. A missing file closes the document and returns an error code without
-                // calling error_fuc, so the caller has to report it.
+                // calling error_notice, so the caller has to report it.
                 if (File.Exists(str_path_l))
                 {
                     image = iTextSharp.text.Image.GetInstance(str_path_l);
@@ -808,7 +808,7 @@ namespace datalogger
                 }
 
                 iTextSharp.text.Image image2;
-                // Missing second image returns 9, which error_fuc maps to the
+                // Missing second image returns 9, which error_notice maps to the
                 // missing-chapter-picture message.
                 if (File.Exists(str_path_z))
                 {
@@ -1016,14 +1016,14 @@ namespace datalogger
                 {
                     usb_classNew.s_hid_config.zs_bytes = 0;
                     s_cusMsg.coc_len = 0;
-                    error_fuc(8);
+                    error_notice(8);
                     return 8;
                 }
             }
             catch (System.Exception ex)
             {
                 // Any other exception shows the file-error message and stops the configuration.
-                error_fuc(16);
+                error_notice(16);
                 return 16;
             }
             return 0;

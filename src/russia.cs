@@ -17,9 +17,9 @@ namespace datalogger
         public  bool    device_bleDisable = false;
         public  bool    device_sensorIsExt = false;
         /// <summary>
-        /// 扫描枪打开标志; false until the scanner is turned on.
+        /// Set while a scanned device ID is being handled, so the nested TextChanged skips it.
         /// </summary>
-        public bool scan_code_gun_flag = false;//扫描枪打开标志
+        public bool scanner_reentryFlag = false;
 
         #region config tool
 
@@ -103,7 +103,7 @@ namespace datalogger
         /// Writer field held by the form; whoever opens it is responsible for flushing and closing
         /// it.
         /// </summary>
-        private System.IO.StreamWriter sw;
+        private System.IO.StreamWriter recordWriter;
 
         /// <summary>
         /// Value-type settings held directly on the form and public, so other classes can read and
@@ -143,10 +143,10 @@ namespace datalogger
         private const int DBT_DEVICEARRIVAL = 0x8000;               // device connect
         private const int DBT_DEVICEREMOVECOMPLETE = 0x8004;        // device disconnect
         /// <summary>
-        /// Set while the DFU window is in use, so device change notifications can be told apart
-        /// from those for the main form.
+        /// Set when a device arrives and cleared on removal or after the next connected hardware
+        /// tick, so only that tick may start an automatic configuration.
         /// </summary>
-        public bool usb_wndInFlag = false;                          // is in dfu window flag
+        public bool usb_arrivalFlag = false;
 
         #endregion // usb detect
 

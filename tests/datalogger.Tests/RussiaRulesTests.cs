@@ -43,7 +43,7 @@ namespace datalogger.Tests
         static string Preset(russia f)
         {
             var args = new object[] { "" };
-            Forms.Call(f, "get_softConfigMsg", args);
+            Forms.Call(f, "get_presetText", args);
             return (string)args[0];
         }
 
@@ -105,7 +105,7 @@ namespace datalogger.Tests
 
             using (var b = Open())
             {
-                Assert.Equal(0, Forms.Call(b, "save_softConfigMsg", path));
+                Assert.Equal(0, Forms.Call(b, "load_presetFile", path));
                 Assert.Equal(Lan(b, "a_lan_notice_presetLoadSuccess"), Notice(b));
                 Assert.Equal(saved, Preset(b));
                 Assert.Equal("℉", Lbl(b, "H2TempAlarmCF").Text);
@@ -123,13 +123,13 @@ namespace datalogger.Tests
             File.WriteAllText(path, "Log interval,9\r\nC,False\r\n");
             using (var f = Open())
             {
-                Assert.Equal(russia.e_error_presetGetFail, Forms.Call(f, "save_softConfigMsg", path));
+                Assert.Equal(russia.e_error_presetGetFail, Forms.Call(f, "load_presetFile", path));
                 Assert.Equal(Lan(f, "a_lan_notice_presetGetFail"), Notice(f));
                 Assert.Equal(0, Combo(f, "logInterval").SelectedIndex);
                 Assert.True(Radio(f, "c").Checked);
 
                 // A file that is not there loads nothing and still counts as a success (the loader says so).
-                Assert.Equal(0, Forms.Call(f, "save_softConfigMsg", path + ".missing"));
+                Assert.Equal(0, Forms.Call(f, "load_presetFile", path + ".missing"));
                 Assert.Equal(Lan(f, "a_lan_notice_presetLoadSuccess"), Notice(f));
             }
             File.Delete(path);
@@ -430,7 +430,7 @@ namespace datalogger.Tests
                 foreach (var zone in new[] { Tuple.Create("UTC+5:30", -330), Tuple.Create("UTC-9:30", 570), Tuple.Create("UTC-12", 720), Tuple.Create("UTC", 0) })
                 {
                     Combo(f, "timeZone").Text = zone.Item1;
-                    Assert.Equal(noon.AddMinutes(zone.Item2).Ticks, (long)Forms.Call(f, "timingStartCheck"));
+                    Assert.Equal(noon.AddMinutes(zone.Item2).Ticks, (long)Forms.Call(f, "timingStartUtcTicks"));
                 }
 
                 Radio(f, "startByTime").Checked = true;
