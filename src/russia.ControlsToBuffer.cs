@@ -30,7 +30,7 @@ namespace datalogger
                     // Only the first 192 bytes of the config buffer are cleared, so every field
                     // the steps below skip starts at zero. The alarm count is one of them, because
                     // it is raised with += further down.
-                    for (int i = 0; i < 192; i++)
+                    for (int i = 0; i < USB.usb_report.config_len; i++)
                     {
                         buf[i] = 0;
                     }
@@ -229,7 +229,7 @@ namespace datalogger
                 int length = this.textBox_pdfPassword.Text.Length;
                 // A password longer than 6 characters, or an empty one, is dropped entirely by
                 // setting its length to 0.
-                if (length > 0 && length <= 6)
+                if (length > 0 && length <= secret_len_max)
                 {
                     usb_classNew.s_hid_config.password_len = (byte)length;
                     fixed (byte* a_password = usb_classNew.s_hid_config.a_password)
@@ -256,7 +256,7 @@ namespace datalogger
                     text = this.textBox_devicePassword.Text;
                 }
                 length = text.Length;
-                if (length > 0 && length <= 6)
+                if (length > 0 && length <= secret_len_max)
                 {
                     usb_classNew.s_hid_config.device_password_len = (byte)length;
                     fixed (byte* a_devicePassword = usb_classNew.s_hid_config.a_devicePassword)
@@ -333,10 +333,9 @@ namespace datalogger
                 usb_classNew.s_hid_config.fast_advSecs = 60;
                 if (this.checkBox_displayOn.Checked)
                 {
-                    // Display always-on reuses the value of the error constant
-                    // e_error_cocNoCalibratorPicture as its update period, with the on-multiplier
-                    // at its maximum.
-                    usb_classNew.s_hid_config.lcd_updateSecs = e_error_cocNoCalibratorPicture;
+                    // Display always-on uses a 10-second update period, with the on-multiplier at
+                    // its maximum.
+                    usb_classNew.s_hid_config.lcd_updateSecs = 10;
                     usb_classNew.s_hid_config.lcd_onMulti = byte.MaxValue;
                 }
                 else
@@ -367,11 +366,11 @@ namespace datalogger
                     array = (Encoding.Default.GetBytes(this.textBox_deviceName.Text));
                 }
                 num3 = array.Length;
-                // e_error_configFail is used here as the maximum name length in bytes. Longer
+                // device_name_len_max is the maximum name length in bytes. Longer
                 // names are cut off, and shorter ones are zero-padded to that size.
-                if (num3 > e_error_configFail)
+                if (num3 > device_name_len_max)
                 {
-                    num3 = e_error_configFail;
+                    num3 = device_name_len_max;
                 }
                 fixed (byte* a_bleName = usb_classNew.s_hid_config.a_bleName)
                 {
@@ -379,7 +378,7 @@ namespace datalogger
                     {
                         a_bleName[k] = array[k];
                     }
-                    for (int l = num3; l < e_error_configFail; l++)
+                    for (int l = num3; l < device_name_len_max; l++)
                     {
                         a_bleName[l] = 0;
                     }
@@ -461,9 +460,9 @@ namespace datalogger
                 // running write offset, so their order here must match the lengths stored in the
                 // config.
                 num = 0;
-                // The uDisk text limit is checked in characters, using the value of
-                // e_error_usbNoDevice, not in encoded bytes.
-                if (this.checkBox_uDisk.Checked && this.textBox_uDisk.TextLength != 0 && this.textBox_uDisk.TextLength <= e_error_usbNoDevice)
+                // The uDisk text limit udisk_len_max is checked in characters, not in encoded
+                // bytes.
+                if (this.checkBox_uDisk.Checked && this.textBox_uDisk.TextLength != 0 && this.textBox_uDisk.TextLength <= udisk_len_max)
                 {
                     if (this.comboBox_pdfLan.Text == this.lan_language_r)
                     {
@@ -556,7 +555,7 @@ namespace datalogger
                         if (s_cusMsg.logo_byte.Length > 65535)
                         {
                             this.textBox_setLogo.BackColor = Color.Red;
-                            int result = 4;
+                            int result = e_error_logoMoreThanMax;
                             return result;
                         }
                     }
@@ -582,13 +581,13 @@ namespace datalogger
                     // or TB (error 6).
                     if (this.textBox_setDeviceID.TextLength != 9)
                     {
-                        int result = 5;
+                        int result = e_error_deviceIDlen;
                         return result;
                     }
                     // Each character of the ID is stored as a single byte.
                     if (this.textBox_setDeviceID.Text.Substring(0, 2) != "SS" && this.textBox_setDeviceID.Text.Substring(0, 2) != "VC" && this.textBox_setDeviceID.Text.Substring(0, 2) != "TB")
                     {
-                        int result = 6;
+                        int result = e_error_deviceIDFormat;
                         return result;
                     }
                     fixed (byte* device_id = usb_classNew.s_hid_config.device_id)
@@ -603,12 +602,12 @@ namespace datalogger
                 {
                     if (this.textBox_deviceId.TextLength != 9)
                     {
-                        int result = 5;
+                        int result = e_error_deviceIDlen;
                         return result;
                     }
                     if (this.textBox_deviceId.Text.Substring(0, 2) != "SS" && this.textBox_deviceId.Text.Substring(0, 2) != "VC" && this.textBox_deviceId.Text.Substring(0, 2) != "TB")
                     {
-                        int result = 6;
+                        int result = e_error_deviceIDFormat;
                         return result;
                     }
                     fixed (byte* device_id2 = usb_classNew.s_hid_config.device_id)
@@ -906,7 +905,7 @@ namespace datalogger
             }
             catch (Exception)
             {
-                int result = 3;
+                int result = e_error_tryCatch;
                 return result;
             }
             return 0;

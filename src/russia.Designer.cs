@@ -3758,7 +3758,7 @@ namespace datalogger
 
             if (Char.IsNumber(e.KeyChar) || e.KeyChar == 8)
             {
-                if (this.textBox_pdfPassword.Text.Length < 6)
+                if (this.textBox_pdfPassword.Text.Length < secret_len_max)
                 {
                     e.Handled = false; // false: while process event; true: not  while process event;
                     return;
@@ -3772,9 +3772,9 @@ namespace datalogger
 
         private void textBox_pdfPassword_Leave(System.Object sender, System.EventArgs e)
         {
-            if (this.textBox_pdfPassword.Text.Length > 6)
+            if (this.textBox_pdfPassword.Text.Length > secret_len_max)
             {
-                this.textBox_pdfPassword.Text = this.textBox_pdfPassword.Text.Substring(0, 6);
+                this.textBox_pdfPassword.Text = this.textBox_pdfPassword.Text.Substring(0, secret_len_max);
             }
 
         }
@@ -3784,7 +3784,7 @@ namespace datalogger
             e.Handled = true;
             if (Char.IsNumber(e.KeyChar) || e.KeyChar == 8)
             {
-                if (this.textBox_devicePassword.Text.Length < 6)
+                if (this.textBox_devicePassword.Text.Length < secret_len_max)
                 {
                     e.Handled = false; // false: while process event; true: not  while process event;
 
@@ -3804,20 +3804,20 @@ namespace datalogger
 
         void textBox_devicePassword_Leave(System.Object sender, System.EventArgs e)
         {
-            if ((this.textBox_devicePassword.Text.Length == 6) || (this.textBox_devicePassword.Text.Length == 0))
+            if ((this.textBox_devicePassword.Text.Length == secret_len_max) || (this.textBox_devicePassword.Text.Length == 0))
             {
                 this.textBox_devicePassword.BackColor = Color.White;
                 return;
             }
 
-            if (this.textBox_devicePassword.Text.Length > 6)
+            if (this.textBox_devicePassword.Text.Length > secret_len_max)
             {
                 this.textBox_devicePassword.BackColor = Color.White;
-                this.textBox_devicePassword.Text = this.textBox_devicePassword.Text.Substring(0, 6);
+                this.textBox_devicePassword.Text = this.textBox_devicePassword.Text.Substring(0, secret_len_max);
                 return;
             }
 
-            if ((this.textBox_devicePassword.Text.Length < 6) && (this.textBox_devicePassword.Text.Length != 0))
+            if ((this.textBox_devicePassword.Text.Length < secret_len_max) && (this.textBox_devicePassword.Text.Length != 0))
             {
                 this.textBox_devicePassword.BackColor = Color.Red;
             }
@@ -3832,7 +3832,7 @@ namespace datalogger
                 return;
             }
           
-            if (this.textBox_deviceName.Text.Length >= e_error_configFail)
+            if (this.textBox_deviceName.Text.Length >= device_name_len_max)
             {
                 e.Handled = true;
                 return;
@@ -3933,13 +3933,13 @@ namespace datalogger
             }
             if (normal_code_IsAllChina_string(this.textBox_deviceName.Text) == true)
             {
-                this.textBox_deviceName.Text = TruncateToByteLength(this.textBox_deviceName.Text, e_error_configFail);
+                this.textBox_deviceName.Text = TruncateToByteLength(this.textBox_deviceName.Text, device_name_len_max);
             }
             else
             {
-                if (this.textBox_deviceName.Text.Length > e_error_configFail)
+                if (this.textBox_deviceName.Text.Length > device_name_len_max)
                 {
-                    this.textBox_deviceName.Text = this.textBox_deviceName.Text.Substring(0, e_error_configFail);
+                    this.textBox_deviceName.Text = this.textBox_deviceName.Text.Substring(0, device_name_len_max);
                 }
             }
 
@@ -4006,7 +4006,7 @@ namespace datalogger
                 e.Handled = false;
                 return;
             }
-            if (System.Text.Encoding.Default.GetBytes(this.textBox_tripMsg.Text.ToCharArray()).Length >= e_error_other)
+            if (System.Text.Encoding.Default.GetBytes(this.textBox_tripMsg.Text.ToCharArray()).Length >= trip_info_len_max)
             {
                 e.Handled = true;
                 return;
@@ -4055,9 +4055,9 @@ namespace datalogger
         void textBox_tripMsg_TextChanged(System.Object sender, System.EventArgs e)
         {
             int len = this.textBox_tripMsg.Text.Length;
-            if (len > e_error_configFail)
+            if (len > device_name_len_max)
             {
-                this.textBox_deviceName.Text = this.textBox_tripMsg.Text.Substring(0, e_error_configFail);
+                this.textBox_deviceName.Text = this.textBox_tripMsg.Text.Substring(0, device_name_len_max);
             }
             else
             {
@@ -4076,13 +4076,13 @@ namespace datalogger
             }
             if (normal_code_IsAllChina_string(this.textBox_tripMsg.Text) == true)
             {
-                this.textBox_tripMsg.Text = TruncateToByteLength(this.textBox_tripMsg.Text, e_error_other);
+                this.textBox_tripMsg.Text = TruncateToByteLength(this.textBox_tripMsg.Text, trip_info_len_max);
             }
             else
             {
-                if (this.textBox_tripMsg.Text.Length > e_error_other)
+                if (this.textBox_tripMsg.Text.Length > trip_info_len_max)
                 {
-                    this.textBox_tripMsg.Text = this.textBox_tripMsg.Text.Substring(0, e_error_other);
+                    this.textBox_tripMsg.Text = this.textBox_tripMsg.Text.Substring(0, trip_info_len_max);
                 }
             }
 
@@ -4164,9 +4164,9 @@ namespace datalogger
             }
 
             int len = this.textBox_tripMsg.Text.Length;
-            if (len > e_error_configFail)
+            if (len > device_name_len_max)
             {
-                this.textBox_deviceName.Text = this.textBox_tripMsg.Text.Substring(0, e_error_configFail);
+                this.textBox_deviceName.Text = this.textBox_tripMsg.Text.Substring(0, device_name_len_max);
             }
             else
             {

@@ -24,8 +24,8 @@ namespace datalogger
 
             // Each 65-byte HID report carries recv_num useful bytes, so both transfers are split
             // into whole chunks plus one shorter tail.
-            int recv_num = 50;
-            int fullBuff_len = 192;
+            int recv_num = USB.usb_report.data_max;
+            int fullBuff_len = USB.usb_report.config_len;
             try
             {
                 string vText;
@@ -39,7 +39,7 @@ namespace datalogger
                     vv_data_buff, ref ret);
                 if (!b_r)
                 {
-                    return 1;
+                    return e_error_usbCommunicate;
                 }
 
                 for (int i = 0; i < recvData_count; i++)
@@ -49,7 +49,7 @@ namespace datalogger
                     b_r = usb_classNew.usb_read_data(vdata, 65, ref ret, 2000);
                     if (!b_r)
                     {
-                        return 1;
+                        return e_error_usbCommunicate;
                     }
 
                     // The buffer is pinned so the raw struct storage can be written byte by byte.
@@ -58,7 +58,7 @@ namespace datalogger
                     {
                         for (int j = 0; j < recv_num; j++)
                         {
-                            vp[j + i * recv_num] = vdata[j + e_error_macFormat];
+                            vp[j + i * recv_num] = vdata[j + USB.usb_report.data];
                         }
                     }
                 }
@@ -70,7 +70,7 @@ namespace datalogger
                     b_r = usb_classNew.usb_read_data(vdata, 65, ref ret, 2000);
                     if (!b_r)
                     {
-                        return 1;
+                        return e_error_usbCommunicate;
                     }
 
                     fixed (byte* vp = &usb_classNew.s_back_hid_config.buf[0])
@@ -79,7 +79,7 @@ namespace datalogger
                         {
                             // The tail is copied right after the full chunks. With 192 bytes it
                             // lands at offsets 150 to 191.
-                            vp[j + recvData_count * recv_num] = vdata[j + e_error_macFormat];
+                            vp[j + recvData_count * recv_num] = vdata[j + USB.usb_report.data];
                         }
                     }
                 }
@@ -95,7 +95,7 @@ namespace datalogger
                         vv_data_buff, ref ret);
                     if (!b_r)
                     {
-                        return 1;
+                        return e_error_usbCommunicate;
                     }
 
                     for (int i = 0; i < recvData_count; i++)
@@ -103,14 +103,14 @@ namespace datalogger
                         b_r = usb_classNew.usb_read_data(vdata, 65, ref ret, 2000);
                         if (!b_r)
                         {
-                            return 1;
+                            return e_error_usbCommunicate;
                         }
 
                         for (int j = 0; j < recv_num; j++)
                         {
                             // Unlike the config, the message goes into a 200-byte local array. A
                             // reported length above 200 would index past its end.
-                            data_config[j + i * recv_num] = vdata[j + e_error_macFormat];
+                            data_config[j + i * recv_num] = vdata[j + USB.usb_report.data];
                         }
                     }
 
@@ -120,12 +120,12 @@ namespace datalogger
                         b_r = usb_classNew.usb_read_data(vdata, 65, ref ret, 2000);
                         if (!b_r)
                         {
-                            return 1;
+                            return e_error_usbCommunicate;
                         }
 
                         for (int j = 0; j < recvData_r; j++)
                         {
-                            data_config[j + recvData_count * recv_num] = vdata[j + e_error_macFormat];
+                            data_config[j + recvData_count * recv_num] = vdata[j + USB.usb_report.data];
                         }
                     }
 
@@ -191,11 +191,11 @@ namespace datalogger
                 textBox_deviceName.Text = "";
                 // Name bytes are copied at their own index and zero bytes are skipped, so vNameBuf
                 // keeps the original layout with zeros where the source had them.
-                var vNameBuf = new byte[e_error_configFail];
+                var vNameBuf = new byte[device_name_len_max];
                 vText = "";
                 fixed (byte* vp2 = &usb_classNew.s_back_hid_config.a_bleName[0])
                 {
-                    for (int i = 0; i < e_error_configFail; i++)
+                    for (int i = 0; i < device_name_len_max; i++)
                     {
                         if (vp2[i] != 0)
                         {
@@ -580,12 +580,12 @@ namespace datalogger
                         (usb_classNew.s_back_hid_config.alarm1.alarm_delay_sec % 3600 / 60).ToString();
 
                     double vTemp;
-                    // Temperatures above DBT_DEVICEARRIVAL hold a negative value offset by that
-                    // constant. For example, DBT_DEVICEARRIVAL + 55 shows as "-5.5" and plain 55
+                    // Temperatures above 0x8000 hold a negative value offset by 0x8000. For
+                    // example, 0x8000 + 55 shows as "-5.5" and plain 55
                     // shows as "5.5".
-                    if (usb_classNew.s_back_hid_config.alarm1.alarm_temp > DBT_DEVICEARRIVAL)
+                    if (usb_classNew.s_back_hid_config.alarm1.alarm_temp > 0x8000)
                     {
-                        vTemp = usb_classNew.s_back_hid_config.alarm1.alarm_temp - DBT_DEVICEARRIVAL;
+                        vTemp = usb_classNew.s_back_hid_config.alarm1.alarm_temp - 0x8000;
                         vTemp = -vTemp;
                     }
                     else
@@ -619,9 +619,9 @@ namespace datalogger
                         (usb_classNew.s_back_hid_config.alarm2.alarm_delay_sec % 3600 / 60).ToString();
 
                     double vTemp;
-                    if (usb_classNew.s_back_hid_config.alarm2.alarm_temp > DBT_DEVICEARRIVAL)
+                    if (usb_classNew.s_back_hid_config.alarm2.alarm_temp > 0x8000)
                     {
-                        vTemp = usb_classNew.s_back_hid_config.alarm2.alarm_temp - DBT_DEVICEARRIVAL;
+                        vTemp = usb_classNew.s_back_hid_config.alarm2.alarm_temp - 0x8000;
                         vTemp = -vTemp;
                     }
                     else
@@ -655,9 +655,9 @@ namespace datalogger
                         (usb_classNew.s_back_hid_config.alarm3.alarm_delay_sec % 3600 / 60).ToString();
 
                     double vTemp;
-                    if (usb_classNew.s_back_hid_config.alarm3.alarm_temp > DBT_DEVICEARRIVAL)
+                    if (usb_classNew.s_back_hid_config.alarm3.alarm_temp > 0x8000)
                     {
-                        vTemp = usb_classNew.s_back_hid_config.alarm3.alarm_temp - DBT_DEVICEARRIVAL;
+                        vTemp = usb_classNew.s_back_hid_config.alarm3.alarm_temp - 0x8000;
                         vTemp = -vTemp;
                     }
                     else
@@ -690,9 +690,9 @@ namespace datalogger
                     comboBox_L2DelayMins.Text =
                         (usb_classNew.s_back_hid_config.alarm4.alarm_delay_sec % 3600 / 60).ToString();
                     double vTemp;
-                    if (usb_classNew.s_back_hid_config.alarm4.alarm_temp > DBT_DEVICEARRIVAL)
+                    if (usb_classNew.s_back_hid_config.alarm4.alarm_temp > 0x8000)
                     {
-                        vTemp = usb_classNew.s_back_hid_config.alarm4.alarm_temp - DBT_DEVICEARRIVAL;
+                        vTemp = usb_classNew.s_back_hid_config.alarm4.alarm_temp - 0x8000;
                         vTemp = -vTemp;
                     }
                     else
@@ -720,10 +720,10 @@ namespace datalogger
 
                 if (usb_classNew.s_back_hid_config.alarm5.alarm_type != 78)
                 {
-                    // Humidity alarms have no negative encoding. The raw value is divided by the
-                    // scale constant as a float, so the tenth is kept, and formatted with one decimal.
+                    // Humidity alarms have no negative encoding. The raw value is divided by 10 as a
+                    // float, so the tenth is kept, and formatted with one decimal.
                     comboBox_humHRh.Text =
-                        (usb_classNew.s_back_hid_config.alarm5.alarm_temp / (float)e_error_cocNoCalibratorPicture).ToString("0.0");
+                        (usb_classNew.s_back_hid_config.alarm5.alarm_temp / 10.0f).ToString("0.0");
                 }
 
                 switch (usb_classNew.s_back_hid_config.alarm6.alarm_type)
@@ -742,13 +742,13 @@ namespace datalogger
                 if (usb_classNew.s_back_hid_config.alarm6.alarm_type != 78)
                 {
                     comboBox_humLRh.Text =
-                        (usb_classNew.s_back_hid_config.alarm6.alarm_temp / (float)e_error_cocNoCalibratorPicture).ToString("0.0");
+                        (usb_classNew.s_back_hid_config.alarm6.alarm_temp / 10.0f).ToString("0.0");
                 }
             }
             catch (Exception vv)
             {
                 MessageBox.Show(vv.Message);
-                return 3;
+                return e_error_tryCatch;
             }
 
             // The success notice appears only when no exception was caught.
@@ -785,7 +785,7 @@ namespace datalogger
 
             // The text length must match exactly. Shorter or longer input is rejected before any
             // parsing.
-            if (textBox_SetDeviceMac.TextLength != e_error_macLen)
+            if (textBox_SetDeviceMac.TextLength != mac_len_must)
             {
                 ret = e_error_macLen;
                 error_notice(ret);
@@ -796,13 +796,13 @@ namespace datalogger
             {
                 vv_data_buff[0] = (byte)'M';
                 // 将MAC格式化
-                for (int i = 0, j = 6; i < e_error_macLen; i += 2)
+                for (int i = 0, j = 6; i < mac_len_must; i += 2)
                 {
                     // Convert.ToByte throws on a non-hex character, and the catch reports that as
                     // a format error.
                     var data_h = Convert.ToByte(textBox_SetDeviceMac.Text.Substring(i, 1), 16);
                     var data_l = Convert.ToByte(textBox_SetDeviceMac.Text.Substring(i + 1, 1), 16);
-                    if ((data_h <= e_error_configFail) && (data_l <= e_error_configFail))
+                    if ((data_h <= 0x0f) && (data_l <= 0x0f))
                     {
                         vv_data_buff[j] = (byte)((data_h << 4) | data_l);
                     }
@@ -830,7 +830,7 @@ namespace datalogger
             snCheck = 1;
 
             // Sends 7 bytes: the marker plus six MAC bytes. Only a return of 0 counts as failure.
-            ret = write_data_to_device(e_error_cocNoCalibratorPicture, vv_data_buff,
+            ret = write_data_to_device(10, vv_data_buff,
                 7, 0, snCheck);
             if (ret == 0)
             {
@@ -977,7 +977,7 @@ namespace datalogger
                 50, 0, snCheck);
             if (ret == 0)
             {
-                ret = 1;
+                ret = e_error_usbCommunicate;
                 error_notice(ret);
                 return;
             }
@@ -995,7 +995,7 @@ namespace datalogger
             if ((checkBox_setLogo.Checked == true) && (s_cusMsg.logo_len != 0))
             {
                 notice_device_set(Color.Green, a_lan_notice_logoWriting[lan_index]);
-                ret = write_data_to_device(e_error_recordIntervalCycleError, s_cusMsg.logo_byte,
+                ret = write_data_to_device(18, s_cusMsg.logo_byte,
                     s_cusMsg.logo_len, 0, snCheck);
                 if (ret == 0)
                 {
@@ -1034,7 +1034,7 @@ namespace datalogger
             if ((checkBox_zhengShu_write.Checked == true) && (s_cusMsg.coc_len != 0))
             {
                 notice_device_set(Color.Green, a_lan_notice_cocWriting[lan_index]);
-                ret = write_data_to_device(e_error_pointsMoreThanMax, s_cusMsg.coc_buf, s_cusMsg.coc_len,
+                ret = write_data_to_device(17, s_cusMsg.coc_buf, s_cusMsg.coc_len,
                     0, snCheck);
                 if (ret == 0)
                 {
@@ -1050,7 +1050,7 @@ namespace datalogger
             // The font is written only when both the font box and the fac box are ticked.
             if ((checkBox_font.Checked == true) && (checkBox_fac.Checked == true) && (s_cusMsg.font_len != 0))
             {
-                ret = write_data_to_device(e_error_logoPathError, s_cusMsg.font_byte,
+                ret = write_data_to_device(21, s_cusMsg.font_byte,
                     s_cusMsg.font_len, 0, snCheck);
                 if (ret == 0)
                 {

@@ -31,7 +31,7 @@ namespace datalogger
             // when the write returns nonzero and the device ID buffer's first byte is nonzero.
             for (i = 0; i < 3; i++)
             {
-                data = e_error_presetSaveFail;
+                data = 0x13;
                 // A nonzero return here is treated as a response. Only that case, together with a
                 // filled device ID, counts as a valid read below.
                 errCodeNow = write_data_to_device(16, buf, 50, 0, data);
@@ -76,7 +76,7 @@ namespace datalogger
                 // so this branch does not run.
                 if (textBox_deviceId.Text == "")
                 {
-                    return 1;
+                    return e_error_usbCommunicate;
                 }
                 int alarm;
                 // The low three bits hold the recording/alarm state. Only states 3 and 4 fill the
@@ -133,7 +133,7 @@ namespace datalogger
 
                 if (deviceErr_f|| fileErr_f|| sensorErr_f)
                 {
-                    errCodeNow = 2;
+                    errCodeNow = e_error_hardware;
                     button_hardwareStatus.BackColor = System.Drawing.Color.Red;
                     button_hardwareStatus.Text = "Err";
                     notice_device_set(System.Drawing.Color.Red, a_lan_notice_hardwareCheckError[lan_index]);
@@ -266,19 +266,19 @@ namespace datalogger
                 s_configCsv.vol = ((float)utcx / 100).ToString("0.00");
                 // The thresholds pick one battery icon: above 2.80 V, above 2.70 V, above 2.40 V,
                 // or otherwise the lowest. The tick handler hides all four icons before this runs.
-                if (utcx > 280)
+                if (utcx > vol_100)
                 {
                     pictureBox_bat3.Visible = true;
                 }
                 else
                 {
-                    if (utcx > 270)
+                    if (utcx > vol_70)
                     {
                         pictureBox_bat2.Visible = true;
                     }
                     else
                     {
-                        if (utcx > 240)
+                        if (utcx > vol_30)
                         {
                             pictureBox_bat1.Visible = true;
                         }
@@ -387,7 +387,7 @@ namespace datalogger
                         // length of 6 and a device length of 4.
                         utcx = (int)usb_classNew.s_hid_read.secretLen;
                         utcx = utcx & 0x0f;
-                        if (utcx > 6) { utcx = 6; }
+                        if (utcx > secret_len_max) { utcx = secret_len_max; }
                         for (i = 0; i < utcx; i++)
                         {
                             switch (i)
@@ -428,7 +428,7 @@ namespace datalogger
                         utcx = (utcx & 0xf0) >>4;
                         // device_secret_len and device_secret_now_str are static, so they hold the
                         // last device read across all instances.
-                        if (utcx > 6) { utcx = 6; }
+                        if (utcx > secret_len_max) { utcx = secret_len_max; }
                          device_secret_len = utcx;
                          
                         for (i = 0; i < utcx; i++)
@@ -476,7 +476,7 @@ namespace datalogger
  
                 double temp_show;
 //顯示  
-                if((usb_classNew.s_hid_read.tempNow & DBT_DEVICEARRIVAL) != 0)
+                if((usb_classNew.s_hid_read.tempNow & 0x8000) != 0)
                 { 
                     temp_show = -(usb_classNew.s_hid_read.tempNow & 0x7fff);
                 }
@@ -510,14 +510,14 @@ namespace datalogger
             }
             else
             {
-                return 1;
+                return e_error_usbCommunicate;
             }
             }
             catch (Exception)
             {
                 // Any exception, including UI or buffer errors, is reported as code 3 with
                 // whatever fields were already filled.
-                return 3;
+                return e_error_tryCatch;
             }
             return errCodeNow;
         }

@@ -103,7 +103,7 @@ namespace datalogger {
         private void textBox_SetDeviceMac_KeyPress(object sender, KeyPressEventArgs e) {
             e.Handled = true;
             if ((e.KeyChar >= 'A' && e.KeyChar <= 'F') || (e.KeyChar >= '0' && e.KeyChar <= '9') || e.KeyChar == (char)8) {
-                if (textBox_SetDeviceMac.Text.Length < 12) {
+                if (textBox_SetDeviceMac.Text.Length < mac_len_must) {
                     e.Handled = false;
                     textBox_SetDeviceMac.BackColor = Color.White;
                 }
@@ -120,7 +120,7 @@ namespace datalogger {
             textBox_SetDeviceMac.BackColor = Color.White;
             // An empty box is allowed when leaving the field, and only a partial entry is flagged.
             // button_setMac_Click still requires exactly 12 characters.
-            if (textBox_SetDeviceMac.TextLength != 12 && textBox_SetDeviceMac.TextLength != 0) {
+            if (textBox_SetDeviceMac.TextLength != mac_len_must && textBox_SetDeviceMac.TextLength != 0) {
                 textBox_SetDeviceMac.BackColor = Color.Red;
             }
         }
@@ -128,7 +128,7 @@ namespace datalogger {
         private void button_setMac_Click(object sender, EventArgs e) {
             // Checks the length as well as the colour, because an empty box is left white on Leave
             // but is still not a valid MAC.
-            if (textBox_SetDeviceMac.BackColor == Color.Red || textBox_SetDeviceMac.TextLength != 12) {
+            if (textBox_SetDeviceMac.BackColor == Color.Red || textBox_SetDeviceMac.TextLength != mac_len_must) {
                 notice_device_set(Color.Red, a_lan_notice_macError[lan_index]);
                 return;
             }

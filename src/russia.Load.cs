@@ -196,7 +196,7 @@ namespace datalogger
             comboBox_L2AlarmType.SelectedIndex = 0;
 
 
-            for (numIndex = 1; numIndex < e_error_other; numIndex++)
+            for (numIndex = 1; numIndex < 100; numIndex++)
             {
                 comboBox_humHRh.Items.Add(numIndex.ToString("0.0"));
                 comboBox_humLRh.Items.Add(numIndex.ToString("0.0"));
@@ -611,7 +611,7 @@ namespace datalogger
                 MessageBox.Show(ex1.Message);
                 // 3 means the header or row could not be written; the exception text has already
                 // been shown.
-                createErr = 3;
+                createErr = e_error_tryCatch;
                 return createErr;
             }
 

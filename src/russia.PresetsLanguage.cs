@@ -182,9 +182,9 @@ namespace datalogger
                 {
                     textBox_uDisk.BackColor = Color.Red;
                 }
-                else if (textBox_uDisk.TextLength > e_error_usbNoDevice)
+                else if (textBox_uDisk.TextLength > udisk_len_max)
                 {
-                    textBox_uDisk.Text = textBox_uDisk.Text.Substring(0, e_error_usbNoDevice);
+                    textBox_uDisk.Text = textBox_uDisk.Text.Substring(0, udisk_len_max);
                     // Setting Text moves the caret to the start, so it is put back at the end
                     // after truncating.
                     textBox_uDisk.Select(textBox_uDisk.TextLength, 0);
@@ -210,9 +210,9 @@ namespace datalogger
             if (checkBox_setBrandName.Checked == true)
             {
                 // Brand name is capped at 40 characters.
-                if(textBox_setBrandName.TextLength > 40)
+                if(textBox_setBrandName.TextLength > brand_len_max)
                 {
-                    textBox_setBrandName.Text = textBox_setBrandName.Text.Substring(0, 40);
+                    textBox_setBrandName.Text = textBox_setBrandName.Text.Substring(0, brand_len_max);
                     textBox_setBrandName.Select(textBox_setBrandName.TextLength, 0);
                     textBox_setBrandName.BackColor = Color.White;
                 }
@@ -243,9 +243,9 @@ namespace datalogger
             {
                 // Website is capped at 100 characters; the character rule is the same as for the
                 // brand name.
-                if(textBox_setWebsite.TextLength > 100)
+                if(textBox_setWebsite.TextLength > website_len_max)
                 {
-                    textBox_setWebsite.Text = textBox_setWebsite.Text.Substring(0, 100);
+                    textBox_setWebsite.Text = textBox_setWebsite.Text.Substring(0, website_len_max);
                     textBox_setWebsite.Select(textBox_setWebsite.TextLength, 0);
                     textBox_setWebsite.BackColor = Color.White;
                 }

@@ -29,49 +29,49 @@ namespace datalogger
 
             switch (i_error)
             {
-                case 1:
+                case e_error_usbCommunicate:
                     {
                         notice_device_set(Color.Red, a_lan_notice_deviceCommunicateError[lan_index]);
                     }
                     break;
 
-                case 2:
+                case e_error_hardware:
                     {
                         notice_device_set(Color.Red, a_lan_notice_hardwareCheckError[lan_index]);
                     }
                     break;
 
-                case 4:
+                case e_error_logoMoreThanMax:
                     {
                         notice_device_set(Color.Red, a_lan_notice_logoMoreThanMax[lan_index]);
                     }
                     break;
 
-                case 5:
+                case e_error_deviceIDlen:
                     {
                         notice_device_set(Color.Red, a_lan_notice_deviceIdError[lan_index]);
                     }
                     break;
 
-                case 6:
+                case e_error_deviceIDFormat:
                     {
                         notice_device_set(Color.Red, a_lan_notice_deviceIdFormatError[lan_index]);
                     }
                     break;
 
-                case 7:
+                case e_error_cocdateOrTempOrHum:
                     {
                         notice_device_set(Color.Red, a_lan_notice_cocdateOrTempOrHumError[lan_index]);
                     }
                     break;
 
-                case 8:
+                case e_error_cocMoreThanMax:
                     {
                         notice_device_set(Color.Red, a_lan_notice_cocMoreThanMax[lan_index]);
                     }
                     break;
 
-                case 9:
+                case e_error_cocNoChapterPicture:
                     {
                         notice_device_set(Color.Red, a_lan_notice_cocNoChapterPicture[lan_index]);
                     }
@@ -83,19 +83,19 @@ namespace datalogger
                     }
                     break;
 
-                case 16:
+                case e_error_cocFileError:
                     {
                         notice_device_set(Color.Red, a_lan_notice_cocFileError[lan_index]);
                     }
                     break;
 
-                case 17:
+                case e_error_pointsMoreThanMax:
                     {
                         notice_device_set(Color.Red, a_lan_notice_moreThanMaxPoints[lan_index]);
                     }
                     break;
 
-                case 18:
+                case e_error_recordIntervalCycleError:
                     {
                         notice_device_set(Color.Red, a_lan_notice_IntervalCycleError[lan_index]);
                     }
@@ -107,31 +107,31 @@ namespace datalogger
                     }
                     break;
 
-                case 19:
+                case e_error_presetSaveFail:
                     {
                         notice_device_set(Color.Red, a_lan_notice_presetSaveFail[lan_index]);
                     }
                     break;
 
-                case 20:
+                case e_error_presetGetFail:
                     {
                         notice_device_set(Color.Red, a_lan_notice_presetGetFail[lan_index]);
                     }
                     break;
 
-                case 21:
+                case e_error_logoPathError:
                     {
                         notice_device_set(Color.Red, a_lan_notice_logoPathError[lan_index]);
                     }
                     break;
 
-                case 22:
+                case e_error_TimingStartBeforeError:
                     {
                         notice_device_set(Color.Red, a_lan_notice_timerStartBeforeError[lan_index]);
                     }
                     break;
 
-                case 0:
+                case e_error_no:
                     break;
 
                 default:
@@ -564,7 +564,7 @@ namespace datalogger
                 // exactly 9 characters.
                 if ((checkBox_setDeviceId.Checked ? textBox_setDeviceID : textBox_deviceId).Text.Length != 9)
                 {
-                    return 5;
+                    return e_error_deviceIDlen;
                 }
 
                 if (checkBox_setDeviceId.Checked)
@@ -609,8 +609,8 @@ namespace datalogger
                             int len = isNo2.Length;
                             if (len != 10 || (day <= 0 || day >= 32) || isNo != "/" || (mouth <= 0 || mouth >= 13) || isNo1 != "/" || (year <= 2022 || year >= 2100))
                             {
-                                error_notice(7);
-                                return 7;
+                                error_notice(e_error_cocdateOrTempOrHum);
+                                return e_error_cocdateOrTempOrHum;
                             }
                         }
                         int TempIndex = textBox_jiaozhun_temp.Text.Length;
@@ -622,14 +622,14 @@ namespace datalogger
                         // though it is in range.
                         if (cocTempFloat > 30 || cocTempFloat < 23 || cocHumFloat > 55 || cocHumFloat < 30 || TempIndex != 4 || isNoHum != 4)
                         {
-                            error_notice(7);
-                            return 7;
+                            error_notice(e_error_cocdateOrTempOrHum);
+                            return e_error_cocdateOrTempOrHum;
                         }
                     }
                     catch
                     {
-                        error_notice(7);
-                        return 7;
+                        error_notice(e_error_cocdateOrTempOrHum);
+                        return e_error_cocdateOrTempOrHum;
                     }
                 }
 
@@ -821,7 +821,7 @@ namespace datalogger
                 {
                     doc.Close(); //关闭文档
                     docWrit.Close(); //关闭书写器
-                    return 9;
+                    return e_error_cocNoChapterPicture;
                 }
 
 
@@ -1016,15 +1016,15 @@ namespace datalogger
                 {
                     usb_classNew.s_hid_config.zs_bytes = 0;
                     s_cusMsg.coc_len = 0;
-                    error_notice(8);
-                    return 8;
+                    error_notice(e_error_cocMoreThanMax);
+                    return e_error_cocMoreThanMax;
                 }
             }
             catch (System.Exception ex)
             {
                 // Any other exception shows the file-error message and stops the configuration.
-                error_notice(16);
-                return 16;
+                error_notice(e_error_cocFileError);
+                return e_error_cocFileError;
             }
             return 0;
         }
