@@ -20,9 +20,9 @@ namespace datalogger
         /// </summary>
         private unsafe int get_controlToBuff()
         {
-            byte[] array = new byte[255];
-            byte[] array2 = new byte[765];
-            ushort num = 0;
+            byte[] textBytes = new byte[255];
+            byte[] frenchTripBuf = new byte[765];
+            ushort bufOffset = 0;
             try
             {
                 fixed (byte* buf = usb_classNew.s_hid_config.buf)
@@ -88,11 +88,11 @@ namespace datalogger
                     usb_classNew.s_hid_config.s_time_start.hour = (byte)this.dateTimePicker_startTime.Value.Hour;
                     usb_classNew.s_hid_config.s_time_start.min = (byte)this.dateTimePicker_startTime.Value.Minute;
                     usb_classNew.s_hid_config.s_time_start.sec = (byte)this.dateTimePicker_startTime.Value.Second;
-                    long num2 = this.timingStartUtcTicks();
+                    long startTicks = this.timingStartUtcTicks();
                     long ticks = DateTime.UtcNow.Ticks;
                     // A start time that is already in the past is rejected before anything else is
                     // packed.
-                    if (num2 < ticks)
+                    if (startTicks < ticks)
                     {
                         int result = e_error_TimingStartBeforeError;
                         return result;
@@ -244,18 +244,18 @@ namespace datalogger
                 {
                     usb_classNew.s_hid_config.password_len = 0;
                 }
-                string text = "";
+                string devicePassword = "";
                 // When device_secret_checked is 2, the password read back from the device is
                 // reused instead of the newly typed one.
                 if (device_secret_checked == 2)
                 {
-                    text = this.textBox_getDevicePassword.Text;
+                    devicePassword = this.textBox_getDevicePassword.Text;
                 }
                 else
                 {
-                    text = this.textBox_devicePassword.Text;
+                    devicePassword = this.textBox_devicePassword.Text;
                 }
-                length = text.Length;
+                length = devicePassword.Length;
                 if (length > 0 && length <= secret_len_max)
                 {
                     usb_classNew.s_hid_config.device_password_len = (byte)length;
@@ -263,7 +263,7 @@ namespace datalogger
                     {
                         for (int j = 0; j < length; j++)
                         {
-                            a_devicePassword[j] = (byte)(text.Substring(j, 1).ToArray<char>())[0];
+                            a_devicePassword[j] = (byte)(devicePassword.Substring(j, 1).ToArray<char>())[0];
                         }
                     }
                 }
@@ -346,108 +346,108 @@ namespace datalogger
                 // The battery voltage is copied from the last device read, so that read must have
                 // happened first.
                 usb_classNew.s_hid_config.vol = usb_classNew.s_hid_read.volNow;
-                int num3 = 0;
+                int nameLen = 0;
                 // The name is encoded according to its own characters first, and only then by the
                 // report language.
                 if (this.normal_code_IsAllEnglish_string(this.textBox_deviceName.Text))
                 {
-                    array = Encoding.ASCII.GetBytes(this.textBox_deviceName.Text);
+                    textBytes = Encoding.ASCII.GetBytes(this.textBox_deviceName.Text);
                 }
                 else if (this.normal_code_IsFrench_string(this.textBox_deviceName.Text))
                 {
-                    array = Encoding.GetEncoding("windows-1252").GetBytes(this.textBox_deviceName.Text);
+                    textBytes = Encoding.GetEncoding("windows-1252").GetBytes(this.textBox_deviceName.Text);
                 }
                 else if (this.comboBox_pdfLan.Text == this.lan_language_r)
                 {
-                    array = (Encoding.GetEncoding("windows-1251").GetBytes(this.textBox_deviceName.Text));
+                    textBytes = (Encoding.GetEncoding("windows-1251").GetBytes(this.textBox_deviceName.Text));
                 }
                 else
                 {
-                    array = (Encoding.Default.GetBytes(this.textBox_deviceName.Text));
+                    textBytes = (Encoding.Default.GetBytes(this.textBox_deviceName.Text));
                 }
-                num3 = array.Length;
+                nameLen = textBytes.Length;
                 // device_name_len_max is the maximum name length in bytes. Longer
                 // names are cut off, and shorter ones are zero-padded to that size.
-                if (num3 > device_name_len_max)
+                if (nameLen > device_name_len_max)
                 {
-                    num3 = device_name_len_max;
+                    nameLen = device_name_len_max;
                 }
                 fixed (byte* a_bleName = usb_classNew.s_hid_config.a_bleName)
                 {
-                    for (int k = 0; k < num3; k++)
+                    for (int k = 0; k < nameLen; k++)
                     {
-                        a_bleName[k] = array[k];
+                        a_bleName[k] = textBytes[k];
                     }
-                    for (int l = num3; l < device_name_len_max; l++)
+                    for (int l = nameLen; l < device_name_len_max; l++)
                     {
                         a_bleName[l] = 0;
                     }
                 }
                 usb_classNew.s_hid_config.msg_csvLen = 0;
-                int num4 = 0;
-                ushort num5 = 0;
+                int hasNonAscii = 0;
+                ushort tripLen = 0;
                 // With an empty trip message, msg_len takes whatever Trip_Len is left from before.
                 if (this.textBox_tripMsg.TextLength != 0)
                 {
                     if (this.comboBox_pdfLan.Text == this.lan_language_r)
                     {
                         Encoding encoding = Encoding.GetEncoding("windows-1251");
-                        array = encoding.GetBytes(this.textBox_tripMsg.Text);
-                        s_cusMsg.Trip_Len = (ushort)array.Length;
-                        num5 = 0;
+                        textBytes = encoding.GetBytes(this.textBox_tripMsg.Text);
+                        s_cusMsg.Trip_Len = (ushort)textBytes.Length;
+                        tripLen = 0;
                         for (int i = 0; i < (int)s_cusMsg.Trip_Len; i++)
                         {
-                            // num starts at 0 from its declaration, so the message fills Trip_buf
+                            // bufOffset starts at 0 from its declaration, so the message fills Trip_buf
                             // from index 0.
-                            s_cusMsg.Trip_buf[(int)(num++)] = array[i];
+                            s_cusMsg.Trip_buf[(int)(bufOffset++)] = textBytes[i];
                         }
                         usb_classNew.s_hid_config.msg_len = s_cusMsg.Trip_Len;
                     }
                     else if (this.comboBox_pdfLan.Text == this.lan_language_f)
                     {
-                        Encoding encoding2 = Encoding.GetEncoding("windows-1252");
-                        array = encoding2.GetBytes(this.textBox_tripMsg.Text);
-                        num5 = 0;
-                        for (int i = 0; i < array.Length; i++)
+                        Encoding encoding = Encoding.GetEncoding("windows-1252");
+                        textBytes = encoding.GetBytes(this.textBox_tripMsg.Text);
+                        tripLen = 0;
+                        for (int i = 0; i < textBytes.Length; i++)
                         {
                             // The French message is first written as windows-1252. If any byte is
                             // above 127 (not ASCII), a UTF-8 copy follows it in the same buffer, and
-                            // msg_csvLen records that copy's length. array2 holds 765 bytes, so
+                            // msg_csvLen records that copy's length. frenchTripBuf holds 765 bytes, so
                             // the two copies together must fit in that.
-                            if (array[i] > Convert.ToByte(127))
+                            if (textBytes[i] > Convert.ToByte(127))
                             {
-                                num4 = 1;
+                                hasNonAscii = 1;
                             }
-                            array2[(int)(num5++)] = array[i];
+                            frenchTripBuf[(int)(tripLen++)] = textBytes[i];
                         }
-                        usb_classNew.s_hid_config.msg_len = num5;
-                        if (num4 == 1)
+                        usb_classNew.s_hid_config.msg_len = tripLen;
+                        if (hasNonAscii == 1)
                         {
-                            encoding2 = Encoding.UTF8;
-                            array = encoding2.GetBytes(this.textBox_tripMsg.Text);
-                            for (int i = 0; i < array.Length; i++)
+                            encoding = Encoding.UTF8;
+                            textBytes = encoding.GetBytes(this.textBox_tripMsg.Text);
+                            for (int i = 0; i < textBytes.Length; i++)
                             {
-                                array2[(int)(num5++)] = array[i];
+                                frenchTripBuf[(int)(tripLen++)] = textBytes[i];
                             }
-                            usb_classNew.s_hid_config.msg_csvLen = (ushort)array.Length;
+                            usb_classNew.s_hid_config.msg_csvLen = (ushort)textBytes.Length;
                         }
                         // The total length covers both copies. For example, 10 cp1252 bytes plus a
                         // 12-byte UTF-8 copy makes 22.
                         s_cusMsg.Trip_Len = (ushort)((int)usb_classNew.s_hid_config.msg_len + (int)usb_classNew.s_hid_config.msg_csvLen);
-                        num = 0;
+                        bufOffset = 0;
                         for (int i = 0; i < (int)s_cusMsg.Trip_Len; i++)
                         {
-                            s_cusMsg.Trip_buf[(int)(num++)] = array2[i];
+                            s_cusMsg.Trip_buf[(int)(bufOffset++)] = frenchTripBuf[i];
                         }
                     }
                     else
                     {
-                        array = Encoding.Default.GetBytes(this.textBox_tripMsg.Text);
+                        textBytes = Encoding.Default.GetBytes(this.textBox_tripMsg.Text);
                         s_cusMsg.Trip_Len = (ushort)Encoding.Default.GetBytes(this.textBox_tripMsg.Text).Length;
-                        num5 = 0;
+                        tripLen = 0;
                         for (int i = 0; i < (int)s_cusMsg.Trip_Len; i++)
                         {
-                            s_cusMsg.Trip_buf[(int)(num++)] = array[i];
+                            s_cusMsg.Trip_buf[(int)(bufOffset++)] = textBytes[i];
                         }
                         usb_classNew.s_hid_config.msg_len = s_cusMsg.Trip_Len;
                     }
@@ -456,31 +456,31 @@ namespace datalogger
                 {
                     usb_classNew.s_hid_config.msg_len = s_cusMsg.Trip_Len;
                 }
-                // company_buf holds the uDisk, brand and website strings back to back. num is the
+                // company_buf holds the uDisk, brand and website strings back to back. bufOffset is the
                 // running write offset, so their order here must match the lengths stored in the
                 // config.
-                num = 0;
+                bufOffset = 0;
                 // The uDisk text limit udisk_len_max is checked in characters, not in encoded
                 // bytes.
                 if (this.checkBox_uDisk.Checked && this.textBox_uDisk.TextLength != 0 && this.textBox_uDisk.TextLength <= udisk_len_max)
                 {
                     if (this.comboBox_pdfLan.Text == this.lan_language_r)
                     {
-                        Encoding encoding3 = Encoding.GetEncoding("windows-1251");
-                        array = encoding3.GetBytes(this.textBox_uDisk.Text);
+                        Encoding encoding = Encoding.GetEncoding("windows-1251");
+                        textBytes = encoding.GetBytes(this.textBox_uDisk.Text);
                         // The byte lengths are stored in a byte, so a string that encodes to more
                         // than 255 bytes gets a wrapped length, and only that many bytes are
                         // copied.
-                        s_cusMsg.uDisk_len = (byte)array.Length;
+                        s_cusMsg.uDisk_len = (byte)textBytes.Length;
                     }
                     else
                     {
                         s_cusMsg.uDisk_len = (byte)Encoding.Default.GetBytes(this.textBox_uDisk.Text).Length;
-                        array = Encoding.Default.GetBytes(this.textBox_uDisk.Text);
+                        textBytes = Encoding.Default.GetBytes(this.textBox_uDisk.Text);
                     }
                     for (int m = 0; m < (int)s_cusMsg.uDisk_len; m++)
                     {
-                        s_cusMsg.company_buf[(int)(num++)] = array[m];
+                        s_cusMsg.company_buf[(int)(bufOffset++)] = textBytes[m];
                     }
                 }
                 else
@@ -492,18 +492,18 @@ namespace datalogger
                 {
                     if (this.comboBox_pdfLan.Text == this.lan_language_r)
                     {
-                        Encoding encoding4 = Encoding.GetEncoding("windows-1251");
-                        array = encoding4.GetBytes(this.textBox_setBrandName.Text);
-                        s_cusMsg.brand_len = (byte)array.Length;
+                        Encoding encoding = Encoding.GetEncoding("windows-1251");
+                        textBytes = encoding.GetBytes(this.textBox_setBrandName.Text);
+                        s_cusMsg.brand_len = (byte)textBytes.Length;
                     }
                     else
                     {
                         s_cusMsg.brand_len = (byte)Encoding.Default.GetBytes(this.textBox_setBrandName.Text).Length;
-                        array = Encoding.Default.GetBytes(this.textBox_setBrandName.Text);
+                        textBytes = Encoding.Default.GetBytes(this.textBox_setBrandName.Text);
                     }
                     for (int m = 0; m < (int)s_cusMsg.brand_len; m++)
                     {
-                        s_cusMsg.company_buf[(int)(num++)] = array[m];
+                        s_cusMsg.company_buf[(int)(bufOffset++)] = textBytes[m];
                     }
                 }
                 else
@@ -515,18 +515,18 @@ namespace datalogger
                 {
                     if (this.comboBox_pdfLan.Text == this.lan_language_r)
                     {
-                        Encoding encoding5 = Encoding.GetEncoding("windows-1251");
-                        array = encoding5.GetBytes(this.textBox_setWebsite.Text);
-                        s_cusMsg.website_len = (byte)array.Length;
+                        Encoding encoding = Encoding.GetEncoding("windows-1251");
+                        textBytes = encoding.GetBytes(this.textBox_setWebsite.Text);
+                        s_cusMsg.website_len = (byte)textBytes.Length;
                     }
                     else
                     {
                         s_cusMsg.website_len = (byte)Encoding.Default.GetBytes(this.textBox_setWebsite.Text).Length;
-                        array = Encoding.Default.GetBytes(this.textBox_setWebsite.Text);
+                        textBytes = Encoding.Default.GetBytes(this.textBox_setWebsite.Text);
                     }
                     for (int m = 0; m < (int)s_cusMsg.website_len; m++)
                     {
-                        s_cusMsg.company_buf[(int)(num++)] = array[m];
+                        s_cusMsg.company_buf[(int)(bufOffset++)] = textBytes[m];
                     }
                 }
                 else
@@ -536,10 +536,10 @@ namespace datalogger
                 usb_classNew.s_hid_config.website_urlLen = s_cusMsg.website_len;
                 if (this.checkBox_setLogo.Checked && this.textBox_setLogo.TextLength != 0)
                 {
-                    string text2 = this.textBox_setLogo.Text;
-                    if (File.Exists(text2))
+                    string logoPath = this.textBox_setLogo.Text;
+                    if (File.Exists(logoPath))
                     {
-                        FileStream fileStream = new FileStream(text2, FileMode.Open);
+                        FileStream fileStream = new FileStream(logoPath, FileMode.Open);
                         s_cusMsg.logo_byte = new byte[fileStream.Length];
                         fileStream.Read(s_cusMsg.logo_byte, 0, s_cusMsg.logo_byte.Length);
                         fileStream.Close();
@@ -623,10 +623,10 @@ namespace datalogger
                 {
                     // Any nonzero result from certificate_pdf is passed through as this method's
                     // error code.
-                    int num6 = this.certificate_pdf();
-                    if (num6 != 0)
+                    int cocResult = this.certificate_pdf();
+                    if (cocResult != 0)
                     {
-                        int result = num6;
+                        int result = cocResult;
                         return result;
                     }
                 }
@@ -644,9 +644,9 @@ namespace datalogger
                 if (usb_classNew.s_hid_config.head == 70)
                 {
                     System.Reflection.Assembly executingAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-                    string name = executingAssembly.GetName().Name.ToString();
-                    string text3 = name + ".Resources.ru_en_font.ttf";
-                    Stream manifestResourceStream = executingAssembly.GetManifestResourceStream(text3);
+                    string assemblyName = executingAssembly.GetName().Name.ToString();
+                    string fontResourceName = assemblyName + ".Resources.ru_en_font.ttf";
+                    Stream manifestResourceStream = executingAssembly.GetManifestResourceStream(fontResourceName);
                     try
                     {
                         if (manifestResourceStream != null)
@@ -702,15 +702,15 @@ namespace datalogger
                     usb_classNew.s_hid_config.alarm1.alarm_mode = 72;
                     // The limit is in tenths of a degree. Negative values are stored as their
                     // magnitude with bit 15 set, so -5.0 becomes 50 | 0x8000 = 0x8032.
-                    int num7 = (int)(10.0 * Convert.ToDouble(this.comboBox_H2Temp.Text));
-                    if (num7 < 0)
+                    int tenths = (int)(10.0 * Convert.ToDouble(this.comboBox_H2Temp.Text));
+                    if (tenths < 0)
                     {
-                        usb_classNew.s_hid_config.alarm1.alarm_temp = (ushort)(-(ushort)num7);
+                        usb_classNew.s_hid_config.alarm1.alarm_temp = (ushort)(-(ushort)tenths);
                         usb_classNew.s_hid_config.alarm1.alarm_temp |= 32768;
                     }
                     else
                     {
-                        usb_classNew.s_hid_config.alarm1.alarm_temp = (ushort)num7;
+                        usb_classNew.s_hid_config.alarm1.alarm_temp = (ushort)tenths;
                     }
                 }
                 else
@@ -730,15 +730,15 @@ namespace datalogger
                     }
                     usb_classNew.s_hid_config.alarm2.alarm_delay_sec = Convert.ToUInt32(this.comboBox_H1DelayHrs.Text) * 3600u + Convert.ToUInt32(this.comboBox_H1DelayMins.Text) * 60u;
                     usb_classNew.s_hid_config.alarm2.alarm_mode = 72;
-                    int num7 = (int)(10.0 * Convert.ToDouble(this.comboBox_H1Temp.Text));
-                    if (num7 < 0)
+                    int tenths = (int)(10.0 * Convert.ToDouble(this.comboBox_H1Temp.Text));
+                    if (tenths < 0)
                     {
-                        usb_classNew.s_hid_config.alarm2.alarm_temp = (ushort)(-(ushort)num7);
+                        usb_classNew.s_hid_config.alarm2.alarm_temp = (ushort)(-(ushort)tenths);
                         usb_classNew.s_hid_config.alarm2.alarm_temp |= 32768;
                     }
                     else
                     {
-                        usb_classNew.s_hid_config.alarm2.alarm_temp = (ushort)num7;
+                        usb_classNew.s_hid_config.alarm2.alarm_temp = (ushort)tenths;
                     }
                 }
                 else
@@ -758,15 +758,15 @@ namespace datalogger
                     }
                     usb_classNew.s_hid_config.alarm3.alarm_delay_sec = Convert.ToUInt32(this.comboBox_L1DelayHrs.Text) * 3600u + Convert.ToUInt32(this.comboBox_L1DelayMins.Text) * 60u;
                     usb_classNew.s_hid_config.alarm3.alarm_mode = 76;
-                    int num7 = (int)(10.0 * Convert.ToDouble(this.comboBox_L1Temp.Text));
-                    if (num7 < 0)
+                    int tenths = (int)(10.0 * Convert.ToDouble(this.comboBox_L1Temp.Text));
+                    if (tenths < 0)
                     {
-                        usb_classNew.s_hid_config.alarm3.alarm_temp = (ushort)(-(ushort)num7);
+                        usb_classNew.s_hid_config.alarm3.alarm_temp = (ushort)(-(ushort)tenths);
                         usb_classNew.s_hid_config.alarm3.alarm_temp |= 32768;
                     }
                     else
                     {
-                        usb_classNew.s_hid_config.alarm3.alarm_temp = (ushort)num7;
+                        usb_classNew.s_hid_config.alarm3.alarm_temp = (ushort)tenths;
                     }
                 }
                 else
@@ -786,33 +786,33 @@ namespace datalogger
                     }
                     usb_classNew.s_hid_config.alarm4.alarm_delay_sec = Convert.ToUInt32(this.comboBox_L2DelayHrs.Text) * 3600u + Convert.ToUInt32(this.comboBox_L2DelayMins.Text) * 60u;
                     usb_classNew.s_hid_config.alarm4.alarm_mode = 76;
-                    int num7 = (int)(10.0 * Convert.ToDouble(this.comboBox_L2Temp.Text));
-                    if (num7 < 0)
+                    int tenths = (int)(10.0 * Convert.ToDouble(this.comboBox_L2Temp.Text));
+                    if (tenths < 0)
                     {
-                        usb_classNew.s_hid_config.alarm4.alarm_temp = (ushort)(-(ushort)num7);
+                        usb_classNew.s_hid_config.alarm4.alarm_temp = (ushort)(-(ushort)tenths);
                         usb_classNew.s_hid_config.alarm4.alarm_temp |= 32768;
                     }
                     else
                     {
-                        usb_classNew.s_hid_config.alarm4.alarm_temp = (ushort)num7;
+                        usb_classNew.s_hid_config.alarm4.alarm_temp = (ushort)tenths;
                     }
                 }
                 else
                 {
                     usb_classNew.s_hid_config.alarm4.alarm_type = 78;
                 }
-                int num8 = 0;
+                int typeIndex = 0;
                 if (this.checkBox_deviceType.Checked)
                 {
-                    num8 = this.comboBox_deviceType1.SelectedIndex;
+                    typeIndex = this.comboBox_deviceType1.SelectedIndex;
                 }
                 else
                 {
-                    num8 = this.comboBox_deviceType0.SelectedIndex;
+                    typeIndex = this.comboBox_deviceType0.SelectedIndex;
                 }
                 // The humidity alarms only apply when the selected device type index is 1. They
                 // have no delay and no sign handling. Otherwise both are turned off.
-                if (num8 == 1)
+                if (typeIndex == 1)
                 {
                     if (this.checkBox_humH.Checked)
                     {
@@ -820,8 +820,8 @@ namespace datalogger
                         usb_classNew.s_hid_config.alarm5.alarm_type = 83;
                         usb_classNew.s_hid_config.alarm5.alarm_delay_sec = 0;
                         usb_classNew.s_hid_config.alarm5.alarm_mode = 72;
-                        int num7 = (int)(10.0 * Convert.ToDouble(this.comboBox_humHRh.Text));
-                        usb_classNew.s_hid_config.alarm5.alarm_temp = (ushort)num7;
+                        int tenths = (int)(10.0 * Convert.ToDouble(this.comboBox_humHRh.Text));
+                        usb_classNew.s_hid_config.alarm5.alarm_temp = (ushort)tenths;
                     }
                     else
                     {
@@ -833,8 +833,8 @@ namespace datalogger
                         usb_classNew.s_hid_config.alarm6.alarm_type = 83;
                         usb_classNew.s_hid_config.alarm6.alarm_delay_sec = 0;
                         usb_classNew.s_hid_config.alarm6.alarm_mode = 76;
-                        int num7 = (int)(10.0 * Convert.ToDouble(this.comboBox_humLRh.Text));
-                        usb_classNew.s_hid_config.alarm6.alarm_temp = (ushort)num7;
+                        int tenths = (int)(10.0 * Convert.ToDouble(this.comboBox_humLRh.Text));
+                        usb_classNew.s_hid_config.alarm6.alarm_temp = (ushort)tenths;
                     }
                     else
                     {

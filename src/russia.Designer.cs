@@ -3612,7 +3612,7 @@ namespace datalogger
         {
             try
             {
-                UInt32 interval, cycle,num;
+                UInt32 interval, cycle,points;
 
                 this.notice_device_set(Color.White, "");
                 this.comboBox_logInterval.BackColor = Color.White;
@@ -3625,13 +3625,13 @@ namespace datalogger
                 cycle = Convert.ToUInt32(this.comboBox_cycleDays.Text) * 3600 * 24 + Convert.ToUInt32(this.comboBox_cycleHrs.Text) * 3600 +
                     Convert.ToUInt32(this.comboBox_cycleMins.Text) * 60;
 
-                num = interval == 0 ? 0 : cycle / interval;
-                if ((cycle < interval) || (num > this.device_maxPoints) || (cycle == 0) || (interval == 0))
+                points = interval == 0 ? 0 : cycle / interval;
+                if ((cycle < interval) || (points > this.device_maxPoints) || (cycle == 0) || (interval == 0))
                 {
                     if (is_interval == true)
                     {
                         this.comboBox_logInterval.BackColor = Color.Red;
-                        if (num > this.device_maxPoints)
+                        if (points > this.device_maxPoints)
                         {
                             this.error_notice(e_error_pointsMoreThanMax);
                         }
@@ -3645,7 +3645,7 @@ namespace datalogger
                         this.comboBox_cycleDays.BackColor = Color.Red;
                         this.comboBox_cycleHrs.BackColor = Color.Red;
                         this.comboBox_cycleMins.BackColor = Color.Red;
-                        if (num > this.device_maxPoints)
+                        if (points > this.device_maxPoints)
                         {
                             this.error_notice(e_error_pointsMoreThanMax);
                         }
@@ -4067,7 +4067,7 @@ namespace datalogger
 
         void textBox_tripMsg_Leave(System.Object sender, System.EventArgs e)
         {
-            bool isC = true;
+            bool unchanged = true;
 
             if (this.textBox_tripMsg.Text == "")
             {
@@ -4088,31 +4088,31 @@ namespace datalogger
 
             do
             {
-                isC = true;
+                unchanged = true;
                 if (this.textBox_tripMsg.Text.Contains(")") == true)
                 {
                     this.textBox_tripMsg.Text = this.textBox_tripMsg.Text.Replace(")", " ");
-                    isC = false;
+                    unchanged = false;
                 }
 
                 if (this.textBox_tripMsg.Text.Contains("(") == true)
                 {
                     this.textBox_tripMsg.Text = this.textBox_tripMsg.Text.Replace("(", " ");
-                    isC = false;
+                    unchanged = false;
                 }
 
                 if (this.textBox_tripMsg.Text.Contains("）") == true)
                 {
                     this.textBox_tripMsg.Text = this.textBox_tripMsg.Text.Replace("）", " ");
-                    isC = false;
+                    unchanged = false;
                 }
 
                 if (this.textBox_tripMsg.Text.Contains("（") == true)
                 {
                     this.textBox_tripMsg.Text = this.textBox_tripMsg.Text.Replace("（", " ");
-                    isC = false;
+                    unchanged = false;
                 }
-            } while (isC == false);
+            } while (unchanged == false);
 
             if (this.comboBox_pdfLan.Text == lan_language_e)
             {  
@@ -4206,8 +4206,8 @@ namespace datalogger
                 DateTime now = System.DateTime.Now;
                 if (textBox_setDeviceID.TextLength != 0 && textBox_setDeviceID.TextLength != 9)
                 {
-                    var dif2 = now.Subtract(this.textBox_barcode_time).TotalMilliseconds;
-                    if (dif2 > 50)
+                    var sinceLastKey_ms = now.Subtract(this.textBox_barcode_time).TotalMilliseconds;
+                    if (sinceLastKey_ms > 50)
                     {
                         this.textBox_setDeviceID.Text = "";
                         e.Handled = true;

@@ -18,7 +18,7 @@ namespace datalogger
         {
             byte[] vv_data_buff = new byte[65];
             byte[] vdata = new byte[65];
-            var data_config = new byte[200];
+            var tripMsgBytes = new byte[200];
             bool b_r = false;
             uint ret = 0;
 
@@ -110,7 +110,7 @@ namespace datalogger
                         {
                             // Unlike the config, the message goes into a 200-byte local array. A
                             // reported length above 200 would index past its end.
-                            data_config[j + i * recv_num] = vdata[j + USB.usb_report.data];
+                            tripMsgBytes[j + i * recv_num] = vdata[j + USB.usb_report.data];
                         }
                     }
 
@@ -125,19 +125,19 @@ namespace datalogger
 
                         for (int j = 0; j < recvData_r; j++)
                         {
-                            data_config[j + recvData_count * recv_num] = vdata[j + USB.usb_report.data];
+                            tripMsgBytes[j + recvData_count * recv_num] = vdata[j + USB.usb_report.data];
                         }
                     }
 
                     // Zero bytes are dropped here only to build a probe string for picking a code
-                    // page. The decoders below still decode the whole data_config array, including
+                    // page. The decoders below still decode the whole tripMsgBytes array, including
                     // its zero padding.
                     vText = "";
                     for (int i = 0; i < fullBuff_len; i++)
                     {
-                        if (data_config[i] != 0)
+                        if (tripMsgBytes[i] != 0)
                         {
-                            vText += (char)data_config[i];
+                            vText += (char)tripMsgBytes[i];
                         }
                     }
 
@@ -152,16 +152,16 @@ namespace datalogger
                     else if (normal_code_IsFrench_string(vText))
                     {
                         var encoding = Encoding.GetEncoding("windows-1252");
-                        textBox_tripMsg.Text = encoding.GetString(data_config);
+                        textBox_tripMsg.Text = encoding.GetString(tripMsgBytes);
                     }
                     else if (normal_code_IsAllChina_string(vText))
                     {
-                        textBox_tripMsg.Text = Encoding.Default.GetString(data_config);
+                        textBox_tripMsg.Text = Encoding.Default.GetString(tripMsgBytes);
                     }
                     else
                     {
                         var encoding = Encoding.GetEncoding("windows-1251");
-                        textBox_tripMsg.Text = encoding.GetString(data_config);
+                        textBox_tripMsg.Text = encoding.GetString(tripMsgBytes);
                     }
                 }
                 else
@@ -228,9 +228,9 @@ namespace datalogger
                 // The log interval is the wake-up period times the record multiplier, shown in
                 // whole minutes. For example, 10 s × 30 = 300 s, shown as "5"; anything under 60 s
                 // truncates to "0".
-                uint int_temp = usb_classNew.s_back_hid_config.wakeup_interval_sec *
+                uint logInterval_sec = usb_classNew.s_back_hid_config.wakeup_interval_sec *
                                               usb_classNew.s_back_hid_config.record_multi;
-                comboBox_logInterval.Text = (int_temp / 60).ToString();
+                comboBox_logInterval.Text = (logInterval_sec / 60).ToString();
 
                 // The start delay and the temperature-start timeout share this one value, so both
                 // boxes show the same minutes.
@@ -284,14 +284,14 @@ namespace datalogger
 
                 // record_cycle_sec is split into days, hours and minutes. For example, 90061 s
                 // gives "01" days, "01" hrs and "01" mins. Leftover seconds are dropped.
-                uint temp_data = usb_classNew.s_back_hid_config.record_cycle_sec / 86400;
-                comboBox_cycleDays.Text = (temp_data).ToString("00");
+                uint cyclePart = usb_classNew.s_back_hid_config.record_cycle_sec / 86400;
+                comboBox_cycleDays.Text = (cyclePart).ToString("00");
 
-                temp_data = usb_classNew.s_back_hid_config.record_cycle_sec % 86400 / 3600;
-                comboBox_cycleHrs.Text = (temp_data).ToString("00");
+                cyclePart = usb_classNew.s_back_hid_config.record_cycle_sec % 86400 / 3600;
+                comboBox_cycleHrs.Text = (cyclePart).ToString("00");
 
-                temp_data = usb_classNew.s_back_hid_config.record_cycle_sec % 3600 / 60;
-                comboBox_cycleMins.Text = (temp_data).ToString("00");
+                cyclePart = usb_classNew.s_back_hid_config.record_cycle_sec % 3600 / 60;
+                comboBox_cycleMins.Text = (cyclePart).ToString("00");
 
                 if (usb_classNew.s_back_hid_config.deviceType == 84)
                 {
@@ -745,9 +745,9 @@ namespace datalogger
                         (usb_classNew.s_back_hid_config.alarm6.alarm_temp / 10.0f).ToString("0.0");
                 }
             }
-            catch (Exception vv)
+            catch (Exception ex)
             {
-                MessageBox.Show(vv.Message);
+                MessageBox.Show(ex.Message);
                 return e_error_tryCatch;
             }
 

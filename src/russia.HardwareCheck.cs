@@ -23,7 +23,7 @@ namespace datalogger
             bool fileErr_f;
             bool sensorErr_f;
             int i;
-            ushort deviceVaild = 0;
+            ushort deviceValid = 0;
             tips_button_hardwareStatus = "";
             try
             {
@@ -43,7 +43,7 @@ namespace datalogger
                         {
                             if (pId[0] != 0)
                             {
-                                deviceVaild = 1;
+                                deviceValid = 1;
                                 break;
                             }
                         }
@@ -53,7 +53,7 @@ namespace datalogger
             }
             // errCodeNow is reset to 0, so from here the return value comes from the hardware bits
             // or the early exits below.
-            if (errCodeNow != 0 && deviceVaild != 0)
+            if (errCodeNow != 0 && deviceValid != 0)
             {
                 errCodeNow = 0;
                 //按钮

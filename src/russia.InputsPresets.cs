@@ -189,62 +189,62 @@ namespace datalogger {
         /// always 0.
         /// </summary>
         public int get_presetText(ref string str) {
-            string split = ",";
-            string Return = "\r\n";
+            string separator = ",";
+            string newLine = "\r\n";
             // config_str is a field. It is reset here so text from an earlier call is not appended
             // twice.
             config_str = "";
-            config_str = config_str + "PRESETS START" + Return;
-            config_str = config_str + a_lan_label_c[0] +split+ radioButton_c.Checked.ToString() + Return;
-            config_str = config_str + a_lan_label_deviceName[0] + split + textBox_deviceName.Text + Return;
-            config_str = config_str + a_lan_label_tripInfo[0] + split + textBox_tripMsg.Text + Return;
-            config_str = config_str + a_lan_label_logInterval[0] + split + comboBox_logInterval.SelectedIndex + Return;
-            config_str = config_str + a_lan_label_startDelay[0] + split + comboBox_startDelay.SelectedIndex + Return;
-            config_str = config_str + a_lan_label_startByButton[0] + split + radioButton_startByButton.Checked + Return;
+            config_str = config_str + "PRESETS START" + newLine;
+            config_str = config_str + a_lan_label_c[0] +separator+ radioButton_c.Checked.ToString() + newLine;
+            config_str = config_str + a_lan_label_deviceName[0] + separator + textBox_deviceName.Text + newLine;
+            config_str = config_str + a_lan_label_tripInfo[0] + separator + textBox_tripMsg.Text + newLine;
+            config_str = config_str + a_lan_label_logInterval[0] + separator + comboBox_logInterval.SelectedIndex + newLine;
+            config_str = config_str + a_lan_label_startDelay[0] + separator + comboBox_startDelay.SelectedIndex + newLine;
+            config_str = config_str + a_lan_label_startByButton[0] + separator + radioButton_startByButton.Checked + newLine;
             // The start time is saved as DateTime ticks so it reads back exactly with new
             // DateTime(ticks).
-            config_str = config_str + a_lan_label_startByTime[0] + split + radioButton_startByTime.Checked+ split + dateTimePicker_startTime.Value.Ticks  + Return;
+            config_str = config_str + a_lan_label_startByTime[0] + separator + radioButton_startByTime.Checked+ separator + dateTimePicker_startTime.Value.Ticks  + newLine;
             // Field order here (checked, type index, temperature text, timeout checked, timeout
             // index) has to match the split indices 1 to 5 in load_presetFile.
-            config_str = config_str + a_lan_label_startByTemp[0] + split + radioButton_startByTemp.Checked + split + comboBox_tempStartType.SelectedIndex + split + comboBox_tempStartTemp.Text + split
-                                        +checkBox_tempStartTimeOut.Checked + split + comboBox_tempStartTimeOut.SelectedIndex + Return;
+            config_str = config_str + a_lan_label_startByTemp[0] + separator + radioButton_startByTemp.Checked + separator + comboBox_tempStartType.SelectedIndex + separator + comboBox_tempStartTemp.Text + separator
+                                        +checkBox_tempStartTimeOut.Checked + separator + comboBox_tempStartTimeOut.SelectedIndex + newLine;
             // The days, hours and minutes combo indices are read back as split[1..3].
-            config_str = config_str + a_lan_label_stopAfter[0] + split + comboBox_cycleDays.SelectedIndex + split + comboBox_cycleHrs.SelectedIndex + split + comboBox_cycleMins.SelectedIndex + Return;
-            config_str = config_str + a_lan_label_deviceType0[0] + split + comboBox_deviceType0.SelectedIndex + Return;
-            config_str = config_str + a_lan_label_manualStop[0] + split + checkBox_manualStop.Checked + Return;
-            config_str = config_str + a_lan_label_ledFre[0] + split + comboBox_ledFre.Text +Return;
-            config_str = config_str + a_lan_label_advWhenConfigorNull[0] + split + checkBox_nullOrConfigAdv.Checked + Return;
-            config_str = config_str + a_lan_label_manualRestart[0] + split + checkBox_restart.Checked + Return;
-            config_str = config_str + a_lan_label_bleDisable[0] + split + checkBox_bleCheck.Checked + Return;
-            config_str = config_str + a_lan_label_lightDisable[0] + split + checkBox_light_disable.Checked + Return;
-            config_str = config_str + a_lan_label_bleTimeout[0] + split + comboBox_bleTimeout.SelectedIndex + Return;
-            config_str = config_str + a_lan_label_disableAlwaysOn[0] + split + checkBox_displayOn.Checked + Return;
+            config_str = config_str + a_lan_label_stopAfter[0] + separator + comboBox_cycleDays.SelectedIndex + separator + comboBox_cycleHrs.SelectedIndex + separator + comboBox_cycleMins.SelectedIndex + newLine;
+            config_str = config_str + a_lan_label_deviceType0[0] + separator + comboBox_deviceType0.SelectedIndex + newLine;
+            config_str = config_str + a_lan_label_manualStop[0] + separator + checkBox_manualStop.Checked + newLine;
+            config_str = config_str + a_lan_label_ledFre[0] + separator + comboBox_ledFre.Text +newLine;
+            config_str = config_str + a_lan_label_advWhenConfigorNull[0] + separator + checkBox_nullOrConfigAdv.Checked + newLine;
+            config_str = config_str + a_lan_label_manualRestart[0] + separator + checkBox_restart.Checked + newLine;
+            config_str = config_str + a_lan_label_bleDisable[0] + separator + checkBox_bleCheck.Checked + newLine;
+            config_str = config_str + a_lan_label_lightDisable[0] + separator + checkBox_light_disable.Checked + newLine;
+            config_str = config_str + a_lan_label_bleTimeout[0] + separator + comboBox_bleTimeout.SelectedIndex + newLine;
+            config_str = config_str + a_lan_label_disableAlwaysOn[0] + separator + checkBox_displayOn.Checked + newLine;
 
 
-            config_str = config_str + a_lan_label_timeFormat[0] + split + comboBox_timeFormat.SelectedIndex + Return;
-            config_str = config_str + a_lan_label_timeZone1[0] + split + comboBox_timeZone.SelectedIndex + Return;
+            config_str = config_str + a_lan_label_timeFormat[0] + separator + comboBox_timeFormat.SelectedIndex + newLine;
+            config_str = config_str + a_lan_label_timeZone1[0] + separator + comboBox_timeZone.SelectedIndex + newLine;
 
-            config_str = config_str + a_lan_label_pdfLan[0] + split + comboBox_pdfLan.SelectedIndex + Return;
-            config_str = config_str + a_lan_label_pdfType[0] + split + comboBox_pdfType.SelectedIndex + Return;
-            config_str = config_str + a_lan_label_pdfPassword[0] + split + textBox_pdfPassword.Text + Return;
-            config_str = config_str + a_lan_label_devicePassword[0] + split + textBox_devicePassword.Text + Return;
-            config_str = config_str + a_lan_label_csv[0] + split + comboBox_csvType.SelectedIndex + Return;
-            config_str = config_str + a_lan_labelLoopMode[0] + split + checkBox_loopMode.Checked + Return;
-            config_str = config_str + a_lan_labelUsbNoStop[0] + split + checkBox_usbNoStop.Checked + Return;
+            config_str = config_str + a_lan_label_pdfLan[0] + separator + comboBox_pdfLan.SelectedIndex + newLine;
+            config_str = config_str + a_lan_label_pdfType[0] + separator + comboBox_pdfType.SelectedIndex + newLine;
+            config_str = config_str + a_lan_label_pdfPassword[0] + separator + textBox_pdfPassword.Text + newLine;
+            config_str = config_str + a_lan_label_devicePassword[0] + separator + textBox_devicePassword.Text + newLine;
+            config_str = config_str + a_lan_label_csv[0] + separator + comboBox_csvType.SelectedIndex + newLine;
+            config_str = config_str + a_lan_labelLoopMode[0] + separator + checkBox_loopMode.Checked + newLine;
+            config_str = config_str + a_lan_labelUsbNoStop[0] + separator + checkBox_usbNoStop.Checked + newLine;
             // Each alarm line is checked, temperature text, delay hours index, delay minutes index
             // and alarm type index. The loader reads them as split[1..5].
-            config_str = config_str + a_lan_label_tempAlarmH2[0] + split + checkBox_H2.Checked + split + comboBox_H2Temp.Text + split + comboBox_H2DelayHrs.SelectedIndex +
-                                    split + comboBox_H2DelayMins.SelectedIndex + split + comboBox_H2AlarmType.SelectedIndex + Return;
-            config_str = config_str + a_lan_label_tempAlarmH1[0] + split + checkBox_H1.Checked + split + comboBox_H1Temp.Text + split + comboBox_H1DelayHrs.SelectedIndex +
-                                                split + comboBox_H1DelayMins.SelectedIndex + split + comboBox_H1AlarmType.SelectedIndex + Return;
-            config_str = config_str + a_lan_label_tempAlarmL1[0] + split + checkBox_L1.Checked + split + comboBox_L1Temp.Text + split + comboBox_L1DelayHrs.SelectedIndex +
-                                                split + comboBox_L1DelayMins.SelectedIndex + split + comboBox_L1AlarmType.SelectedIndex + Return;
-            config_str = config_str + a_lan_label_tempAlarmL2[0] + split + checkBox_L2.Checked + split + comboBox_L2Temp.Text + split + comboBox_L2DelayHrs.SelectedIndex +
-                                                                split + comboBox_L2DelayMins.SelectedIndex + split + comboBox_L2AlarmType.SelectedIndex + Return;
+            config_str = config_str + a_lan_label_tempAlarmH2[0] + separator + checkBox_H2.Checked + separator + comboBox_H2Temp.Text + separator + comboBox_H2DelayHrs.SelectedIndex +
+                                    separator + comboBox_H2DelayMins.SelectedIndex + separator + comboBox_H2AlarmType.SelectedIndex + newLine;
+            config_str = config_str + a_lan_label_tempAlarmH1[0] + separator + checkBox_H1.Checked + separator + comboBox_H1Temp.Text + separator + comboBox_H1DelayHrs.SelectedIndex +
+                                                separator + comboBox_H1DelayMins.SelectedIndex + separator + comboBox_H1AlarmType.SelectedIndex + newLine;
+            config_str = config_str + a_lan_label_tempAlarmL1[0] + separator + checkBox_L1.Checked + separator + comboBox_L1Temp.Text + separator + comboBox_L1DelayHrs.SelectedIndex +
+                                                separator + comboBox_L1DelayMins.SelectedIndex + separator + comboBox_L1AlarmType.SelectedIndex + newLine;
+            config_str = config_str + a_lan_label_tempAlarmL2[0] + separator + checkBox_L2.Checked + separator + comboBox_L2Temp.Text + separator + comboBox_L2DelayHrs.SelectedIndex +
+                                                                separator + comboBox_L2DelayMins.SelectedIndex + separator + comboBox_L2AlarmType.SelectedIndex + newLine;
 
-            config_str = config_str + a_lan_label_humAlarmAbove[0] + split + checkBox_humH.Checked + split + comboBox_humHRh.Text + Return;
-            config_str = config_str + a_lan_label_humAlarmBelow[0] + split + checkBox_humL.Checked + split + comboBox_humLRh.Text + Return;
-            config_str = config_str + "PRESETS END" + Return;
+            config_str = config_str + a_lan_label_humAlarmAbove[0] + separator + checkBox_humH.Checked + separator + comboBox_humHRh.Text + newLine;
+            config_str = config_str + a_lan_label_humAlarmBelow[0] + separator + checkBox_humL.Checked + separator + comboBox_humLRh.Text + newLine;
+            config_str = config_str + "PRESETS END" + newLine;
             str = config_str;
 
             return 0;

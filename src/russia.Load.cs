@@ -260,22 +260,22 @@ namespace datalogger
             groupBox8.BackgroundImage = null;
             groupBox7.BackgroundImage = null;
 
-            Color colorTemp=System.Drawing.Color.FromArgb(79,148,197);
+            Color panelColor=System.Drawing.Color.FromArgb(79,148,197);
 
-            panel1.BackColor = colorTemp;
-            groupBox_deviceSetting.BackColor = colorTemp;
-            groupBox6.BackColor = colorTemp;
-            groupBox9.BackColor = colorTemp;
-            groupBox_alarmSetting.BackColor = colorTemp;
-            groupBox_startType.BackColor=colorTemp;
-            groupBox_temp.BackColor= colorTemp;
-            groupBox_hum.BackColor= colorTemp;
-            groupBox10.BackColor= colorTemp;
-            groupBox8.BackColor= colorTemp;
-            groupBox7.BackColor = colorTemp;
+            panel1.BackColor = panelColor;
+            groupBox_deviceSetting.BackColor = panelColor;
+            groupBox6.BackColor = panelColor;
+            groupBox9.BackColor = panelColor;
+            groupBox_alarmSetting.BackColor = panelColor;
+            groupBox_startType.BackColor=panelColor;
+            groupBox_temp.BackColor= panelColor;
+            groupBox_hum.BackColor= panelColor;
+            groupBox10.BackColor= panelColor;
+            groupBox8.BackColor= panelColor;
+            groupBox7.BackColor = panelColor;
 
-            textBox_deviceId.BackColor= colorTemp;
-            textBox_deciceType.BackColor= colorTemp;
+            textBox_deviceId.BackColor= panelColor;
+            textBox_deciceType.BackColor= panelColor;
 
             button_readDevice.BackColor = System.Drawing.Color.FromArgb(224, 7, 26);
             button_Config.BackColor = System.Drawing.Color.FromArgb(224, 7, 26);
@@ -283,7 +283,7 @@ namespace datalogger
 
             label_deviceName.Enabled=false;
             textBox_deviceName.Enabled=false;
-            textBox_deviceName.BackColor=colorTemp;
+            textBox_deviceName.BackColor=panelColor;
 
             label_deviceName.Visible = false;
             textBox_deviceName.Visible = false;
@@ -319,7 +319,7 @@ namespace datalogger
 
         public int create_record_title(string startByTime)
         {
-            string addStrTemp;
+            string headerLine;
             string dotTemp;
             string emmtyTemp;
             int createErr=0;
@@ -330,7 +330,7 @@ namespace datalogger
                 if (checkBox_recordCsv.Checked == false) { createErr = 0; return createErr; }
 
                 // add title                
-                addStrTemp = "";
+                headerLine = "";
                 dotTemp = ",";
                 emmtyTemp = "";
 
@@ -343,73 +343,73 @@ namespace datalogger
 
                     // Header labels always use index 0 of each language table, whatever language
                     // is selected, so the header text is the same on every run.
-                    addStrTemp += a_lan_label_serialNumber[0] + dotTemp + emmtyTemp;
-                    addStrTemp += a_lan_label_configTime[0] + dotTemp + emmtyTemp;
-                    addStrTemp += a_lan_label_c[0] + dotTemp + emmtyTemp;
-                    addStrTemp += a_lan_label_deviceName[0] + dotTemp + emmtyTemp;
-                    addStrTemp += a_lan_label_tripInfo[0] + dotTemp + emmtyTemp;
-                    addStrTemp += a_lan_label_logInterval[0] + dotTemp + emmtyTemp;
-                    addStrTemp += a_lan_label_startDelay[0] + dotTemp + emmtyTemp;
+                    headerLine += a_lan_label_serialNumber[0] + dotTemp + emmtyTemp;
+                    headerLine += a_lan_label_configTime[0] + dotTemp + emmtyTemp;
+                    headerLine += a_lan_label_c[0] + dotTemp + emmtyTemp;
+                    headerLine += a_lan_label_deviceName[0] + dotTemp + emmtyTemp;
+                    headerLine += a_lan_label_tripInfo[0] + dotTemp + emmtyTemp;
+                    headerLine += a_lan_label_logInterval[0] + dotTemp + emmtyTemp;
+                    headerLine += a_lan_label_startDelay[0] + dotTemp + emmtyTemp;
 
-                    addStrTemp += a_lan_label_startByButton[0] + dotTemp + emmtyTemp;
-                    addStrTemp += a_lan_label_startByTime[0] + dotTemp + emmtyTemp;
+                    headerLine += a_lan_label_startByButton[0] + dotTemp + emmtyTemp;
+                    headerLine += a_lan_label_startByTime[0] + dotTemp + emmtyTemp;
 
-                    addStrTemp += a_lan_label_startByTemp[0] + dotTemp + emmtyTemp;
-                    addStrTemp += a_lan_label_stopAfter[0] + dotTemp + emmtyTemp;
+                    headerLine += a_lan_label_startByTemp[0] + dotTemp + emmtyTemp;
+                    headerLine += a_lan_label_stopAfter[0] + dotTemp + emmtyTemp;
 
-                    addStrTemp += a_lan_label_deviceType0[0] + dotTemp + emmtyTemp;
+                    headerLine += a_lan_label_deviceType0[0] + dotTemp + emmtyTemp;
 
-                    addStrTemp += a_lan_label_manualStop[0] + dotTemp + emmtyTemp;
-                    addStrTemp += a_lan_label_ledFre[0] + dotTemp + emmtyTemp;
-                    addStrTemp += a_lan_label_advWhenConfigorNull[0] + dotTemp + emmtyTemp;
-                    addStrTemp += a_lan_label_manualRestart[0] + dotTemp + emmtyTemp;
-                    addStrTemp += a_lan_label_bleDisable[0] + dotTemp + emmtyTemp;
-                    addStrTemp += a_lan_label_lightDisable[0] + dotTemp + emmtyTemp;
-                    addStrTemp += a_lan_label_bleTimeout[0] + dotTemp + emmtyTemp;
-                    addStrTemp += a_lan_label_disableAlwaysOn[0] + dotTemp + emmtyTemp;
+                    headerLine += a_lan_label_manualStop[0] + dotTemp + emmtyTemp;
+                    headerLine += a_lan_label_ledFre[0] + dotTemp + emmtyTemp;
+                    headerLine += a_lan_label_advWhenConfigorNull[0] + dotTemp + emmtyTemp;
+                    headerLine += a_lan_label_manualRestart[0] + dotTemp + emmtyTemp;
+                    headerLine += a_lan_label_bleDisable[0] + dotTemp + emmtyTemp;
+                    headerLine += a_lan_label_lightDisable[0] + dotTemp + emmtyTemp;
+                    headerLine += a_lan_label_bleTimeout[0] + dotTemp + emmtyTemp;
+                    headerLine += a_lan_label_disableAlwaysOn[0] + dotTemp + emmtyTemp;
 
-                    addStrTemp += a_lan_label_timeFormat[0] + dotTemp + emmtyTemp;
-                    addStrTemp += a_lan_label_timeZone1[0] + dotTemp + emmtyTemp;
-                    addStrTemp += a_lan_label_pdfLan[0] + dotTemp + emmtyTemp;
-                    addStrTemp += a_lan_label_pdfType[0] + dotTemp + emmtyTemp;
-                    addStrTemp += a_lan_label_pdfPassword[0] + dotTemp + emmtyTemp;
-                    addStrTemp += a_lan_label_devicePassword[0] + dotTemp + emmtyTemp;
-                    addStrTemp += a_lan_label_csv[0] + dotTemp + emmtyTemp;
-                    addStrTemp += a_lan_labelLoopMode[0] + dotTemp + emmtyTemp;
-                    addStrTemp += a_lan_labelUsbNoStop[0] + dotTemp + emmtyTemp;
+                    headerLine += a_lan_label_timeFormat[0] + dotTemp + emmtyTemp;
+                    headerLine += a_lan_label_timeZone1[0] + dotTemp + emmtyTemp;
+                    headerLine += a_lan_label_pdfLan[0] + dotTemp + emmtyTemp;
+                    headerLine += a_lan_label_pdfType[0] + dotTemp + emmtyTemp;
+                    headerLine += a_lan_label_pdfPassword[0] + dotTemp + emmtyTemp;
+                    headerLine += a_lan_label_devicePassword[0] + dotTemp + emmtyTemp;
+                    headerLine += a_lan_label_csv[0] + dotTemp + emmtyTemp;
+                    headerLine += a_lan_labelLoopMode[0] + dotTemp + emmtyTemp;
+                    headerLine += a_lan_labelUsbNoStop[0] + dotTemp + emmtyTemp;
 
-                    addStrTemp += a_lan_label_tempAlarmH2[0] + dotTemp + emmtyTemp;
-                    addStrTemp += a_lan_label_tempAlarmH1[0] + dotTemp + emmtyTemp;
-                    addStrTemp += a_lan_label_tempAlarmL1[0] + dotTemp + emmtyTemp;
-                    addStrTemp += a_lan_label_tempAlarmL2[0] + dotTemp + emmtyTemp;
-                    addStrTemp += a_lan_label_humAlarmAbove[0] + dotTemp + emmtyTemp;
-                    addStrTemp += a_lan_label_humAlarmBelow[0] + dotTemp + emmtyTemp;
-                    addStrTemp += a_lan_label_sensorIsExt[0]+dotTemp+emmtyTemp;
+                    headerLine += a_lan_label_tempAlarmH2[0] + dotTemp + emmtyTemp;
+                    headerLine += a_lan_label_tempAlarmH1[0] + dotTemp + emmtyTemp;
+                    headerLine += a_lan_label_tempAlarmL1[0] + dotTemp + emmtyTemp;
+                    headerLine += a_lan_label_tempAlarmL2[0] + dotTemp + emmtyTemp;
+                    headerLine += a_lan_label_humAlarmAbove[0] + dotTemp + emmtyTemp;
+                    headerLine += a_lan_label_humAlarmBelow[0] + dotTemp + emmtyTemp;
+                    headerLine += a_lan_label_sensorIsExt[0]+dotTemp+emmtyTemp;
 
                     // device system info
-                    addStrTemp += a_lan_label_vol[0]+dotTemp+emmtyTemp;
-                    addStrTemp += a_lan_label_temp[0] + dotTemp + emmtyTemp;
-                    addStrTemp += a_lan_label_hum[0] + dotTemp + emmtyTemp;
-                    addStrTemp += a_lan_label_light[0] + dotTemp + emmtyTemp;
-                    addStrTemp += a_lan_label_hardware[0] + dotTemp + emmtyTemp;
+                    headerLine += a_lan_label_vol[0]+dotTemp+emmtyTemp;
+                    headerLine += a_lan_label_temp[0] + dotTemp + emmtyTemp;
+                    headerLine += a_lan_label_hum[0] + dotTemp + emmtyTemp;
+                    headerLine += a_lan_label_light[0] + dotTemp + emmtyTemp;
+                    headerLine += a_lan_label_hardware[0] + dotTemp + emmtyTemp;
 
-                    addStrTemp += a_lan_label_facCus[0] + dotTemp + emmtyTemp;
-                    addStrTemp += a_lan_label_facBrand[0] + dotTemp + emmtyTemp;
-                    addStrTemp += a_lan_label_facWebsite[0] + dotTemp + emmtyTemp;
-                    addStrTemp += a_lan_label_facLogoPath[0] + dotTemp + emmtyTemp;
-                    addStrTemp += a_lan_label_facUDisk[0] + dotTemp + emmtyTemp;
-                    addStrTemp += a_lan_label_facMac[0] + dotTemp + emmtyTemp;
-                    addStrTemp += a_lan_label_facMultiOrSingle[0] + dotTemp + emmtyTemp;
-                    addStrTemp += a_lan_label_facDeviceType[0] + dotTemp + emmtyTemp;
+                    headerLine += a_lan_label_facCus[0] + dotTemp + emmtyTemp;
+                    headerLine += a_lan_label_facBrand[0] + dotTemp + emmtyTemp;
+                    headerLine += a_lan_label_facWebsite[0] + dotTemp + emmtyTemp;
+                    headerLine += a_lan_label_facLogoPath[0] + dotTemp + emmtyTemp;
+                    headerLine += a_lan_label_facUDisk[0] + dotTemp + emmtyTemp;
+                    headerLine += a_lan_label_facMac[0] + dotTemp + emmtyTemp;
+                    headerLine += a_lan_label_facMultiOrSingle[0] + dotTemp + emmtyTemp;
+                    headerLine += a_lan_label_facDeviceType[0] + dotTemp + emmtyTemp;
 
-                    addStrTemp += a_lan_label_facCoc[0] + dotTemp + emmtyTemp;
-                    addStrTemp += a_lan_label_facCocDate[0] + dotTemp + emmtyTemp;
-                    addStrTemp += a_lan_label_facCocValidDate[0] + dotTemp + emmtyTemp;
-                    addStrTemp += a_lan_label_facCocTemp[0] + dotTemp + emmtyTemp;
-                    addStrTemp += a_lan_label_facCocHum[0] + dotTemp + emmtyTemp;
+                    headerLine += a_lan_label_facCoc[0] + dotTemp + emmtyTemp;
+                    headerLine += a_lan_label_facCocDate[0] + dotTemp + emmtyTemp;
+                    headerLine += a_lan_label_facCocValidDate[0] + dotTemp + emmtyTemp;
+                    headerLine += a_lan_label_facCocTemp[0] + dotTemp + emmtyTemp;
+                    headerLine += a_lan_label_facCocHum[0] + dotTemp + emmtyTemp;
 
 
-                    recordWriter.WriteLine(addStrTemp);
+                    recordWriter.WriteLine(headerLine);
                     recordWriter.Close();
                 }
 
@@ -643,19 +643,19 @@ namespace datalogger
             }
             else
             {
-                string strTemp;
+                string minutesText;
                 // Minutes are padded to two digits so 5 minutes reads ":05" and not ":5"; hours
                 // are never padded.
                 if(minutes<10)
                 {
-                    strTemp = "0"+minutes;
+                    minutesText = "0"+minutes;
                 }
                 else
                 {
-                    strTemp = "" + minutes;
+                    minutesText = "" + minutes;
 
                 }
-                return $"UTC{sign}{hours}:{strTemp}";
+                return $"UTC{sign}{hours}:{minutesText}";
             }
         }
     }

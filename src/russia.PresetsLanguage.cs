@@ -455,54 +455,54 @@ namespace datalogger
             // Each combo box saves its selection, rebuilds its items in the new language, then
             // restores the selection by position. This works only while every language has the
             // same items in the same order. An index of -1 is restored as no selection.
-            int temp0010 = comboBox_timeFormat.SelectedIndex;
+            int selectedIndex = comboBox_timeFormat.SelectedIndex;
             comboBox_timeFormat.Items.Clear();
             comboBox_timeFormat.Items.Add(a_lan_DDMMYY[index]);
             comboBox_timeFormat.Items.Add(a_lan_MMDDYY[index]);
             comboBox_timeFormat.Items.Add(a_lan_YYMMDD[index]);
-            comboBox_timeFormat.SelectedIndex = temp0010;
+            comboBox_timeFormat.SelectedIndex = selectedIndex;
 
-            temp0010 = comboBox_pdfType.SelectedIndex;
+            selectedIndex = comboBox_pdfType.SelectedIndex;
             comboBox_pdfType.Items.Clear();
             comboBox_pdfType.Items.Add(a_lan_pdfType_complex[index]);
             comboBox_pdfType.Items.Add(a_lan_pdfType_simple[index]);
-            comboBox_pdfType.SelectedIndex = temp0010;
+            comboBox_pdfType.SelectedIndex = selectedIndex;
 
-            temp0010 = comboBox_deviceType0.SelectedIndex;
+            selectedIndex = comboBox_deviceType0.SelectedIndex;
             comboBox_deviceType0.Items.Clear();
             // Uses lan_index instead of index, but the two are equal after the assignment above.
             comboBox_deviceType0.Items.Add(a_lan_deviceType_T[lan_index]);
             comboBox_deviceType0.Items.Add(a_lan_deviceType_H[lan_index]);
-            comboBox_deviceType0.SelectedIndex = temp0010;
+            comboBox_deviceType0.SelectedIndex = selectedIndex;
 
-            temp0010 = comboBox_H2AlarmType.SelectedIndex;
+            selectedIndex = comboBox_H2AlarmType.SelectedIndex;
             comboBox_H2AlarmType.Items.Clear();
             comboBox_H2AlarmType.Items.Add(a_lan_alarmType_sin[index]);
             comboBox_H2AlarmType.Items.Add(a_lan_alarmType_cum[index]);
-            comboBox_H2AlarmType.SelectedIndex = temp0010;
+            comboBox_H2AlarmType.SelectedIndex = selectedIndex;
 
-            temp0010 = comboBox_H1AlarmType.SelectedIndex;
+            selectedIndex = comboBox_H1AlarmType.SelectedIndex;
             comboBox_H1AlarmType.Items.Clear();
             comboBox_H1AlarmType.Items.Add(a_lan_alarmType_sin[index]);
             comboBox_H1AlarmType.Items.Add(a_lan_alarmType_cum[index]);
-            comboBox_H1AlarmType.SelectedIndex = temp0010;
+            comboBox_H1AlarmType.SelectedIndex = selectedIndex;
 
-            temp0010 = comboBox_L1AlarmType.SelectedIndex;
+            selectedIndex = comboBox_L1AlarmType.SelectedIndex;
             comboBox_L1AlarmType.Items.Clear();
             comboBox_L1AlarmType.Items.Add(a_lan_alarmType_sin[index]);
             comboBox_L1AlarmType.Items.Add(a_lan_alarmType_cum[index]);
-            comboBox_L1AlarmType.SelectedIndex = temp0010;
+            comboBox_L1AlarmType.SelectedIndex = selectedIndex;
 
-            temp0010 = comboBox_L2AlarmType.SelectedIndex;
+            selectedIndex = comboBox_L2AlarmType.SelectedIndex;
             comboBox_L2AlarmType.Items.Clear();
             comboBox_L2AlarmType.Items.Add(a_lan_alarmType_sin[index]);
             comboBox_L2AlarmType.Items.Add(a_lan_alarmType_cum[index]);
-            comboBox_L2AlarmType.SelectedIndex = temp0010;
+            comboBox_L2AlarmType.SelectedIndex = selectedIndex;
 
 
             // Entries after the first use a number followed by M, H or D, the form that
             // timeoutItems_toData parses. The first entry is the localized ON text.
-            temp0010 = comboBox_bleTimeout.SelectedIndex;
+            selectedIndex = comboBox_bleTimeout.SelectedIndex;
             comboBox_bleTimeout.Items.Clear();
             comboBox_bleTimeout.Items.Add(a_lan_ON[index]);
             comboBox_bleTimeout.Items.Add("5M");
@@ -519,19 +519,19 @@ namespace datalogger
             comboBox_bleTimeout.Items.Add("14D");
             comboBox_bleTimeout.Items.Add("21D");
 
-            comboBox_bleTimeout.SelectedIndex = temp0010;
+            comboBox_bleTimeout.SelectedIndex = selectedIndex;
 
-            temp0010 = comboBox_multiSingle.SelectedIndex;
+            selectedIndex = comboBox_multiSingle.SelectedIndex;
             comboBox_multiSingle.Items.Clear();
             comboBox_multiSingle.Items.Add(a_lan_deviceType_Multi[index]);
             comboBox_multiSingle.Items.Add(a_lan_deviceType_Single[index]);
-            comboBox_multiSingle.SelectedIndex = temp0010;
+            comboBox_multiSingle.SelectedIndex = selectedIndex;
 
-            temp0010 = comboBox_deviceType1.SelectedIndex;
+            selectedIndex = comboBox_deviceType1.SelectedIndex;
             comboBox_deviceType1.Items.Clear();
             comboBox_deviceType1.Items.Add(a_lan_deviceType_T[index]);
             comboBox_deviceType1.Items.Add(a_lan_deviceType_H[index]);
-            comboBox_deviceType1.SelectedIndex = temp0010;
+            comboBox_deviceType1.SelectedIndex = selectedIndex;
 
 
             if (deviceType_isT)
@@ -554,22 +554,22 @@ namespace datalogger
         /// Takes minutes and shows them in the largest whole unit, truncating the rest. For
         /// example, 1500 shows as "1D" (1500 / 1440 = 1), 90 as "1H" and 0 as "0M".
         /// </summary>
-        public void timeout_toItems(uint timeouMin)
+        public void timeout_toItems(uint timeoutMin)
         {
-            uint temp = timeouMin / (60 * 24);
-            if (temp != 0)
+            uint count = timeoutMin / (60 * 24);
+            if (count != 0)
             {
-                comboBox_bleTimeout.Text = temp.ToString() + "D";
+                comboBox_bleTimeout.Text = count.ToString() + "D";
                 return;
             }
-            temp = timeouMin / 60;
-            if (temp != 0)
+            count = timeoutMin / 60;
+            if (count != 0)
             {
-                comboBox_bleTimeout.Text = temp.ToString() + "H";
+                comboBox_bleTimeout.Text = count.ToString() + "H";
                 return;
             }
-            temp = timeouMin;
-            comboBox_bleTimeout.Text = temp.ToString() + "M";
+            count = timeoutMin;
+            comboBox_bleTimeout.Text = count.ToString() + "M";
         }
 
         /// <summary>
@@ -586,20 +586,20 @@ namespace datalogger
             {
                 if (str.Length > 1)
                 {
-                    string temp0;
-                    char temp1;
-                    temp1 = str[str.Length - 1];
-                    temp0 = str.Substring(0, str.Length - 1);
-                    res = Convert.ToUInt32(temp0);
-                    if (temp1 == 'M')
+                    string numberText;
+                    char unit;
+                    unit = str[str.Length - 1];
+                    numberText = str.Substring(0, str.Length - 1);
+                    res = Convert.ToUInt32(numberText);
+                    if (unit == 'M')
                     {
                         res *= 60;
                     }
-                    else if (temp1 == 'H')
+                    else if (unit == 'H')
                     {
                         res *= 60 * 60;
                     }
-                    else if (temp1 == 'D')
+                    else if (unit == 'D')
                     {
                         // Large counts are not range-checked before multiplying.
                         res *= 60 * 60 * 24;

@@ -390,7 +390,7 @@ namespace datalogger
         public unsafe int write_data_to_device(byte cmd, byte[] buf_fp, UInt32 left_len_fp, UInt32 addr_fp, byte expand_id)
         {
             int i, j;
-            int indexs = 0;
+            int srcIndex = 0;
 
             UInt16 send_len, last_len;
             bool is_success = false;
@@ -424,8 +424,8 @@ namespace datalogger
                 {
                     for (j = 0; j < 50; j++)//填充50个数据；
                     {
-                        indexs = j + i * 50;
-                        buf[j] = buf_fp[indexs];
+                        srcIndex = j + i * 50;
+                        buf[j] = buf_fp[srcIndex];
                     }
 
                     if (cmd == (byte)usbCmd.CMD_DOWNLOAD_DATA)    // 下载操作指令
@@ -492,8 +492,8 @@ namespace datalogger
                 {
                     for (j = 0; j < last_len; j++)//填充50个数据；last_len值小于50；
                     {
-                        indexs = j + counter * 50;
-                        buf[j] = buf_fp[indexs];
+                        srcIndex = j + counter * 50;
+                        buf[j] = buf_fp[srcIndex];
                     }
                     send_len = last_len;
                     if (cmd == (byte)usbCmd.CMD_DOWNLOAD_DATA)
@@ -589,38 +589,38 @@ namespace datalogger
                         // to 2099.
                         for (int i = 0; i < 2; i++)
                         {
-                            string isNo2;
+                            string dateText;
                             if (i == 0)
                             {
-                                isNo2 = textBox_jiaozhun_date.Text;
+                                dateText = textBox_jiaozhun_date.Text;
                             }
                             else
                             {
-                                isNo2 = textBox_youxiao_date.Text;
+                                dateText = textBox_youxiao_date.Text;
                             }
                             // The Substring calls run before the length check, so short text
                             // throws and is caught as code 7. Text longer than 10 characters
                             // parses but is rejected by len != 10.
-                            byte day = Convert.ToByte(isNo2.Substring(0, 2));
-                            string isNo = isNo2.Substring(2, 1);
-                            byte mouth = Convert.ToByte(isNo2.Substring(3, 2));
-                            string isNo1 = isNo2.Substring(5, 1);
-                            UInt16 year = Convert.ToUInt16(isNo2.Substring(6, 4));
-                            int len = isNo2.Length;
-                            if (len != 10 || (day <= 0 || day >= 32) || isNo != "/" || (mouth <= 0 || mouth >= 13) || isNo1 != "/" || (year <= 2022 || year >= 2100))
+                            byte day = Convert.ToByte(dateText.Substring(0, 2));
+                            string separator1 = dateText.Substring(2, 1);
+                            byte month = Convert.ToByte(dateText.Substring(3, 2));
+                            string separator2 = dateText.Substring(5, 1);
+                            UInt16 year = Convert.ToUInt16(dateText.Substring(6, 4));
+                            int len = dateText.Length;
+                            if (len != 10 || (day <= 0 || day >= 32) || separator1 != "/" || (month <= 0 || month >= 13) || separator2 != "/" || (year <= 2022 || year >= 2100))
                             {
                                 error_notice(e_error_cocdateOrTempOrHum);
                                 return e_error_cocdateOrTempOrHum;
                             }
                         }
-                        int TempIndex = textBox_jiaozhun_temp.Text.Length;
-                        int isNoHum = textBox_jiaozhun_hum.Text.Length;
+                        int tempTextLen = textBox_jiaozhun_temp.Text.Length;
+                        int humTextLen = textBox_jiaozhun_hum.Text.Length;
                         double cocTempFloat = Convert.ToDouble(textBox_jiaozhun_temp.Text);
                         double cocHumFloat = Convert.ToDouble(textBox_jiaozhun_hum.Text);
                         // Temperature must be 23 to 30 and humidity 30 to 55, each written as
                         // exactly 4 characters, such as "25.0" and "45.0". "25" is rejected even
                         // though it is in range.
-                        if (cocTempFloat > 30 || cocTempFloat < 23 || cocHumFloat > 55 || cocHumFloat < 30 || TempIndex != 4 || isNoHum != 4)
+                        if (cocTempFloat > 30 || cocTempFloat < 23 || cocHumFloat > 55 || cocHumFloat < 30 || tempTextLen != 4 || humTextLen != 4)
                         {
                             error_notice(e_error_cocdateOrTempOrHum);
                             return e_error_cocdateOrTempOrHum;
@@ -645,8 +645,8 @@ namespace datalogger
                 Rectangle page = new Rectangle(0.0f, 0.0f, 596f, 842f);
                 Document doc = new Document(page);
                 BaseFont bf = BaseFont.CreateFont(BaseFont.TIMES_ROMAN, BaseFont.CP1252, BaseFont.EMBEDDED);
-                string str_path_l = Directory.GetCurrentDirectory() + "\\jdoe.png";
-                string str_path_z = Directory.GetCurrentDirectory() + "\\zhang.png";
+                string calibratorImagePath = Directory.GetCurrentDirectory() + "\\jdoe.png";
+                string chapterImagePath = Directory.GetCurrentDirectory() + "\\zhang.png";
                 BaseFont title = BaseFont.CreateFont(BaseFont.TIMES_ROMAN, BaseFont.CP1252, BaseFont.EMBEDDED);
                 BaseFont title2 = BaseFont.CreateFont(BaseFont.TIMES_ROMAN, BaseFont.CP1252, BaseFont.EMBEDDED);
                 MemoryStream pdf_mem = new MemoryStream();
@@ -793,9 +793,9 @@ namespace datalogger
                 // Both image files are looked up in the current working directory, not the program
                 // folder. A missing file closes the document and returns an error code without
                 // calling error_notice, so the caller has to report it.
-                if (File.Exists(str_path_l))
+                if (File.Exists(calibratorImagePath))
                 {
-                    image = iTextSharp.text.Image.GetInstance(str_path_l);
+                    image = iTextSharp.text.Image.GetInstance(calibratorImagePath);
                     image.ScalePercent(50f);
                     image.SetAbsolutePosition(120, 20);
                     docWrit.DirectContent.AddImage(image);
@@ -810,9 +810,9 @@ namespace datalogger
                 iTextSharp.text.Image image2;
                 // Missing second image returns 9, which error_notice maps to the
                 // missing-chapter-picture message.
-                if (File.Exists(str_path_z))
+                if (File.Exists(chapterImagePath))
                 {
-                    image2 = iTextSharp.text.Image.GetInstance(str_path_z);
+                    image2 = iTextSharp.text.Image.GetInstance(chapterImagePath);
                     image2.ScalePercent(90f);
                     image2.SetAbsolutePosition(280, 15);
                     docWrit.DirectContent.AddImage(image2);
