@@ -25,8 +25,7 @@ namespace datalogger
             Application.SetCompatibleTextRenderingDefault(false);
             // Forces en-US so number and date formatting stay fixed regardless of the machine's
             // regional settings.
-            System.Globalization.CultureInfo m = new System.Globalization.CultureInfo( "en-US",false);
-            Application.CurrentCulture = m;
+            Application.CurrentCulture = new System.Globalization.CultureInfo("en-US", false);
             if (args.Length > 0 && args[0] == "main_form")
                 Application.Run(new main_form());
             else

@@ -58,13 +58,13 @@ namespace datalogger
                     // The log interval is stored as a multiple of the wakeup period. For example,
                     // 300 s / 60 s = 5. Integer division truncates, so an interval below the
                     // wakeup period gives 0.
-                    usb_classNew.s_hid_config.record_multi = (ushort)((int)Convert.ToUInt16(this.comboBox_logInterval.Text) / (int)usb_classNew.s_hid_config.wakeup_interval_sec);
+                    usb_classNew.s_hid_config.record_multi = (ushort)(Convert.ToUInt16(this.comboBox_logInterval.Text) / usb_classNew.s_hid_config.wakeup_interval_sec);
                 }
                 else
                 {
                     // In the "NULL" case the interval text counts minutes, so 5 * 60 / 60 = 5
                     // wakeups.
-                    usb_classNew.s_hid_config.record_multi = (ushort)(Convert.ToUInt16(this.comboBox_logInterval.Text) * 60 / (int)usb_classNew.s_hid_config.wakeup_interval_sec);
+                    usb_classNew.s_hid_config.record_multi = (ushort)(Convert.ToUInt16(this.comboBox_logInterval.Text) * 60 / usb_classNew.s_hid_config.wakeup_interval_sec);
                 }
                 // The start delay text counts minutes and is turned into wakeups. For example, 30
                 // min * 60 / 60 s = 30.
@@ -80,7 +80,6 @@ namespace datalogger
                 {
                     usb_classNew.s_hid_config.start_type = 84;
                     this.config_startByTime_str = this.dateTimePicker_startTime.Text;
-                    DateTime value = this.dateTimePicker_startTime.Value;
                     // The year is stored as an offset from 2000 in one byte, so 2025 becomes 25.
                     usb_classNew.s_hid_config.s_time_start.year = (byte)(this.dateTimePicker_startTime.Value.Year - 2000);
                     usb_classNew.s_hid_config.s_time_start.month = (byte)this.dateTimePicker_startTime.Value.Month;
@@ -94,8 +93,7 @@ namespace datalogger
                     // packed.
                     if (startTicks < ticks)
                     {
-                        int result = e_error_TimingStartBeforeError;
-                        return result;
+                        return e_error_TimingStartBeforeError;
                     }
                     if (this.checkBox_newTimeStart.Checked)
                     {
@@ -322,7 +320,7 @@ namespace datalogger
                 usb_classNew.s_hid_config.adv_updateIntervalSecs = 60;
                 // The ON entry means the advertising timeout is kept forever, stored as 65535.
                 // Otherwise the timeout is held in 60-second steps.
-                if (this.comboBox_bleTimeout.Text == this.a_lan_ON[(int)lan_index])
+                if (this.comboBox_bleTimeout.Text == this.a_lan_ON[lan_index])
                 {
                     usb_classNew.s_hid_config.adv_onMulti = 65535;
                 }
@@ -395,11 +393,11 @@ namespace datalogger
                         textBytes = encoding.GetBytes(this.textBox_tripMsg.Text);
                         s_cusMsg.Trip_Len = (ushort)textBytes.Length;
                         tripLen = 0;
-                        for (int i = 0; i < (int)s_cusMsg.Trip_Len; i++)
+                        for (int i = 0; i < s_cusMsg.Trip_Len; i++)
                         {
                             // bufOffset starts at 0 from its declaration, so the message fills Trip_buf
                             // from index 0.
-                            s_cusMsg.Trip_buf[(int)(bufOffset++)] = textBytes[i];
+                            s_cusMsg.Trip_buf[bufOffset++] = textBytes[i];
                         }
                         usb_classNew.s_hid_config.msg_len = s_cusMsg.Trip_Len;
                     }
@@ -418,7 +416,7 @@ namespace datalogger
                             {
                                 hasNonAscii = 1;
                             }
-                            frenchTripBuf[(int)(tripLen++)] = textBytes[i];
+                            frenchTripBuf[tripLen++] = textBytes[i];
                         }
                         usb_classNew.s_hid_config.msg_len = tripLen;
                         if (hasNonAscii == 1)
@@ -427,17 +425,17 @@ namespace datalogger
                             textBytes = encoding.GetBytes(this.textBox_tripMsg.Text);
                             for (int i = 0; i < textBytes.Length; i++)
                             {
-                                frenchTripBuf[(int)(tripLen++)] = textBytes[i];
+                                frenchTripBuf[tripLen++] = textBytes[i];
                             }
                             usb_classNew.s_hid_config.msg_csvLen = (ushort)textBytes.Length;
                         }
                         // The total length covers both copies. For example, 10 cp1252 bytes plus a
                         // 12-byte UTF-8 copy makes 22.
-                        s_cusMsg.Trip_Len = (ushort)((int)usb_classNew.s_hid_config.msg_len + (int)usb_classNew.s_hid_config.msg_csvLen);
+                        s_cusMsg.Trip_Len = (ushort)(usb_classNew.s_hid_config.msg_len + usb_classNew.s_hid_config.msg_csvLen);
                         bufOffset = 0;
-                        for (int i = 0; i < (int)s_cusMsg.Trip_Len; i++)
+                        for (int i = 0; i < s_cusMsg.Trip_Len; i++)
                         {
-                            s_cusMsg.Trip_buf[(int)(bufOffset++)] = frenchTripBuf[i];
+                            s_cusMsg.Trip_buf[bufOffset++] = frenchTripBuf[i];
                         }
                     }
                     else
@@ -445,9 +443,9 @@ namespace datalogger
                         textBytes = Encoding.Default.GetBytes(this.textBox_tripMsg.Text);
                         s_cusMsg.Trip_Len = (ushort)Encoding.Default.GetBytes(this.textBox_tripMsg.Text).Length;
                         tripLen = 0;
-                        for (int i = 0; i < (int)s_cusMsg.Trip_Len; i++)
+                        for (int i = 0; i < s_cusMsg.Trip_Len; i++)
                         {
-                            s_cusMsg.Trip_buf[(int)(bufOffset++)] = textBytes[i];
+                            s_cusMsg.Trip_buf[bufOffset++] = textBytes[i];
                         }
                         usb_classNew.s_hid_config.msg_len = s_cusMsg.Trip_Len;
                     }
@@ -478,9 +476,9 @@ namespace datalogger
                         s_cusMsg.uDisk_len = (byte)Encoding.Default.GetBytes(this.textBox_uDisk.Text).Length;
                         textBytes = Encoding.Default.GetBytes(this.textBox_uDisk.Text);
                     }
-                    for (int m = 0; m < (int)s_cusMsg.uDisk_len; m++)
+                    for (int m = 0; m < s_cusMsg.uDisk_len; m++)
                     {
-                        s_cusMsg.company_buf[(int)(bufOffset++)] = textBytes[m];
+                        s_cusMsg.company_buf[bufOffset++] = textBytes[m];
                     }
                 }
                 else
@@ -501,9 +499,9 @@ namespace datalogger
                         s_cusMsg.brand_len = (byte)Encoding.Default.GetBytes(this.textBox_setBrandName.Text).Length;
                         textBytes = Encoding.Default.GetBytes(this.textBox_setBrandName.Text);
                     }
-                    for (int m = 0; m < (int)s_cusMsg.brand_len; m++)
+                    for (int m = 0; m < s_cusMsg.brand_len; m++)
                     {
-                        s_cusMsg.company_buf[(int)(bufOffset++)] = textBytes[m];
+                        s_cusMsg.company_buf[bufOffset++] = textBytes[m];
                     }
                 }
                 else
@@ -524,9 +522,9 @@ namespace datalogger
                         s_cusMsg.website_len = (byte)Encoding.Default.GetBytes(this.textBox_setWebsite.Text).Length;
                         textBytes = Encoding.Default.GetBytes(this.textBox_setWebsite.Text);
                     }
-                    for (int m = 0; m < (int)s_cusMsg.website_len; m++)
+                    for (int m = 0; m < s_cusMsg.website_len; m++)
                     {
-                        s_cusMsg.company_buf[(int)(bufOffset++)] = textBytes[m];
+                        s_cusMsg.company_buf[bufOffset++] = textBytes[m];
                     }
                 }
                 else
@@ -555,15 +553,13 @@ namespace datalogger
                         if (s_cusMsg.logo_byte.Length > 65535)
                         {
                             this.textBox_setLogo.BackColor = Color.Red;
-                            int result = e_error_logoMoreThanMax;
-                            return result;
+                            return e_error_logoMoreThanMax;
                         }
                     }
                     else
                     {
                         this.textBox_setLogo.BackColor = Color.Red;
-                        int result = e_error_logoPathError;
-                        return result;
+                        return e_error_logoPathError;
                     }
                 }
                 else
@@ -581,14 +577,12 @@ namespace datalogger
                     // or TB (error 6).
                     if (this.textBox_setDeviceID.TextLength != 9)
                     {
-                        int result = e_error_deviceIDlen;
-                        return result;
+                        return e_error_deviceIDlen;
                     }
                     // Each character of the ID is stored as a single byte.
                     if (this.textBox_setDeviceID.Text.Substring(0, 2) != "SS" && this.textBox_setDeviceID.Text.Substring(0, 2) != "VC" && this.textBox_setDeviceID.Text.Substring(0, 2) != "TB")
                     {
-                        int result = e_error_deviceIDFormat;
-                        return result;
+                        return e_error_deviceIDFormat;
                     }
                     fixed (byte* device_id = usb_classNew.s_hid_config.device_id)
                     {
@@ -602,13 +596,11 @@ namespace datalogger
                 {
                     if (this.textBox_deviceId.TextLength != 9)
                     {
-                        int result = e_error_deviceIDlen;
-                        return result;
+                        return e_error_deviceIDlen;
                     }
                     if (this.textBox_deviceId.Text.Substring(0, 2) != "SS" && this.textBox_deviceId.Text.Substring(0, 2) != "VC" && this.textBox_deviceId.Text.Substring(0, 2) != "TB")
                     {
-                        int result = e_error_deviceIDFormat;
-                        return result;
+                        return e_error_deviceIDFormat;
                     }
                     fixed (byte* device_id2 = usb_classNew.s_hid_config.device_id)
                     {
@@ -626,8 +618,7 @@ namespace datalogger
                     int cocResult = this.certificate_pdf();
                     if (cocResult != 0)
                     {
-                        int result = cocResult;
-                        return result;
+                        return cocResult;
                     }
                 }
                 // Any customization box sets head to 70, which marks an extended configuration and
@@ -663,8 +654,7 @@ namespace datalogger
                                 s_cusMsg.font_len = 0;
                                 this.checkBox_font.BackColor = Color.Red;
                                 MessageBox.Show("font文件超过了96K!");
-                                int result = 0;
-                                return result;
+                                return 0;
                             }
                             manifestResourceStream.Read(s_cusMsg.font_byte, 0, s_cusMsg.font_byte.Length);
                             usb_classNew.s_hid_config.fontLen = (uint)s_cusMsg.font_byte.Length;
@@ -673,8 +663,7 @@ namespace datalogger
                         {
                             this.checkBox_font.BackColor = Color.Red;
                             MessageBox.Show("font文件不存在!");
-                            int result = 0;
-                            return result;
+                            return 0;
                         }
                     }
                     finally
@@ -905,8 +894,7 @@ namespace datalogger
             }
             catch (Exception)
             {
-                int result = e_error_tryCatch;
-                return result;
+                return e_error_tryCatch;
             }
             return 0;
         }

@@ -3745,8 +3745,7 @@ namespace datalogger
         //string judge Is Chinese code 
         public bool normal_code_IsAllChina_string(string strValue)
         {
-            bool isMatch = Regex.IsMatch(strValue, @"[\u4e00-\u9fa5]");
-            return isMatch;
+            return Regex.IsMatch(strValue, @"[\u4e00-\u9fa5]");
 
         }
 

@@ -1125,8 +1125,7 @@ namespace datalogger
         /// </summary>
         private int set_buffToControl()
         {
-            int ret = 0;
-            return ret;
+            return 0;
         }
     }
 }

@@ -191,7 +191,7 @@ namespace datalogger
                 // example, year 5 shows as 2005.
                 textBox_deviceTime.Text = "20" + usb_classNew.s_hid_read.s_dateNow.year.ToString("00") + "-" + usb_classNew.s_hid_read.s_dateNow.month.ToString("00") + "-" + usb_classNew.s_hid_read.s_dateNow.day.ToString("00") + " " + usb_classNew.s_hid_read.s_dateNow.hour.ToString("00") + ":" + usb_classNew.s_hid_read.s_dateNow.min.ToString("00") + ":" + usb_classNew.s_hid_read.s_dateNow.sec.ToString("00");
                 textBox_timeZone.Text = "UTC";
-                int utcx = (int)usb_classNew.s_hid_read.utcx;
+                int utcx = usb_classNew.s_hid_read.utcx;
                 // utcx arrives in quarter-hour steps and is scaled to hundredths of an hour. For
                 // example, 22 * 100 / 4 = 550 is +5:30, and -38 gives -950, which is -9:30.
                 utcx = utcx * 100 / 4;
@@ -262,7 +262,7 @@ namespace datalogger
                 }
                 // utcx is reused here for the battery voltage in hundredths of a volt. For
                 // example, 285 shows as "2.85".
-                utcx = (int)usb_classNew.s_hid_read.volNow;
+                utcx = usb_classNew.s_hid_read.volNow;
                 s_configCsv.vol = ((float)utcx / 100).ToString("0.00");
                 // The thresholds pick one battery icon: above 2.80 V, above 2.70 V, above 2.40 V,
                 // or otherwise the lowest. The tick handler hides all four icons before this runs.
@@ -337,7 +337,7 @@ namespace datalogger
                     textBox_AlarmStatus.Text = "";
                 }
  
-                utcx = (int)usb_classNew.s_hid_read.soft_version;
+                utcx = usb_classNew.s_hid_read.soft_version;
                 tips_button_hardwareStatus += "VER:" + utcx.ToString();
                //是否多通道单通道判断
                 if ((usb_classNew.s_hid_read.sbits_device1&0x01)==0)
@@ -385,7 +385,7 @@ namespace datalogger
                         // The low nibble of secretLen is the PDF password length, capped at 6. The
                         // high nibble is the device password length. For example, 0x46 gives a PDF
                         // length of 6 and a device length of 4.
-                        utcx = (int)usb_classNew.s_hid_read.secretLen;
+                        utcx = usb_classNew.s_hid_read.secretLen;
                         utcx = utcx & 0x0f;
                         if (utcx > secret_len_max) { utcx = secret_len_max; }
                         for (i = 0; i < utcx; i++)
@@ -424,7 +424,7 @@ namespace datalogger
                     {
                          textBox_getDevicePassword.Text = "";
                          device_secret_len = 0;
-                        utcx = (int)usb_classNew.s_hid_read.secretLen;
+                        utcx = usb_classNew.s_hid_read.secretLen;
                         utcx = (utcx & 0xf0) >>4;
                         // device_secret_len and device_secret_now_str are static, so they hold the
                         // last device read across all instances.
@@ -486,7 +486,6 @@ namespace datalogger
                 }
                 label_temp.Text = "温度:" + (temp_show / 10.0f).ToString("0.0");
 
-                temp_show = ((float)temp_show);
                 s_configCsv.temp = (temp_show / 10.0f).ToString("0.0");
 
 
@@ -495,7 +494,6 @@ namespace datalogger
                 // Humidity is in tenths. Light is shown as-is, without scaling.
                 temp_show = (usb_classNew.s_hid_read.humNow);
                 label_hum.Text = "湿度:" + (temp_show / 10.0f).ToString("0.0");
-                temp_show = ((float)temp_show);
                 s_configCsv.hum = (temp_show / 10.0f).ToString("0.0");
 
 

@@ -627,9 +627,7 @@ namespace datalogger
             byte[] dataBuffer = new byte[65];
             if (checkBox_dfu.Checked == true)
             {
-                byte SubCmd = 0;
-
-                SubCmd = 0x04;
+                byte SubCmd = 0x04;
 
                 write_data_to_device(0x10, dataBuffer, 50, 0, SubCmd);
             }

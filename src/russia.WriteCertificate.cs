@@ -25,9 +25,7 @@ namespace datalogger
         /// </summary>
         public int error_notice(Int32 code)
         {
-            int i_error = code;
-
-            switch (i_error)
+            switch (code)
             {
                 case e_error_usbCommunicate:
                     {
@@ -152,8 +150,7 @@ namespace datalogger
             // Only usb_arrivalFlag records which of the two events happened.
             if (m.Msg == WM_DEVICECHANGE)
             {
-                IntPtr WParm = (IntPtr)m.WParam;
-                if (WParm.ToInt32() == DBT_DEVICEARRIVAL)
+                if (m.WParam.ToInt32() == DBT_DEVICEARRIVAL)
                 {
                     usb_classNew.usb_connect();
                     timer_hardware.Enabled = true;
@@ -382,7 +379,7 @@ namespace datalogger
             }
 
             // Returns .NET ticks (100 ns units since 0001-01-01), not seconds.
-            return (Int64)dateTime.Ticks;
+            return dateTime.Ticks;
         }
 
        //下载发送命令
