@@ -3708,12 +3708,11 @@ namespace datalogger
         public bool normal_code_IsFrench_string(string strValue)
         {
             char cTemp;
-            string tempStrng = strValue;
 
-            for (int i = 0; i < tempStrng.Length; i++)
+            for (int i = 0; i < strValue.Length; i++)
             {
-                cTemp = tempStrng[i];
-                if ((cTemp < ' ' || cTemp > '~')) // not ascii printable character
+                cTemp = strValue[i];
+                if ((cTemp < MinAscii || cTemp > MaxAscii)) // not ascii printable character
                 {
                     if (FrenchChars.Contains(cTemp) == false)
                         return false;
@@ -3724,7 +3723,7 @@ namespace datalogger
 
         public bool normal_code_IsFrench_char(char strValue)
         {
-            if ((strValue < ' ' || strValue > '~')) // not ascii printable character
+            if ((strValue < MinAscii || strValue > MaxAscii)) // not ascii printable character
             {
                 if (FrenchChars.Contains(strValue) == false)
                     return false;
@@ -3743,7 +3742,7 @@ namespace datalogger
         }
 
         //string judge Is Chinese code 
-        public bool normal_code_IsAllChina_string(string strValue)
+        public bool normal_code_HasChinese_string(string strValue)
         {
             return Regex.IsMatch(strValue, @"[\u4e00-\u9fa5]");
 
@@ -3870,7 +3869,7 @@ namespace datalogger
                     return;
                 }
             }
-            else if ((this.normal_code_IsAllChina_string(e.KeyChar.ToString()) == false) && (this.normal_code_isEnglish_char(e.KeyChar) == false))
+            else if ((this.normal_code_HasChinese_string(e.KeyChar.ToString()) == false) && (this.normal_code_isEnglish_char(e.KeyChar) == false))
             {
                 e.Handled = true;
                 return;
@@ -3930,7 +3929,7 @@ namespace datalogger
                 this.textBox_deviceName.BackColor = Color.White;
                 return;
             }
-            if (normal_code_IsAllChina_string(this.textBox_deviceName.Text) == true)
+            if (normal_code_HasChinese_string(this.textBox_deviceName.Text) == true)
             {
                 this.textBox_deviceName.Text = TruncateToByteLength(this.textBox_deviceName.Text, device_name_len_max);
             }
@@ -3968,7 +3967,7 @@ namespace datalogger
             }
             else if (this.comboBox_pdfLan.Text == lan_language_cn)
             {
-                if ((normal_code_IsAllChina_string(this.textBox_deviceName.Text) == false) && (normal_code_IsAllEnglish_string(this.textBox_deviceName.Text) == false))
+                if ((normal_code_HasChinese_string(this.textBox_deviceName.Text) == false) && (normal_code_IsAllEnglish_string(this.textBox_deviceName.Text) == false))
                 {
                     this.textBox_deviceName.BackColor = Color.Red;
                 }
@@ -3980,7 +3979,7 @@ namespace datalogger
             }
             else if (this.comboBox_pdfLan.Text == lan_language_r)
             {
-                if (normal_code_IsAllChina_string(this.textBox_deviceName.Text) == true)
+                if (normal_code_HasChinese_string(this.textBox_deviceName.Text) == true)
                 {
                     this.textBox_deviceName.BackColor = Color.Red;
                 }
@@ -4044,7 +4043,7 @@ namespace datalogger
                     return;
                 }
             }
-            else if ((this.normal_code_IsAllChina_string(e.KeyChar.ToString()) == false) && (this.normal_code_isEnglish_char(e.KeyChar) == false))
+            else if ((this.normal_code_HasChinese_string(e.KeyChar.ToString()) == false) && (this.normal_code_isEnglish_char(e.KeyChar) == false))
             {
                 e.Handled = true;
                 return;
@@ -4073,7 +4072,7 @@ namespace datalogger
                 this.textBox_tripMsg.BackColor = Color.White;
                 return;
             }
-            if (normal_code_IsAllChina_string(this.textBox_tripMsg.Text) == true)
+            if (normal_code_HasChinese_string(this.textBox_tripMsg.Text) == true)
             {
                 this.textBox_tripMsg.Text = TruncateToByteLength(this.textBox_tripMsg.Text, trip_info_len_max);
             }
@@ -4137,7 +4136,7 @@ namespace datalogger
             }
             else if (this.comboBox_pdfLan.Text == lan_language_cn)
             {
-                if ((normal_code_IsAllChina_string(this.textBox_tripMsg.Text) == false) && (normal_code_IsAllEnglish_string(this.textBox_tripMsg.Text) == false))
+                if ((normal_code_HasChinese_string(this.textBox_tripMsg.Text) == false) && (normal_code_IsAllEnglish_string(this.textBox_tripMsg.Text) == false))
                 {
                     this.textBox_tripMsg.BackColor = Color.Red;
                 }
@@ -4148,7 +4147,7 @@ namespace datalogger
             }
             else if (this.comboBox_pdfLan.Text == lan_language_r)
             {
-                if (normal_code_IsAllChina_string(this.textBox_tripMsg.Text) == true)
+                if (normal_code_HasChinese_string(this.textBox_tripMsg.Text) == true)
                 {
                     this.textBox_tripMsg.BackColor = Color.Red;
                 }

@@ -16,8 +16,8 @@ namespace datalogger
         /// </summary>
         public unsafe int get_device_config()
         {
-            byte[] vv_data_buff = new byte[65];
-            byte[] vdata = new byte[65];
+            byte[] send_buff = new byte[65];
+            byte[] report = new byte[65];
             var tripMsgBytes = new byte[200];
             bool b_r = false;
             uint ret = 0;
@@ -36,7 +36,7 @@ namespace datalogger
                 // The request must go out before any read. The reads that follow only collect the
                 // reply to this command.
                 b_r = usb_classNew.usb_write_cmd(2, 0, 0, (ushort)fullBuff_len,
-                    vv_data_buff, ref ret);
+                    send_buff, ref ret);
                 if (!b_r)
                 {
                     return e_error_usbCommunicate;
@@ -46,7 +46,7 @@ namespace datalogger
                 {
                     // Each read waits up to 2000 ms. A timeout or failure aborts with 1 and leaves
                     // the config buffer partly filled.
-                    b_r = usb_classNew.usb_read_data(vdata, 65, ref ret, 2000);
+                    b_r = usb_classNew.usb_read_data(report, 65, ref ret, 2000);
                     if (!b_r)
                     {
                         return e_error_usbCommunicate;
@@ -58,7 +58,7 @@ namespace datalogger
                     {
                         for (int j = 0; j < recv_num; j++)
                         {
-                            vp[j + i * recv_num] = vdata[j + USB.usb_report.data];
+                            vp[j + i * recv_num] = report[j + USB.usb_report.data];
                         }
                     }
                 }
@@ -67,7 +67,7 @@ namespace datalogger
                 // length divides evenly would wait on data the device never sends.
                 if ((fullBuff_len % recv_num) != 0)
                 {
-                    b_r = usb_classNew.usb_read_data(vdata, 65, ref ret, 2000);
+                    b_r = usb_classNew.usb_read_data(report, 65, ref ret, 2000);
                     if (!b_r)
                     {
                         return e_error_usbCommunicate;
@@ -79,7 +79,7 @@ namespace datalogger
                         {
                             // The tail is copied right after the full chunks. With 192 bytes it
                             // lands at offsets 150 to 191.
-                            vp[j + recvData_count * recv_num] = vdata[j + USB.usb_report.data];
+                            vp[j + recvData_count * recv_num] = report[j + USB.usb_report.data];
                         }
                     }
                 }
@@ -92,7 +92,7 @@ namespace datalogger
                     recvData_count = fullBuff_len / recv_num;
                     recvData_r = fullBuff_len % recv_num;
                     b_r = usb_classNew.usb_write_cmd(9, 0, 0, (ushort)fullBuff_len,
-                        vv_data_buff, ref ret);
+                        send_buff, ref ret);
                     if (!b_r)
                     {
                         return e_error_usbCommunicate;
@@ -100,7 +100,7 @@ namespace datalogger
 
                     for (int i = 0; i < recvData_count; i++)
                     {
-                        b_r = usb_classNew.usb_read_data(vdata, 65, ref ret, 2000);
+                        b_r = usb_classNew.usb_read_data(report, 65, ref ret, 2000);
                         if (!b_r)
                         {
                             return e_error_usbCommunicate;
@@ -110,14 +110,14 @@ namespace datalogger
                         {
                             // Unlike the config, the message goes into a 200-byte local array. A
                             // reported length above 200 would index past its end.
-                            tripMsgBytes[j + i * recv_num] = vdata[j + USB.usb_report.data];
+                            tripMsgBytes[j + i * recv_num] = report[j + USB.usb_report.data];
                         }
                     }
 
                     // 余量
                     if ((fullBuff_len % recv_num) != 0)
                     {
-                        b_r = usb_classNew.usb_read_data(vdata, 65, ref ret, 2000);
+                        b_r = usb_classNew.usb_read_data(report, 65, ref ret, 2000);
                         if (!b_r)
                         {
                             return e_error_usbCommunicate;
@@ -125,7 +125,7 @@ namespace datalogger
 
                         for (int j = 0; j < recvData_r; j++)
                         {
-                            tripMsgBytes[j + recvData_count * recv_num] = vdata[j + USB.usb_report.data];
+                            tripMsgBytes[j + recvData_count * recv_num] = report[j + USB.usb_report.data];
                         }
                     }
 
@@ -154,7 +154,7 @@ namespace datalogger
                         var encoding = Encoding.GetEncoding("windows-1252");
                         textBox_tripMsg.Text = encoding.GetString(tripMsgBytes);
                     }
-                    else if (normal_code_IsAllChina_string(vText))
+                    else if (normal_code_HasChinese_string(vText))
                     {
                         textBox_tripMsg.Text = Encoding.Default.GetString(tripMsgBytes);
                     }
@@ -214,7 +214,7 @@ namespace datalogger
                         var vCoding = Encoding.GetEncoding("windows-1252");
                         textBox_deviceName.Text = vCoding.GetString(vNameBuf);
                     }
-                    else if (normal_code_IsAllChina_string(vText))
+                    else if (normal_code_HasChinese_string(vText))
                     {
                         textBox_deviceName.Text = Encoding.Default.GetString(vNameBuf);
                     }
@@ -764,7 +764,7 @@ namespace datalogger
         {
             int ret = 0;
             byte snCheck = 0;
-            byte[] vv_data_buff = new byte[65];
+            byte[] send_buff = new byte[65];
             // Both the connect result and the handle are checked. A zero from either means no
             // usable device.
             ret = usb_classNew.usb_connect();
@@ -794,7 +794,7 @@ namespace datalogger
 
             try
             {
-                vv_data_buff[0] = (byte)'M';
+                send_buff[0] = (byte)'M';
                 // 将MAC格式化
                 for (int i = 0, j = 6; i < mac_len_must; i += 2)
                 {
@@ -804,7 +804,7 @@ namespace datalogger
                     var data_l = Convert.ToByte(textBox_SetDeviceMac.Text.Substring(i + 1, 1), 16);
                     if ((data_h <= 0x0f) && (data_l <= 0x0f))
                     {
-                        vv_data_buff[j] = (byte)((data_h << 4) | data_l);
+                        send_buff[j] = (byte)((data_h << 4) | data_l);
                     }
                     else
                     {
@@ -830,7 +830,7 @@ namespace datalogger
             snCheck = 1;
 
             // Sends 7 bytes: the marker plus six MAC bytes. Only a return of 0 counts as failure.
-            ret = write_data_to_device(10, vv_data_buff,
+            ret = write_data_to_device(10, send_buff,
                 7, 0, snCheck);
             if (ret == 0)
             {

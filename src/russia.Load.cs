@@ -322,12 +322,11 @@ namespace datalogger
             string headerLine;
             string dotTemp;
             string emmtyTemp;
-            int createErr=0;
 
             try
             {
                 // Returns 0 when recording is off, the same as after a successful write.
-                if (checkBox_recordCsv.Checked == false) { createErr = 0; return createErr; }
+                if (checkBox_recordCsv.Checked == false) { return 0; }
 
                 // add title                
                 headerLine = "";
@@ -611,8 +610,7 @@ namespace datalogger
                 MessageBox.Show(ex1.Message);
                 // 3 means the header or row could not be written; the exception text has already
                 // been shown.
-                createErr = e_error_tryCatch;
-                return createErr;
+                return e_error_tryCatch;
             }
 
             return 0;
