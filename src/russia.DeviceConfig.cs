@@ -17,7 +17,7 @@ namespace datalogger
         public unsafe int get_device_config()
         {
             byte[] send_buff = new byte[65];
-            byte[] report = new byte[65];
+            byte[] report = new byte[USB.usb_report.report_len];
             var tripMsgBytes = new byte[200];
             bool b_r = false;
             uint ret = 0;
@@ -46,7 +46,7 @@ namespace datalogger
                 {
                     // Each read waits up to 2000 ms. A timeout or failure aborts with 1 and leaves
                     // the config buffer partly filled.
-                    b_r = usb_classNew.usb_read_data(report, 65, ref ret, 2000);
+                    b_r = usb_classNew.usb_read_data(report, USB.usb_report.report_len, ref ret, 2000);
                     if (!b_r)
                     {
                         return e_error_usbCommunicate;
@@ -67,7 +67,7 @@ namespace datalogger
                 // length divides evenly would wait on data the device never sends.
                 if ((fullBuff_len % recv_num) != 0)
                 {
-                    b_r = usb_classNew.usb_read_data(report, 65, ref ret, 2000);
+                    b_r = usb_classNew.usb_read_data(report, USB.usb_report.report_len, ref ret, 2000);
                     if (!b_r)
                     {
                         return e_error_usbCommunicate;
@@ -100,7 +100,7 @@ namespace datalogger
 
                     for (int i = 0; i < recvData_count; i++)
                     {
-                        b_r = usb_classNew.usb_read_data(report, 65, ref ret, 2000);
+                        b_r = usb_classNew.usb_read_data(report, USB.usb_report.report_len, ref ret, 2000);
                         if (!b_r)
                         {
                             return e_error_usbCommunicate;
@@ -117,7 +117,7 @@ namespace datalogger
                     // 余量
                     if ((fullBuff_len % recv_num) != 0)
                     {
-                        b_r = usb_classNew.usb_read_data(report, 65, ref ret, 2000);
+                        b_r = usb_classNew.usb_read_data(report, USB.usb_report.report_len, ref ret, 2000);
                         if (!b_r)
                         {
                             return e_error_usbCommunicate;
@@ -1078,7 +1078,7 @@ namespace datalogger
             // The time-zone date is applied into s_hid_config before the 192-byte snapshot is
             // taken, so the snapshot carries it.
             setUtcxDate();
-            var currentHidConfig = new byte[192];
+            var currentHidConfig = new byte[USB.usb_report.config_len];
             fixed (byte* fixedPSD = &usb_classNew.s_hid_config.buf[0])
             {
                 for (i = 0; i < currentHidConfig.Length; i++)
@@ -1091,7 +1091,7 @@ namespace datalogger
             // writes, which use 1.
             snCheck = 0;
             notice_device_set(Color.Green, a_lan_notice_configWriting[lan_index]);
-            ret = write_data_to_device(1, currentHidConfig,
+            ret = write_data_to_device((byte)usbCmd.CMD_DOWNLOAD_DATA, currentHidConfig,
                 (ushort)currentHidConfig.Length, 0, snCheck);
             if (ret == 0)
             {

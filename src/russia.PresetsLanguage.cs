@@ -345,15 +345,15 @@ namespace datalogger
 
             if (comboBox_lan.Text == lan_language_e)//english
             {
-                index = 0;
+                index = e_lan_english;
             }
             else if (comboBox_lan.Text == lan_language_r)//russia
             {
-                index = 1;
+                index = e_lan_russia;
             }
             else if (comboBox_lan.Text == lan_language_cn)//中文
             {
-                index = 2;
+                index = e_lan_chinese;
             }
             else if (comboBox_lan.Text == lan_language_f)//法语
             {
@@ -361,7 +361,7 @@ namespace datalogger
             }
             else
             {
-                index = 0;
+                index = e_lan_english;
             }
 
             lan_index = index;
