@@ -4204,7 +4204,7 @@ namespace datalogger
                 DateTime now = System.DateTime.Now;
                 if (textBox_setDeviceID.TextLength != 0 && textBox_setDeviceID.TextLength != 9)
                 {
-                    var sinceLastKey_ms = now.Subtract(this.textBox_barcode_time).TotalMilliseconds;
+                    var sinceLastKey_ms = now.Subtract(this.barcode_lastKeyTime).TotalMilliseconds;
                     if (sinceLastKey_ms > 50)
                     {
                         this.textBox_setDeviceID.Text = "";
@@ -4212,7 +4212,7 @@ namespace datalogger
                     }
                 }
 
-                this.textBox_barcode_time = System.DateTime.Now;
+                this.barcode_lastKeyTime = System.DateTime.Now;
                 return;
             }
 

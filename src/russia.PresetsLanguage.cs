@@ -647,7 +647,7 @@ namespace datalogger
             }
             else
             {
-                // Unchecking also fires checkBox_tempStartTimeOut_CheckedChanged_1, which disables
+                // Unchecking also fires checkBox_tempStartTimeOut_CheckedChanged, which disables
                 // the timeout combo as well.
                 checkBox_tempStartTimeOut.Checked = false;
                 comboBox_tempStartType.Enabled = false;

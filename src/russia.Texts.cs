@@ -306,7 +306,7 @@ public string[] a_lan_label_use = { "Use", "", "次数", "Utiliser" };
     /// <summary>
     /// Initialized once, when the form is created, not each time it is read.
     /// </summary>
-    private DateTime textBox_barcode_time = DateTime.Now;
+    private DateTime barcode_lastKeyTime = DateTime.Now;
     public string config_str = "";
 
         public russia()
