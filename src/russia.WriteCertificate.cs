@@ -395,8 +395,8 @@ namespace datalogger
             UInt32 readlens = 0;
             int counter = 0;
 
-            byte[] buf = new byte[65];
-            byte[] recv = new byte[65];
+            byte[] buf = new byte[USB.usb_report.report_len];
+            byte[] recv = new byte[USB.usb_report.report_len];
 
             // Sends buf_fp in 50-byte blocks and waits for a 65-byte reply after each block.
             // Returns 1 only when every block is written and acknowledged with a zero error code.
@@ -405,23 +405,23 @@ namespace datalogger
             {
                 // For 120 bytes: counter = 2 full blocks and last_len = 20. The bytes go to
                 // addr_fp, addr_fp+50 and addr_fp+100.
-                counter = (int)(left_len_fp / 50);//u16chn单次传输点数  50；
-                send_len = 50;//每次传输的数据长度；
-                if (0 == left_len_fp % 50)
+                counter = (int)(left_len_fp / USB.usb_report.data_max);//u16chn单次传输点数  50；
+                send_len = USB.usb_report.data_max;//每次传输的数据长度；
+                if (0 == left_len_fp % USB.usb_report.data_max)
                 {
                     last_len = 0;
                 }
                 else
                 {
                     // The remainder is always below 50, so the byte cast cannot lose data.
-                    last_len = (byte)(left_len_fp % 50);
+                    last_len = (byte)(left_len_fp % USB.usb_report.data_max);
                 }
 
                 for (i = 0; i < counter; i++)
                 {
-                    for (j = 0; j < 50; j++)//填充50个数据；
+                    for (j = 0; j < USB.usb_report.data_max; j++)//填充50个数据；
                     {
-                        srcIndex = j + i * 50;
+                        srcIndex = j + i * USB.usb_report.data_max;
                         buf[j] = buf_fp[srcIndex];
                     }
 
@@ -446,11 +446,11 @@ namespace datalogger
                         {
                             // A timing command with expand_id 0 waits up to 15 s for the reply.
                             // Other full blocks wait 2 s.
-                            is_success = usb_classNew.usb_read_data(recv, 65, ref readlens, 15000);
+                            is_success = usb_classNew.usb_read_data(recv, USB.usb_report.report_len, ref readlens, 15000);
                         }
                         else
                         {
-                            is_success = usb_classNew.usb_read_data(recv, 65, ref readlens, 2000);
+                            is_success = usb_classNew.usb_read_data(recv, USB.usb_report.report_len, ref readlens, 2000);
                         }
 
                         if (true == is_success)
@@ -462,7 +462,7 @@ namespace datalogger
                             // pointer. The fixed buffer must hold at least 65 bytes.
                             fixed (byte* p_buf_fp = usb_classNew.s_hid_read.buf)
                             {
-                                for (j = 0; j < 65; j++)//接收回来的数据进行检验；
+                                for (j = 0; j < USB.usb_report.report_len; j++)//接收回来的数据进行检验；
                                 {
                                     p_buf_fp[j] = recv[j];
                                 }
@@ -489,7 +489,7 @@ namespace datalogger
                 {
                     for (j = 0; j < last_len; j++)//填充50个数据；last_len值小于50；
                     {
-                        srcIndex = j + counter * 50;
+                        srcIndex = j + counter * USB.usb_report.data_max;
                         buf[j] = buf_fp[srcIndex];
                     }
                     send_len = last_len;
@@ -506,11 +506,11 @@ namespace datalogger
                         {
                             // The remainder block uses shorter waits than full blocks: 3 s for a
                             // timing command with expand_id 0, otherwise 0.5 s.
-                            is_success = usb_classNew.usb_read_data(recv, 65, ref readlens, 3000);
+                            is_success = usb_classNew.usb_read_data(recv, USB.usb_report.report_len, ref readlens, 3000);
                         }
                         else
                         {
-                            is_success = usb_classNew.usb_read_data(recv, 65, ref readlens, 500);
+                            is_success = usb_classNew.usb_read_data(recv, USB.usb_report.report_len, ref readlens, 500);
                         }
 
                         if (true == is_success)
@@ -518,7 +518,7 @@ namespace datalogger
                             usb_classNew.s_hid_read.error_code = 0;
                             fixed (byte* p_buf_fp = usb_classNew.s_hid_read.buf)
                             {
-                                for (j = 0; j < 65; j++)
+                                for (j = 0; j < USB.usb_report.report_len; j++)
                                 {
                                     p_buf_fp[j] = recv[j];
                                 }
