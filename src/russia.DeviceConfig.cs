@@ -1079,11 +1079,11 @@ namespace datalogger
             // taken, so the snapshot carries it.
             setUtcxDate();
             var currentHidConfig = new byte[USB.usb_report.config_len];
-            fixed (byte* fixedPSD = &usb_classNew.s_hid_config.buf[0])
+            fixed (byte* configPtr = &usb_classNew.s_hid_config.buf[0])
             {
                 for (i = 0; i < currentHidConfig.Length; i++)
                 {
-                    currentHidConfig[i] = fixedPSD[i];
+                    currentHidConfig[i] = configPtr[i];
                 }
             }
 
