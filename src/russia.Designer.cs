@@ -3612,7 +3612,7 @@ namespace datalogger
         {
             try
             {
-                UInt32 interval, cycle,num;
+                UInt32 interval, cycle,points;
 
                 this.notice_device_set(Color.White, "");
                 this.comboBox_logInterval.BackColor = Color.White;
@@ -3625,19 +3625,19 @@ namespace datalogger
                 cycle = Convert.ToUInt32(this.comboBox_cycleDays.Text) * 3600 * 24 + Convert.ToUInt32(this.comboBox_cycleHrs.Text) * 3600 +
                     Convert.ToUInt32(this.comboBox_cycleMins.Text) * 60;
 
-                num = interval == 0 ? 0 : cycle / interval;
-                if ((cycle < interval) || (num > this.device_maxPoints) || (cycle == 0) || (interval == 0))
+                points = interval == 0 ? 0 : cycle / interval;
+                if ((cycle < interval) || (points > this.device_maxPoints) || (cycle == 0) || (interval == 0))
                 {
                     if (is_interval == true)
                     {
                         this.comboBox_logInterval.BackColor = Color.Red;
-                        if (num > this.device_maxPoints)
+                        if (points > this.device_maxPoints)
                         {
-                            this.error_fuc(e_error_pointsMoreThanMax);
+                            this.error_notice(e_error_pointsMoreThanMax);
                         }
                         else
                         {
-                            this.error_fuc(e_error_recordIntervalCycleError);
+                            this.error_notice(e_error_recordIntervalCycleError);
                         }
                     }
                     else
@@ -3645,13 +3645,13 @@ namespace datalogger
                         this.comboBox_cycleDays.BackColor = Color.Red;
                         this.comboBox_cycleHrs.BackColor = Color.Red;
                         this.comboBox_cycleMins.BackColor = Color.Red;
-                        if (num > this.device_maxPoints)
+                        if (points > this.device_maxPoints)
                         {
-                            this.error_fuc(e_error_pointsMoreThanMax);
+                            this.error_notice(e_error_pointsMoreThanMax);
                         }
                         else
                         {
-                            this.error_fuc(e_error_recordIntervalCycleError);
+                            this.error_notice(e_error_recordIntervalCycleError);
                         }
                     }
                 }
@@ -3708,12 +3708,11 @@ namespace datalogger
         public bool normal_code_IsFrench_string(string strValue)
         {
             char cTemp;
-            string tempStrng = strValue;
 
-            for (int i = 0; i < tempStrng.Length; i++)
+            for (int i = 0; i < strValue.Length; i++)
             {
-                cTemp = tempStrng[i];
-                if ((cTemp < ' ' || cTemp > '~')) // not ascii printable character
+                cTemp = strValue[i];
+                if ((cTemp < MinAscii || cTemp > MaxAscii)) // not ascii printable character
                 {
                     if (FrenchChars.Contains(cTemp) == false)
                         return false;
@@ -3724,7 +3723,7 @@ namespace datalogger
 
         public bool normal_code_IsFrench_char(char strValue)
         {
-            if ((strValue < ' ' || strValue > '~')) // not ascii printable character
+            if ((strValue < MinAscii || strValue > MaxAscii)) // not ascii printable character
             {
                 if (FrenchChars.Contains(strValue) == false)
                     return false;
@@ -3743,10 +3742,9 @@ namespace datalogger
         }
 
         //string judge Is Chinese code 
-        public bool normal_code_IsAllChina_string(string strValue)
+        public bool normal_code_HasChinese_string(string strValue)
         {
-            bool isMatch = Regex.IsMatch(strValue, @"[\u4e00-\u9fa5]");
-            return isMatch;
+            return Regex.IsMatch(strValue, @"[\u4e00-\u9fa5]");
 
         }
 
@@ -3758,7 +3756,7 @@ namespace datalogger
 
             if (Char.IsNumber(e.KeyChar) || e.KeyChar == 8)
             {
-                if (this.textBox_pdfPassword.Text.Length < 6)
+                if (this.textBox_pdfPassword.Text.Length < secret_len_max)
                 {
                     e.Handled = false; // false: while process event; true: not  while process event;
                     return;
@@ -3772,9 +3770,9 @@ namespace datalogger
 
         private void textBox_pdfPassword_Leave(System.Object sender, System.EventArgs e)
         {
-            if (this.textBox_pdfPassword.Text.Length > 6)
+            if (this.textBox_pdfPassword.Text.Length > secret_len_max)
             {
-                this.textBox_pdfPassword.Text = this.textBox_pdfPassword.Text.Substring(0, 6);
+                this.textBox_pdfPassword.Text = this.textBox_pdfPassword.Text.Substring(0, secret_len_max);
             }
 
         }
@@ -3784,7 +3782,7 @@ namespace datalogger
             e.Handled = true;
             if (Char.IsNumber(e.KeyChar) || e.KeyChar == 8)
             {
-                if (this.textBox_devicePassword.Text.Length < 6)
+                if (this.textBox_devicePassword.Text.Length < secret_len_max)
                 {
                     e.Handled = false; // false: while process event; true: not  while process event;
 
@@ -3804,20 +3802,20 @@ namespace datalogger
 
         void textBox_devicePassword_Leave(System.Object sender, System.EventArgs e)
         {
-            if ((this.textBox_devicePassword.Text.Length == 6) || (this.textBox_devicePassword.Text.Length == 0))
+            if ((this.textBox_devicePassword.Text.Length == secret_len_max) || (this.textBox_devicePassword.Text.Length == 0))
             {
                 this.textBox_devicePassword.BackColor = Color.White;
                 return;
             }
 
-            if (this.textBox_devicePassword.Text.Length > 6)
+            if (this.textBox_devicePassword.Text.Length > secret_len_max)
             {
                 this.textBox_devicePassword.BackColor = Color.White;
-                this.textBox_devicePassword.Text = this.textBox_devicePassword.Text.Substring(0, 6);
+                this.textBox_devicePassword.Text = this.textBox_devicePassword.Text.Substring(0, secret_len_max);
                 return;
             }
 
-            if ((this.textBox_devicePassword.Text.Length < 6) && (this.textBox_devicePassword.Text.Length != 0))
+            if ((this.textBox_devicePassword.Text.Length < secret_len_max) && (this.textBox_devicePassword.Text.Length != 0))
             {
                 this.textBox_devicePassword.BackColor = Color.Red;
             }
@@ -3832,7 +3830,7 @@ namespace datalogger
                 return;
             }
           
-            if (this.textBox_deviceName.Text.Length >= e_error_configFail)
+            if (this.textBox_deviceName.Text.Length >= device_name_len_max)
             {
                 e.Handled = true;
                 return;
@@ -3871,7 +3869,7 @@ namespace datalogger
                     return;
                 }
             }
-            else if ((this.normal_code_IsAllChina_string(e.KeyChar.ToString()) == false) && (this.normal_code_isEnglish_char(e.KeyChar) == false))
+            else if ((this.normal_code_HasChinese_string(e.KeyChar.ToString()) == false) && (this.normal_code_isEnglish_char(e.KeyChar) == false))
             {
                 e.Handled = true;
                 return;
@@ -3931,15 +3929,15 @@ namespace datalogger
                 this.textBox_deviceName.BackColor = Color.White;
                 return;
             }
-            if (normal_code_IsAllChina_string(this.textBox_deviceName.Text) == true)
+            if (normal_code_HasChinese_string(this.textBox_deviceName.Text) == true)
             {
-                this.textBox_deviceName.Text = TruncateToByteLength(this.textBox_deviceName.Text, e_error_configFail);
+                this.textBox_deviceName.Text = TruncateToByteLength(this.textBox_deviceName.Text, device_name_len_max);
             }
             else
             {
-                if (this.textBox_deviceName.Text.Length > e_error_configFail)
+                if (this.textBox_deviceName.Text.Length > device_name_len_max)
                 {
-                    this.textBox_deviceName.Text = this.textBox_deviceName.Text.Substring(0, e_error_configFail);
+                    this.textBox_deviceName.Text = this.textBox_deviceName.Text.Substring(0, device_name_len_max);
                 }
             }
 
@@ -3969,7 +3967,7 @@ namespace datalogger
             }
             else if (this.comboBox_pdfLan.Text == lan_language_cn)
             {
-                if ((normal_code_IsAllChina_string(this.textBox_deviceName.Text) == false) && (normal_code_IsAllEnglish_string(this.textBox_deviceName.Text) == false))
+                if ((normal_code_HasChinese_string(this.textBox_deviceName.Text) == false) && (normal_code_IsAllEnglish_string(this.textBox_deviceName.Text) == false))
                 {
                     this.textBox_deviceName.BackColor = Color.Red;
                 }
@@ -3981,7 +3979,7 @@ namespace datalogger
             }
             else if (this.comboBox_pdfLan.Text == lan_language_r)
             {
-                if (normal_code_IsAllChina_string(this.textBox_deviceName.Text) == true)
+                if (normal_code_HasChinese_string(this.textBox_deviceName.Text) == true)
                 {
                     this.textBox_deviceName.BackColor = Color.Red;
                 }
@@ -4006,7 +4004,7 @@ namespace datalogger
                 e.Handled = false;
                 return;
             }
-            if (System.Text.Encoding.Default.GetBytes(this.textBox_tripMsg.Text.ToCharArray()).Length >= e_error_other)
+            if (System.Text.Encoding.Default.GetBytes(this.textBox_tripMsg.Text.ToCharArray()).Length >= trip_info_len_max)
             {
                 e.Handled = true;
                 return;
@@ -4045,7 +4043,7 @@ namespace datalogger
                     return;
                 }
             }
-            else if ((this.normal_code_IsAllChina_string(e.KeyChar.ToString()) == false) && (this.normal_code_isEnglish_char(e.KeyChar) == false))
+            else if ((this.normal_code_HasChinese_string(e.KeyChar.ToString()) == false) && (this.normal_code_isEnglish_char(e.KeyChar) == false))
             {
                 e.Handled = true;
                 return;
@@ -4055,9 +4053,9 @@ namespace datalogger
         void textBox_tripMsg_TextChanged(System.Object sender, System.EventArgs e)
         {
             int len = this.textBox_tripMsg.Text.Length;
-            if (len > e_error_configFail)
+            if (len > device_name_len_max)
             {
-                this.textBox_deviceName.Text = this.textBox_tripMsg.Text.Substring(0, e_error_configFail);
+                this.textBox_deviceName.Text = this.textBox_tripMsg.Text.Substring(0, device_name_len_max);
             }
             else
             {
@@ -4067,52 +4065,52 @@ namespace datalogger
 
         void textBox_tripMsg_Leave(System.Object sender, System.EventArgs e)
         {
-            bool isC = true;
+            bool unchanged = true;
 
             if (this.textBox_tripMsg.Text == "")
             {
                 this.textBox_tripMsg.BackColor = Color.White;
                 return;
             }
-            if (normal_code_IsAllChina_string(this.textBox_tripMsg.Text) == true)
+            if (normal_code_HasChinese_string(this.textBox_tripMsg.Text) == true)
             {
-                this.textBox_tripMsg.Text = TruncateToByteLength(this.textBox_tripMsg.Text, e_error_other);
+                this.textBox_tripMsg.Text = TruncateToByteLength(this.textBox_tripMsg.Text, trip_info_len_max);
             }
             else
             {
-                if (this.textBox_tripMsg.Text.Length > e_error_other)
+                if (this.textBox_tripMsg.Text.Length > trip_info_len_max)
                 {
-                    this.textBox_tripMsg.Text = this.textBox_tripMsg.Text.Substring(0, e_error_other);
+                    this.textBox_tripMsg.Text = this.textBox_tripMsg.Text.Substring(0, trip_info_len_max);
                 }
             }
 
             do
             {
-                isC = true;
+                unchanged = true;
                 if (this.textBox_tripMsg.Text.Contains(")") == true)
                 {
                     this.textBox_tripMsg.Text = this.textBox_tripMsg.Text.Replace(")", " ");
-                    isC = false;
+                    unchanged = false;
                 }
 
                 if (this.textBox_tripMsg.Text.Contains("(") == true)
                 {
                     this.textBox_tripMsg.Text = this.textBox_tripMsg.Text.Replace("(", " ");
-                    isC = false;
+                    unchanged = false;
                 }
 
                 if (this.textBox_tripMsg.Text.Contains("）") == true)
                 {
                     this.textBox_tripMsg.Text = this.textBox_tripMsg.Text.Replace("）", " ");
-                    isC = false;
+                    unchanged = false;
                 }
 
                 if (this.textBox_tripMsg.Text.Contains("（") == true)
                 {
                     this.textBox_tripMsg.Text = this.textBox_tripMsg.Text.Replace("（", " ");
-                    isC = false;
+                    unchanged = false;
                 }
-            } while (isC == false);
+            } while (unchanged == false);
 
             if (this.comboBox_pdfLan.Text == lan_language_e)
             {  
@@ -4138,7 +4136,7 @@ namespace datalogger
             }
             else if (this.comboBox_pdfLan.Text == lan_language_cn)
             {
-                if ((normal_code_IsAllChina_string(this.textBox_tripMsg.Text) == false) && (normal_code_IsAllEnglish_string(this.textBox_tripMsg.Text) == false))
+                if ((normal_code_HasChinese_string(this.textBox_tripMsg.Text) == false) && (normal_code_IsAllEnglish_string(this.textBox_tripMsg.Text) == false))
                 {
                     this.textBox_tripMsg.BackColor = Color.Red;
                 }
@@ -4149,7 +4147,7 @@ namespace datalogger
             }
             else if (this.comboBox_pdfLan.Text == lan_language_r)
             {
-                if (normal_code_IsAllChina_string(this.textBox_tripMsg.Text) == true)
+                if (normal_code_HasChinese_string(this.textBox_tripMsg.Text) == true)
                 {
                     this.textBox_tripMsg.BackColor = Color.Red;
                 }
@@ -4164,9 +4162,9 @@ namespace datalogger
             }
 
             int len = this.textBox_tripMsg.Text.Length;
-            if (len > e_error_configFail)
+            if (len > device_name_len_max)
             {
-                this.textBox_deviceName.Text = this.textBox_tripMsg.Text.Substring(0, e_error_configFail);
+                this.textBox_deviceName.Text = this.textBox_tripMsg.Text.Substring(0, device_name_len_max);
             }
             else
             {
@@ -4206,15 +4204,15 @@ namespace datalogger
                 DateTime now = System.DateTime.Now;
                 if (textBox_setDeviceID.TextLength != 0 && textBox_setDeviceID.TextLength != 9)
                 {
-                    var dif2 = now.Subtract(this.textBox_barcode_time).TotalMilliseconds;
-                    if (dif2 > 50)
+                    var sinceLastKey_ms = now.Subtract(this.barcode_lastKeyTime).TotalMilliseconds;
+                    if (sinceLastKey_ms > 50)
                     {
                         this.textBox_setDeviceID.Text = "";
                         e.Handled = true;
                     }
                 }
 
-                this.textBox_barcode_time = System.DateTime.Now;
+                this.barcode_lastKeyTime = System.DateTime.Now;
                 return;
             }
 

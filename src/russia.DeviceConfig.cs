@@ -16,16 +16,16 @@ namespace datalogger
         /// </summary>
         public unsafe int get_device_config()
         {
-            byte[] vv_data_buff = new byte[65];
-            byte[] vdata = new byte[65];
-            var data_config = new byte[200];
+            byte[] send_buff = new byte[65];
+            byte[] report = new byte[USB.usb_report.report_len];
+            var tripMsgBytes = new byte[200];
             bool b_r = false;
             uint ret = 0;
 
             // Each 65-byte HID report carries recv_num useful bytes, so both transfers are split
             // into whole chunks plus one shorter tail.
-            int recv_num = 50;
-            int fullBuff_len = 192;
+            int recv_num = USB.usb_report.data_max;
+            int fullBuff_len = USB.usb_report.config_len;
             try
             {
                 string vText;
@@ -36,20 +36,20 @@ namespace datalogger
                 // The request must go out before any read. The reads that follow only collect the
                 // reply to this command.
                 b_r = usb_classNew.usb_write_cmd(2, 0, 0, (ushort)fullBuff_len,
-                    vv_data_buff, ref ret);
+                    send_buff, ref ret);
                 if (!b_r)
                 {
-                    return 1;
+                    return e_error_usbCommunicate;
                 }
 
                 for (int i = 0; i < recvData_count; i++)
                 {
                     // Each read waits up to 2000 ms. A timeout or failure aborts with 1 and leaves
                     // the config buffer partly filled.
-                    b_r = usb_classNew.usb_read_data(vdata, 65, ref ret, 2000);
+                    b_r = usb_classNew.usb_read_data(report, USB.usb_report.report_len, ref ret, 2000);
                     if (!b_r)
                     {
-                        return 1;
+                        return e_error_usbCommunicate;
                     }
 
                     // The buffer is pinned so the raw struct storage can be written byte by byte.
@@ -58,7 +58,7 @@ namespace datalogger
                     {
                         for (int j = 0; j < recv_num; j++)
                         {
-                            vp[j + i * recv_num] = vdata[j + e_error_macFormat];
+                            vp[j + i * recv_num] = report[j + USB.usb_report.data];
                         }
                     }
                 }
@@ -67,10 +67,10 @@ namespace datalogger
                 // length divides evenly would wait on data the device never sends.
                 if ((fullBuff_len % recv_num) != 0)
                 {
-                    b_r = usb_classNew.usb_read_data(vdata, 65, ref ret, 2000);
+                    b_r = usb_classNew.usb_read_data(report, USB.usb_report.report_len, ref ret, 2000);
                     if (!b_r)
                     {
-                        return 1;
+                        return e_error_usbCommunicate;
                     }
 
                     fixed (byte* vp = &usb_classNew.s_back_hid_config.buf[0])
@@ -79,7 +79,7 @@ namespace datalogger
                         {
                             // The tail is copied right after the full chunks. With 192 bytes it
                             // lands at offsets 150 to 191.
-                            vp[j + recvData_count * recv_num] = vdata[j + e_error_macFormat];
+                            vp[j + recvData_count * recv_num] = report[j + USB.usb_report.data];
                         }
                     }
                 }
@@ -92,52 +92,52 @@ namespace datalogger
                     recvData_count = fullBuff_len / recv_num;
                     recvData_r = fullBuff_len % recv_num;
                     b_r = usb_classNew.usb_write_cmd(9, 0, 0, (ushort)fullBuff_len,
-                        vv_data_buff, ref ret);
+                        send_buff, ref ret);
                     if (!b_r)
                     {
-                        return 1;
+                        return e_error_usbCommunicate;
                     }
 
                     for (int i = 0; i < recvData_count; i++)
                     {
-                        b_r = usb_classNew.usb_read_data(vdata, 65, ref ret, 2000);
+                        b_r = usb_classNew.usb_read_data(report, USB.usb_report.report_len, ref ret, 2000);
                         if (!b_r)
                         {
-                            return 1;
+                            return e_error_usbCommunicate;
                         }
 
                         for (int j = 0; j < recv_num; j++)
                         {
                             // Unlike the config, the message goes into a 200-byte local array. A
                             // reported length above 200 would index past its end.
-                            data_config[j + i * recv_num] = vdata[j + e_error_macFormat];
+                            tripMsgBytes[j + i * recv_num] = report[j + USB.usb_report.data];
                         }
                     }
 
                     // 余量
                     if ((fullBuff_len % recv_num) != 0)
                     {
-                        b_r = usb_classNew.usb_read_data(vdata, 65, ref ret, 2000);
+                        b_r = usb_classNew.usb_read_data(report, USB.usb_report.report_len, ref ret, 2000);
                         if (!b_r)
                         {
-                            return 1;
+                            return e_error_usbCommunicate;
                         }
 
                         for (int j = 0; j < recvData_r; j++)
                         {
-                            data_config[j + recvData_count * recv_num] = vdata[j + e_error_macFormat];
+                            tripMsgBytes[j + recvData_count * recv_num] = report[j + USB.usb_report.data];
                         }
                     }
 
                     // Zero bytes are dropped here only to build a probe string for picking a code
-                    // page. The decoders below still decode the whole data_config array, including
+                    // page. The decoders below still decode the whole tripMsgBytes array, including
                     // its zero padding.
                     vText = "";
                     for (int i = 0; i < fullBuff_len; i++)
                     {
-                        if (data_config[i] != 0)
+                        if (tripMsgBytes[i] != 0)
                         {
-                            vText += (char)data_config[i];
+                            vText += (char)tripMsgBytes[i];
                         }
                     }
 
@@ -152,16 +152,16 @@ namespace datalogger
                     else if (normal_code_IsFrench_string(vText))
                     {
                         var encoding = Encoding.GetEncoding("windows-1252");
-                        textBox_tripMsg.Text = encoding.GetString(data_config);
+                        textBox_tripMsg.Text = encoding.GetString(tripMsgBytes);
                     }
-                    else if (normal_code_IsAllChina_string(vText))
+                    else if (normal_code_HasChinese_string(vText))
                     {
-                        textBox_tripMsg.Text = Encoding.Default.GetString(data_config);
+                        textBox_tripMsg.Text = Encoding.Default.GetString(tripMsgBytes);
                     }
                     else
                     {
                         var encoding = Encoding.GetEncoding("windows-1251");
-                        textBox_tripMsg.Text = encoding.GetString(data_config);
+                        textBox_tripMsg.Text = encoding.GetString(tripMsgBytes);
                     }
                 }
                 else
@@ -191,11 +191,11 @@ namespace datalogger
                 textBox_deviceName.Text = "";
                 // Name bytes are copied at their own index and zero bytes are skipped, so vNameBuf
                 // keeps the original layout with zeros where the source had them.
-                var vNameBuf = new byte[e_error_configFail];
+                var vNameBuf = new byte[device_name_len_max];
                 vText = "";
                 fixed (byte* vp2 = &usb_classNew.s_back_hid_config.a_bleName[0])
                 {
-                    for (int i = 0; i < e_error_configFail; i++)
+                    for (int i = 0; i < device_name_len_max; i++)
                     {
                         if (vp2[i] != 0)
                         {
@@ -214,7 +214,7 @@ namespace datalogger
                         var vCoding = Encoding.GetEncoding("windows-1252");
                         textBox_deviceName.Text = vCoding.GetString(vNameBuf);
                     }
-                    else if (normal_code_IsAllChina_string(vText))
+                    else if (normal_code_HasChinese_string(vText))
                     {
                         textBox_deviceName.Text = Encoding.Default.GetString(vNameBuf);
                     }
@@ -228,9 +228,9 @@ namespace datalogger
                 // The log interval is the wake-up period times the record multiplier, shown in
                 // whole minutes. For example, 10 s × 30 = 300 s, shown as "5"; anything under 60 s
                 // truncates to "0".
-                uint int_temp = usb_classNew.s_back_hid_config.wakeup_interval_sec *
+                uint logInterval_sec = usb_classNew.s_back_hid_config.wakeup_interval_sec *
                                               usb_classNew.s_back_hid_config.record_multi;
-                comboBox_logInterval.Text = (int_temp / 60).ToString();
+                comboBox_logInterval.Text = (logInterval_sec / 60).ToString();
 
                 // The start delay and the temperature-start timeout share this one value, so both
                 // boxes show the same minutes.
@@ -284,14 +284,14 @@ namespace datalogger
 
                 // record_cycle_sec is split into days, hours and minutes. For example, 90061 s
                 // gives "01" days, "01" hrs and "01" mins. Leftover seconds are dropped.
-                uint temp_data = usb_classNew.s_back_hid_config.record_cycle_sec / 86400;
-                comboBox_cycleDays.Text = (temp_data).ToString("00");
+                uint cyclePart = usb_classNew.s_back_hid_config.record_cycle_sec / 86400;
+                comboBox_cycleDays.Text = (cyclePart).ToString("00");
 
-                temp_data = usb_classNew.s_back_hid_config.record_cycle_sec % 86400 / 3600;
-                comboBox_cycleHrs.Text = (temp_data).ToString("00");
+                cyclePart = usb_classNew.s_back_hid_config.record_cycle_sec % 86400 / 3600;
+                comboBox_cycleHrs.Text = (cyclePart).ToString("00");
 
-                temp_data = usb_classNew.s_back_hid_config.record_cycle_sec % 3600 / 60;
-                comboBox_cycleMins.Text = (temp_data).ToString("00");
+                cyclePart = usb_classNew.s_back_hid_config.record_cycle_sec % 3600 / 60;
+                comboBox_cycleMins.Text = (cyclePart).ToString("00");
 
                 if (usb_classNew.s_back_hid_config.deviceType == 84)
                 {
@@ -580,12 +580,12 @@ namespace datalogger
                         (usb_classNew.s_back_hid_config.alarm1.alarm_delay_sec % 3600 / 60).ToString();
 
                     double vTemp;
-                    // Temperatures above DBT_DEVICEARRIVAL hold a negative value offset by that
-                    // constant. For example, DBT_DEVICEARRIVAL + 55 shows as "-5.5" and plain 55
+                    // Temperatures above 0x8000 hold a negative value offset by 0x8000. For
+                    // example, 0x8000 + 55 shows as "-5.5" and plain 55
                     // shows as "5.5".
-                    if (usb_classNew.s_back_hid_config.alarm1.alarm_temp > DBT_DEVICEARRIVAL)
+                    if (usb_classNew.s_back_hid_config.alarm1.alarm_temp > 0x8000)
                     {
-                        vTemp = usb_classNew.s_back_hid_config.alarm1.alarm_temp - DBT_DEVICEARRIVAL;
+                        vTemp = usb_classNew.s_back_hid_config.alarm1.alarm_temp - 0x8000;
                         vTemp = -vTemp;
                     }
                     else
@@ -619,9 +619,9 @@ namespace datalogger
                         (usb_classNew.s_back_hid_config.alarm2.alarm_delay_sec % 3600 / 60).ToString();
 
                     double vTemp;
-                    if (usb_classNew.s_back_hid_config.alarm2.alarm_temp > DBT_DEVICEARRIVAL)
+                    if (usb_classNew.s_back_hid_config.alarm2.alarm_temp > 0x8000)
                     {
-                        vTemp = usb_classNew.s_back_hid_config.alarm2.alarm_temp - DBT_DEVICEARRIVAL;
+                        vTemp = usb_classNew.s_back_hid_config.alarm2.alarm_temp - 0x8000;
                         vTemp = -vTemp;
                     }
                     else
@@ -655,9 +655,9 @@ namespace datalogger
                         (usb_classNew.s_back_hid_config.alarm3.alarm_delay_sec % 3600 / 60).ToString();
 
                     double vTemp;
-                    if (usb_classNew.s_back_hid_config.alarm3.alarm_temp > DBT_DEVICEARRIVAL)
+                    if (usb_classNew.s_back_hid_config.alarm3.alarm_temp > 0x8000)
                     {
-                        vTemp = usb_classNew.s_back_hid_config.alarm3.alarm_temp - DBT_DEVICEARRIVAL;
+                        vTemp = usb_classNew.s_back_hid_config.alarm3.alarm_temp - 0x8000;
                         vTemp = -vTemp;
                     }
                     else
@@ -690,9 +690,9 @@ namespace datalogger
                     comboBox_L2DelayMins.Text =
                         (usb_classNew.s_back_hid_config.alarm4.alarm_delay_sec % 3600 / 60).ToString();
                     double vTemp;
-                    if (usb_classNew.s_back_hid_config.alarm4.alarm_temp > DBT_DEVICEARRIVAL)
+                    if (usb_classNew.s_back_hid_config.alarm4.alarm_temp > 0x8000)
                     {
-                        vTemp = usb_classNew.s_back_hid_config.alarm4.alarm_temp - DBT_DEVICEARRIVAL;
+                        vTemp = usb_classNew.s_back_hid_config.alarm4.alarm_temp - 0x8000;
                         vTemp = -vTemp;
                     }
                     else
@@ -720,10 +720,10 @@ namespace datalogger
 
                 if (usb_classNew.s_back_hid_config.alarm5.alarm_type != 78)
                 {
-                    // Humidity alarms have no negative encoding. The raw value is divided by the
-                    // scale constant as a float, so the tenth is kept, and formatted with one decimal.
+                    // Humidity alarms have no negative encoding. The raw value is divided by 10 as a
+                    // float, so the tenth is kept, and formatted with one decimal.
                     comboBox_humHRh.Text =
-                        (usb_classNew.s_back_hid_config.alarm5.alarm_temp / (float)e_error_cocNoCalibratorPicture).ToString("0.0");
+                        (usb_classNew.s_back_hid_config.alarm5.alarm_temp / 10.0f).ToString("0.0");
                 }
 
                 switch (usb_classNew.s_back_hid_config.alarm6.alarm_type)
@@ -742,13 +742,13 @@ namespace datalogger
                 if (usb_classNew.s_back_hid_config.alarm6.alarm_type != 78)
                 {
                     comboBox_humLRh.Text =
-                        (usb_classNew.s_back_hid_config.alarm6.alarm_temp / (float)e_error_cocNoCalibratorPicture).ToString("0.0");
+                        (usb_classNew.s_back_hid_config.alarm6.alarm_temp / 10.0f).ToString("0.0");
                 }
             }
-            catch (Exception vv)
+            catch (Exception ex)
             {
-                MessageBox.Show(vv.Message);
-                return 3;
+                MessageBox.Show(ex.Message);
+                return e_error_tryCatch;
             }
 
             // The success notice appears only when no exception was caught.
@@ -758,20 +758,20 @@ namespace datalogger
 
         /// <summary>
         /// Parses the MAC text as hex pairs and sends it to the device behind a leading 'M' byte.
-        /// Every failure is reported through error_fuc and stops before anything is written.
+        /// Every failure is reported through error_notice and stops before anything is written.
         /// </summary>
         public void mac_config()
         {
             int ret = 0;
             byte snCheck = 0;
-            byte[] vv_data_buff = new byte[65];
+            byte[] send_buff = new byte[65];
             // Both the connect result and the handle are checked. A zero from either means no
             // usable device.
             ret = usb_classNew.usb_connect();
             if (ret == 0)
             {
                 ret = e_error_usbNoDevice;
-                error_fuc(ret);
+                error_notice(ret);
                 return;
             }
 
@@ -779,37 +779,37 @@ namespace datalogger
             if (usb_classNew.HidHandle == 0)
             {
                 ret = e_error_usbNoDevice;
-                error_fuc(ret);
+                error_notice(ret);
                 return;
             }
 
             // The text length must match exactly. Shorter or longer input is rejected before any
             // parsing.
-            if (textBox_SetDeviceMac.TextLength != e_error_macLen)
+            if (textBox_SetDeviceMac.TextLength != mac_len_must)
             {
                 ret = e_error_macLen;
-                error_fuc(ret);
+                error_notice(ret);
                 return;
             }
 
             try
             {
-                vv_data_buff[0] = (byte)'M';
+                send_buff[0] = (byte)'M';
                 // 将MAC格式化
-                for (int i = 0, j = 6; i < e_error_macLen; i += 2)
+                for (int i = 0, j = 6; i < mac_len_must; i += 2)
                 {
                     // Convert.ToByte throws on a non-hex character, and the catch reports that as
                     // a format error.
                     var data_h = Convert.ToByte(textBox_SetDeviceMac.Text.Substring(i, 1), 16);
                     var data_l = Convert.ToByte(textBox_SetDeviceMac.Text.Substring(i + 1, 1), 16);
-                    if ((data_h <= e_error_configFail) && (data_l <= e_error_configFail))
+                    if ((data_h <= 0x0f) && (data_l <= 0x0f))
                     {
-                        vv_data_buff[j] = (byte)((data_h << 4) | data_l);
+                        send_buff[j] = (byte)((data_h << 4) | data_l);
                     }
                     else
                     {
                         ret = e_error_macFormat;
-                        error_fuc(ret);
+                        error_notice(ret);
                         return;
                     }
 
@@ -823,18 +823,18 @@ namespace datalogger
             catch (Exception)
             {
                 ret = e_error_macFormat;
-                error_fuc(ret);
+                error_notice(ret);
                 return;
             }
 
             snCheck = 1;
 
             // Sends 7 bytes: the marker plus six MAC bytes. Only a return of 0 counts as failure.
-            ret = write_data_to_device(e_error_cocNoCalibratorPicture, vv_data_buff,
+            ret = write_data_to_device(10, send_buff,
                 7, 0, snCheck);
             if (ret == 0)
             {
-                error_fuc(ret);
+                error_notice(ret);
                 return;
             }
 
@@ -934,7 +934,7 @@ namespace datalogger
             if (ret == 0)
             {
                 ret = e_error_usbNoDevice;
-                error_fuc(ret);
+                error_notice(ret);
                 return;
             }
 
@@ -942,7 +942,7 @@ namespace datalogger
             if (usb_classNew.HidHandle == 0)
             {
                 ret = e_error_usbNoDevice;
-                error_fuc(ret);
+                error_notice(ret);
                 return;
             }
 
@@ -951,7 +951,7 @@ namespace datalogger
             ret = hardware_check(1);
             if (ret != 0)
             {
-                error_fuc(ret);
+                error_notice(ret);
                 if (checkBox_allow_config.Checked != true)
                 {
                     return;
@@ -963,7 +963,7 @@ namespace datalogger
             ret = get_controlToBuff();
             if (ret != 0)
             {
-                error_fuc(ret);
+                error_notice(ret);
                 return;
             }
 
@@ -977,8 +977,8 @@ namespace datalogger
                 50, 0, snCheck);
             if (ret == 0)
             {
-                ret = 1;
-                error_fuc(ret);
+                ret = e_error_usbCommunicate;
+                error_notice(ret);
                 return;
             }
 
@@ -995,11 +995,11 @@ namespace datalogger
             if ((checkBox_setLogo.Checked == true) && (s_cusMsg.logo_len != 0))
             {
                 notice_device_set(Color.Green, a_lan_notice_logoWriting[lan_index]);
-                ret = write_data_to_device(e_error_recordIntervalCycleError, s_cusMsg.logo_byte,
+                ret = write_data_to_device(18, s_cusMsg.logo_byte,
                     s_cusMsg.logo_len, 0, snCheck);
                 if (ret == 0)
                 {
-                    error_fuc(ret);
+                    error_notice(ret);
                     return;
                 }
 
@@ -1016,12 +1016,12 @@ namespace datalogger
                 fullBuff_config_len = (s_cusMsg.brand_len + s_cusMsg.uDisk_len + s_cusMsg.website_len);
                 if (fullBuff_config_len != 0)
                 {
-                    notice_device_set(Color.Green, a_lan_notice_cusstomerMsgWriting[lan_index]);
+                    notice_device_set(Color.Green, a_lan_notice_customerMsgWriting[lan_index]);
                     ret = write_data_to_device(7, s_cusMsg.company_buf,
                         (ushort)fullBuff_config_len, 0, snCheck);
                     if (ret == 0)
                     {
-                        error_fuc(ret);
+                        error_notice(ret);
                         return;
                     }
 
@@ -1034,11 +1034,11 @@ namespace datalogger
             if ((checkBox_zhengShu_write.Checked == true) && (s_cusMsg.coc_len != 0))
             {
                 notice_device_set(Color.Green, a_lan_notice_cocWriting[lan_index]);
-                ret = write_data_to_device(e_error_pointsMoreThanMax, s_cusMsg.coc_buf, s_cusMsg.coc_len,
+                ret = write_data_to_device(17, s_cusMsg.coc_buf, s_cusMsg.coc_len,
                     0, snCheck);
                 if (ret == 0)
                 {
-                    error_fuc(ret);
+                    error_notice(ret);
                     return;
                 }
 
@@ -1050,11 +1050,11 @@ namespace datalogger
             // The font is written only when both the font box and the fac box are ticked.
             if ((checkBox_font.Checked == true) && (checkBox_fac.Checked == true) && (s_cusMsg.font_len != 0))
             {
-                ret = write_data_to_device(e_error_logoPathError, s_cusMsg.font_byte,
+                ret = write_data_to_device(21, s_cusMsg.font_byte,
                     s_cusMsg.font_len, 0, snCheck);
                 if (ret == 0)
                 {
-                    error_fuc(ret);
+                    error_notice(ret);
                     return;
                 }
             }
@@ -1068,7 +1068,7 @@ namespace datalogger
                     s_cusMsg.Trip_buf, s_cusMsg.Trip_Len, 0, snCheck);
                 if (ret == 0)
                 {
-                    error_fuc(ret);
+                    error_notice(ret);
                     return;
                 }
 
@@ -1077,13 +1077,13 @@ namespace datalogger
 
             // The time-zone date is applied into s_hid_config before the 192-byte snapshot is
             // taken, so the snapshot carries it.
-            getUtxDate();
-            var currentHidConfig = new byte[192];
-            fixed (byte* fixedPSD = &usb_classNew.s_hid_config.buf[0])
+            setUtcxDate();
+            var currentHidConfig = new byte[USB.usb_report.config_len];
+            fixed (byte* configPtr = &usb_classNew.s_hid_config.buf[0])
             {
                 for (i = 0; i < currentHidConfig.Length; i++)
                 {
-                    currentHidConfig[i] = fixedPSD[i];
+                    currentHidConfig[i] = configPtr[i];
                 }
             }
 
@@ -1091,13 +1091,13 @@ namespace datalogger
             // writes, which use 1.
             snCheck = 0;
             notice_device_set(Color.Green, a_lan_notice_configWriting[lan_index]);
-            ret = write_data_to_device(1, currentHidConfig,
+            ret = write_data_to_device((byte)usbCmd.CMD_DOWNLOAD_DATA, currentHidConfig,
                 (ushort)currentHidConfig.Length, 0, snCheck);
             if (ret == 0)
             {
                 ret = e_error_configFail;
                 notice_device_set(Color.Green, a_lan_notice_configFail[lan_index]);
-                error_fuc(ret);
+                error_notice(ret);
                 return;
             }
 
@@ -1110,7 +1110,7 @@ namespace datalogger
             ret = hardware_check(0);
             if (ret != 0)
             {
-                error_fuc(ret);
+                error_notice(ret);
                 if (checkBox_allow_config.Checked != true)
                 {
                     return;
@@ -1125,8 +1125,7 @@ namespace datalogger
         /// </summary>
         private int set_buffToControl()
         {
-            int ret = 0;
-            return ret;
+            return 0;
         }
     }
 }

@@ -23,7 +23,7 @@ namespace datalogger
             bool fileErr_f;
             bool sensorErr_f;
             int i;
-            ushort deviceVaild = 0;
+            ushort deviceValid = 0;
             tips_button_hardwareStatus = "";
             try
             {
@@ -31,7 +31,7 @@ namespace datalogger
             // when the write returns nonzero and the device ID buffer's first byte is nonzero.
             for (i = 0; i < 3; i++)
             {
-                data = e_error_presetSaveFail;
+                data = 0x13;
                 // A nonzero return here is treated as a response. Only that case, together with a
                 // filled device ID, counts as a valid read below.
                 errCodeNow = write_data_to_device(16, buf, 50, 0, data);
@@ -43,7 +43,7 @@ namespace datalogger
                         {
                             if (pId[0] != 0)
                             {
-                                deviceVaild = 1;
+                                deviceValid = 1;
                                 break;
                             }
                         }
@@ -53,7 +53,7 @@ namespace datalogger
             }
             // errCodeNow is reset to 0, so from here the return value comes from the hardware bits
             // or the early exits below.
-            if (errCodeNow != 0 && deviceVaild != 0)
+            if (errCodeNow != 0 && deviceValid != 0)
             {
                 errCodeNow = 0;
                 //按钮
@@ -76,7 +76,7 @@ namespace datalogger
                 // so this branch does not run.
                 if (textBox_deviceId.Text == "")
                 {
-                    return 1;
+                    return e_error_usbCommunicate;
                 }
                 int alarm;
                 // The low three bits hold the recording/alarm state. Only states 3 and 4 fill the
@@ -133,7 +133,7 @@ namespace datalogger
 
                 if (deviceErr_f|| fileErr_f|| sensorErr_f)
                 {
-                    errCodeNow = 2;
+                    errCodeNow = e_error_hardware;
                     button_hardwareStatus.BackColor = System.Drawing.Color.Red;
                     button_hardwareStatus.Text = "Err";
                     notice_device_set(System.Drawing.Color.Red, a_lan_notice_hardwareCheckError[lan_index]);
@@ -191,7 +191,7 @@ namespace datalogger
                 // example, year 5 shows as 2005.
                 textBox_deviceTime.Text = "20" + usb_classNew.s_hid_read.s_dateNow.year.ToString("00") + "-" + usb_classNew.s_hid_read.s_dateNow.month.ToString("00") + "-" + usb_classNew.s_hid_read.s_dateNow.day.ToString("00") + " " + usb_classNew.s_hid_read.s_dateNow.hour.ToString("00") + ":" + usb_classNew.s_hid_read.s_dateNow.min.ToString("00") + ":" + usb_classNew.s_hid_read.s_dateNow.sec.ToString("00");
                 textBox_timeZone.Text = "UTC";
-                int utcx = (int)usb_classNew.s_hid_read.utcx;
+                int utcx = usb_classNew.s_hid_read.utcx;
                 // utcx arrives in quarter-hour steps and is scaled to hundredths of an hour. For
                 // example, 22 * 100 / 4 = 550 is +5:30, and -38 gives -950, which is -9:30.
                 utcx = utcx * 100 / 4;
@@ -262,23 +262,23 @@ namespace datalogger
                 }
                 // utcx is reused here for the battery voltage in hundredths of a volt. For
                 // example, 285 shows as "2.85".
-                utcx = (int)usb_classNew.s_hid_read.volNow;
+                utcx = usb_classNew.s_hid_read.volNow;
                 s_configCsv.vol = ((float)utcx / 100).ToString("0.00");
                 // The thresholds pick one battery icon: above 2.80 V, above 2.70 V, above 2.40 V,
                 // or otherwise the lowest. The tick handler hides all four icons before this runs.
-                if (utcx > 280)
+                if (utcx > vol_100)
                 {
                     pictureBox_bat3.Visible = true;
                 }
                 else
                 {
-                    if (utcx > 270)
+                    if (utcx > vol_70)
                     {
                         pictureBox_bat2.Visible = true;
                     }
                     else
                     {
-                        if (utcx > 240)
+                        if (utcx > vol_30)
                         {
                             pictureBox_bat1.Visible = true;
                         }
@@ -337,7 +337,7 @@ namespace datalogger
                     textBox_AlarmStatus.Text = "";
                 }
  
-                utcx = (int)usb_classNew.s_hid_read.soft_version;
+                utcx = usb_classNew.s_hid_read.soft_version;
                 tips_button_hardwareStatus += "VER:" + utcx.ToString();
                //是否多通道单通道判断
                 if ((usb_classNew.s_hid_read.sbits_device1&0x01)==0)
@@ -385,9 +385,9 @@ namespace datalogger
                         // The low nibble of secretLen is the PDF password length, capped at 6. The
                         // high nibble is the device password length. For example, 0x46 gives a PDF
                         // length of 6 and a device length of 4.
-                        utcx = (int)usb_classNew.s_hid_read.secretLen;
+                        utcx = usb_classNew.s_hid_read.secretLen;
                         utcx = utcx & 0x0f;
-                        if (utcx > 6) { utcx = 6; }
+                        if (utcx > secret_len_max) { utcx = secret_len_max; }
                         for (i = 0; i < utcx; i++)
                         {
                             switch (i)
@@ -424,11 +424,11 @@ namespace datalogger
                     {
                          textBox_getDevicePassword.Text = "";
                          device_secret_len = 0;
-                        utcx = (int)usb_classNew.s_hid_read.secretLen;
+                        utcx = usb_classNew.s_hid_read.secretLen;
                         utcx = (utcx & 0xf0) >>4;
                         // device_secret_len and device_secret_now_str are static, so they hold the
                         // last device read across all instances.
-                        if (utcx > 6) { utcx = 6; }
+                        if (utcx > secret_len_max) { utcx = secret_len_max; }
                          device_secret_len = utcx;
                          
                         for (i = 0; i < utcx; i++)
@@ -476,7 +476,7 @@ namespace datalogger
  
                 double temp_show;
 //顯示  
-                if((usb_classNew.s_hid_read.tempNow & DBT_DEVICEARRIVAL) != 0)
+                if((usb_classNew.s_hid_read.tempNow & 0x8000) != 0)
                 { 
                     temp_show = -(usb_classNew.s_hid_read.tempNow & 0x7fff);
                 }
@@ -486,7 +486,6 @@ namespace datalogger
                 }
                 label_temp.Text = "温度:" + (temp_show / 10.0f).ToString("0.0");
 
-                temp_show = ((float)temp_show);
                 s_configCsv.temp = (temp_show / 10.0f).ToString("0.0");
 
 
@@ -495,7 +494,6 @@ namespace datalogger
                 // Humidity is in tenths. Light is shown as-is, without scaling.
                 temp_show = (usb_classNew.s_hid_read.humNow);
                 label_hum.Text = "湿度:" + (temp_show / 10.0f).ToString("0.0");
-                temp_show = ((float)temp_show);
                 s_configCsv.hum = (temp_show / 10.0f).ToString("0.0");
 
 
@@ -510,14 +508,14 @@ namespace datalogger
             }
             else
             {
-                return 1;
+                return e_error_usbCommunicate;
             }
             }
             catch (Exception)
             {
                 // Any exception, including UI or buffer errors, is reported as code 3 with
                 // whatever fields were already filled.
-                return 3;
+                return e_error_tryCatch;
             }
             return errCodeNow;
         }
@@ -547,19 +545,19 @@ namespace datalogger
                 button_connectStatus.Text = "ok";
 
 //提示按键
-                notice_device_set(System.Drawing.Color.Green, a_lan_notice_conncetted[lan_index]);
+                notice_device_set(System.Drawing.Color.Green, a_lan_notice_connected[lan_index]);
 //检查硬件
                 int errCode = hardware_check(1);
                 // Automatic configuration runs only for the tick that follows a device arrival. It
                 // also needs the check to return 0 and the Config button to be enabled.
-                if (usb_wndInFlag && checkBox_autoConfig.Checked && errCode == 0 && button_Config.Enabled )
+                if (usb_arrivalFlag && checkBox_autoConfig.Checked && errCode == 0 && button_Config.Enabled )
                 {
                     button_Config_Click(null,null);//配置
                 }
                 // The arrival flag is cleared after each connected tick, so a manual refresh never
                 // triggers automatic configuration.
-                usb_wndInFlag = false;
-                error_fuc(errCode);
+                usb_arrivalFlag = false;
+                error_notice(errCode);
             }
             else
             {
@@ -599,7 +597,7 @@ namespace datalogger
 
                 int errCode = get_device_config();
 
-                error_fuc(errCode);
+                error_notice(errCode);
             }
             // The timer is restarted even when no handle was obtained, so the form then shows the
             // no-device state.

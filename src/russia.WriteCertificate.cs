@@ -23,55 +23,53 @@ namespace datalogger
         /// unlisted code show nothing. The return value is always 0, so callers must keep their own
         /// code.
         /// </summary>
-        public int error_fuc(Int32 code)
+        public int error_notice(Int32 code)
         {
-            int i_error = code;
-
-            switch (i_error)
+            switch (code)
             {
-                case 1:
+                case e_error_usbCommunicate:
                     {
                         notice_device_set(Color.Red, a_lan_notice_deviceCommunicateError[lan_index]);
                     }
                     break;
 
-                case 2:
+                case e_error_hardware:
                     {
                         notice_device_set(Color.Red, a_lan_notice_hardwareCheckError[lan_index]);
                     }
                     break;
 
-                case 4:
+                case e_error_logoMoreThanMax:
                     {
                         notice_device_set(Color.Red, a_lan_notice_logoMoreThanMax[lan_index]);
                     }
                     break;
 
-                case 5:
+                case e_error_deviceIDlen:
                     {
                         notice_device_set(Color.Red, a_lan_notice_deviceIdError[lan_index]);
                     }
                     break;
 
-                case 6:
+                case e_error_deviceIDFormat:
                     {
                         notice_device_set(Color.Red, a_lan_notice_deviceIdFormatError[lan_index]);
                     }
                     break;
 
-                case 7:
+                case e_error_cocdateOrTempOrHum:
                     {
                         notice_device_set(Color.Red, a_lan_notice_cocdateOrTempOrHumError[lan_index]);
                     }
                     break;
 
-                case 8:
+                case e_error_cocMoreThanMax:
                     {
                         notice_device_set(Color.Red, a_lan_notice_cocMoreThanMax[lan_index]);
                     }
                     break;
 
-                case 9:
+                case e_error_cocNoChapterPicture:
                     {
                         notice_device_set(Color.Red, a_lan_notice_cocNoChapterPicture[lan_index]);
                     }
@@ -83,19 +81,19 @@ namespace datalogger
                     }
                     break;
 
-                case 16:
+                case e_error_cocFileError:
                     {
                         notice_device_set(Color.Red, a_lan_notice_cocFileError[lan_index]);
                     }
                     break;
 
-                case 17:
+                case e_error_pointsMoreThanMax:
                     {
                         notice_device_set(Color.Red, a_lan_notice_moreThanMaxPoints[lan_index]);
                     }
                     break;
 
-                case 18:
+                case e_error_recordIntervalCycleError:
                     {
                         notice_device_set(Color.Red, a_lan_notice_IntervalCycleError[lan_index]);
                     }
@@ -107,31 +105,31 @@ namespace datalogger
                     }
                     break;
 
-                case 19:
+                case e_error_presetSaveFail:
                     {
                         notice_device_set(Color.Red, a_lan_notice_presetSaveFail[lan_index]);
                     }
                     break;
 
-                case 20:
+                case e_error_presetGetFail:
                     {
                         notice_device_set(Color.Red, a_lan_notice_presetGetFail[lan_index]);
                     }
                     break;
 
-                case 21:
+                case e_error_logoPathError:
                     {
                         notice_device_set(Color.Red, a_lan_notice_logoPathError[lan_index]);
                     }
                     break;
 
-                case 22:
+                case e_error_TimingStartBeforeError:
                     {
                         notice_device_set(Color.Red, a_lan_notice_timerStartBeforeError[lan_index]);
                     }
                     break;
 
-                case 0:
+                case e_error_no:
                     break;
 
                 default:
@@ -149,21 +147,20 @@ namespace datalogger
         protected override void WndProc(ref Message m)
         {
             // Arrival and removal both trigger a new USB scan and re-enable the hardware timer.
-            // Only usb_wndInFlag records which of the two events happened.
+            // Only usb_arrivalFlag records which of the two events happened.
             if (m.Msg == WM_DEVICECHANGE)
             {
-                IntPtr WParm = (IntPtr)m.WParam;
-                if (WParm.ToInt32() == DBT_DEVICEARRIVAL)
+                if (m.WParam.ToInt32() == DBT_DEVICEARRIVAL)
                 {
                     usb_classNew.usb_connect();
                     timer_hardware.Enabled = true;
-                    usb_wndInFlag = true;
+                    usb_arrivalFlag = true;
                 }
                 else if (m.WParam.ToInt32() == DBT_DEVICEREMOVECOMPLETE)
                 {
                     usb_classNew.usb_connect();
                     timer_hardware.Enabled = true;
-                    usb_wndInFlag = false;
+                    usb_arrivalFlag = false;
                 }
             }
             // Every message, device-change ones included, still goes to the base handler so the
@@ -173,7 +170,7 @@ namespace datalogger
 
 
         //获取UTC时间；
-        public void getUtxDate()
+        public void setUtcxDate()
         {
             DateTime dateTime;
 
@@ -289,12 +286,12 @@ namespace datalogger
         }
 
         //计算开始时间，以ticks为单位；
-        public Int64 timingStartCheck()
+        public Int64 timingStartUtcTicks()
         {
             DateTime dateTime = dateTimePicker_startTime.Value;
             // The picker value is read as wall-clock time in the chosen zone. Subtracting that
             // zone's offset gives UTC. For example, 12:00 in UTC+5:30 becomes 06:30. The signs
-            // here must stay the opposite of those in getUtxDate.
+            // here must stay the opposite of those in setUtcxDate.
             switch (comboBox_timeZone.Text)
             {
                 case "UTC-9:30":
@@ -372,7 +369,7 @@ namespace datalogger
                 default:
                     {
                         dateTime = dateTimePicker_startTime.Value;
-                        // Same parsing as getUtxDate, with the same requirement that the text be
+                        // Same parsing as setUtcxDate, with the same requirement that the text be
                         // "UTC" followed by a signed whole hour.
                         int hour_set = Convert.ToInt16(comboBox_timeZone.Text.Substring(3, comboBox_timeZone.Text.Length - 3));
 
@@ -382,7 +379,7 @@ namespace datalogger
             }
 
             // Returns .NET ticks (100 ns units since 0001-01-01), not seconds.
-            return (Int64)dateTime.Ticks;
+            return dateTime.Ticks;
         }
 
        //下载发送命令
@@ -390,7 +387,7 @@ namespace datalogger
         public unsafe int write_data_to_device(byte cmd, byte[] buf_fp, UInt32 left_len_fp, UInt32 addr_fp, byte expand_id)
         {
             int i, j;
-            int indexs = 0;
+            int srcIndex = 0;
 
             UInt16 send_len, last_len;
             bool is_success = false;
@@ -398,8 +395,8 @@ namespace datalogger
             UInt32 readlens = 0;
             int counter = 0;
 
-            byte[] buf = new byte[65];
-            byte[] recv = new byte[65];
+            byte[] buf = new byte[USB.usb_report.report_len];
+            byte[] recv = new byte[USB.usb_report.report_len];
 
             // Sends buf_fp in 50-byte blocks and waits for a 65-byte reply after each block.
             // Returns 1 only when every block is written and acknowledged with a zero error code.
@@ -408,24 +405,24 @@ namespace datalogger
             {
                 // For 120 bytes: counter = 2 full blocks and last_len = 20. The bytes go to
                 // addr_fp, addr_fp+50 and addr_fp+100.
-                counter = (int)(left_len_fp / 50);//u16chn单次传输点数  50；
-                send_len = 50;//每次传输的数据长度；
-                if (0 == left_len_fp % 50)
+                counter = (int)(left_len_fp / USB.usb_report.data_max);//u16chn单次传输点数  50；
+                send_len = USB.usb_report.data_max;//每次传输的数据长度；
+                if (0 == left_len_fp % USB.usb_report.data_max)
                 {
                     last_len = 0;
                 }
                 else
                 {
                     // The remainder is always below 50, so the byte cast cannot lose data.
-                    last_len = (byte)(left_len_fp % 50);
+                    last_len = (byte)(left_len_fp % USB.usb_report.data_max);
                 }
 
                 for (i = 0; i < counter; i++)
                 {
-                    for (j = 0; j < 50; j++)//填充50个数据；
+                    for (j = 0; j < USB.usb_report.data_max; j++)//填充50个数据；
                     {
-                        indexs = j + i * 50;
-                        buf[j] = buf_fp[indexs];
+                        srcIndex = j + i * USB.usb_report.data_max;
+                        buf[j] = buf_fp[srcIndex];
                     }
 
                     if (cmd == (byte)usbCmd.CMD_DOWNLOAD_DATA)    // 下载操作指令
@@ -449,11 +446,11 @@ namespace datalogger
                         {
                             // A timing command with expand_id 0 waits up to 15 s for the reply.
                             // Other full blocks wait 2 s.
-                            is_success = usb_classNew.usb_read_data(recv, 65, ref readlens, 15000);
+                            is_success = usb_classNew.usb_read_data(recv, USB.usb_report.report_len, ref readlens, 15000);
                         }
                         else
                         {
-                            is_success = usb_classNew.usb_read_data(recv, 65, ref readlens, 2000);
+                            is_success = usb_classNew.usb_read_data(recv, USB.usb_report.report_len, ref readlens, 2000);
                         }
 
                         if (true == is_success)
@@ -465,7 +462,7 @@ namespace datalogger
                             // pointer. The fixed buffer must hold at least 65 bytes.
                             fixed (byte* p_buf_fp = usb_classNew.s_hid_read.buf)
                             {
-                                for (j = 0; j < 65; j++)//接收回来的数据进行检验；
+                                for (j = 0; j < USB.usb_report.report_len; j++)//接收回来的数据进行检验；
                                 {
                                     p_buf_fp[j] = recv[j];
                                 }
@@ -492,8 +489,8 @@ namespace datalogger
                 {
                     for (j = 0; j < last_len; j++)//填充50个数据；last_len值小于50；
                     {
-                        indexs = j + counter * 50;
-                        buf[j] = buf_fp[indexs];
+                        srcIndex = j + counter * USB.usb_report.data_max;
+                        buf[j] = buf_fp[srcIndex];
                     }
                     send_len = last_len;
                     if (cmd == (byte)usbCmd.CMD_DOWNLOAD_DATA)
@@ -509,11 +506,11 @@ namespace datalogger
                         {
                             // The remainder block uses shorter waits than full blocks: 3 s for a
                             // timing command with expand_id 0, otherwise 0.5 s.
-                            is_success = usb_classNew.usb_read_data(recv, 65, ref readlens, 3000);
+                            is_success = usb_classNew.usb_read_data(recv, USB.usb_report.report_len, ref readlens, 3000);
                         }
                         else
                         {
-                            is_success = usb_classNew.usb_read_data(recv, 65, ref readlens, 500);
+                            is_success = usb_classNew.usb_read_data(recv, USB.usb_report.report_len, ref readlens, 500);
                         }
 
                         if (true == is_success)
@@ -521,7 +518,7 @@ namespace datalogger
                             usb_classNew.s_hid_read.error_code = 0;
                             fixed (byte* p_buf_fp = usb_classNew.s_hid_read.buf)
                             {
-                                for (j = 0; j < 65; j++)
+                                for (j = 0; j < USB.usb_report.report_len; j++)
                                 {
                                     p_buf_fp[j] = recv[j];
                                 }
@@ -556,7 +553,7 @@ namespace datalogger
         /// PDF函数
         /// </summary>
         /// <returns></returns>
-        public int zhegnshu_pdf()
+        public int certificate_pdf()
         {
             try
             {
@@ -564,7 +561,7 @@ namespace datalogger
                 // exactly 9 characters.
                 if ((checkBox_setDeviceId.Checked ? textBox_setDeviceID : textBox_deviceId).Text.Length != 9)
                 {
-                    return 5;
+                    return e_error_deviceIDlen;
                 }
 
                 if (checkBox_setDeviceId.Checked)
@@ -589,54 +586,54 @@ namespace datalogger
                         // to 2099.
                         for (int i = 0; i < 2; i++)
                         {
-                            string isNo2;
+                            string dateText;
                             if (i == 0)
                             {
-                                isNo2 = textBox_jiaozhun_date.Text;
+                                dateText = textBox_jiaozhun_date.Text;
                             }
                             else
                             {
-                                isNo2 = textBox_youxiao_date.Text;
+                                dateText = textBox_youxiao_date.Text;
                             }
                             // The Substring calls run before the length check, so short text
                             // throws and is caught as code 7. Text longer than 10 characters
                             // parses but is rejected by len != 10.
-                            byte day = Convert.ToByte(isNo2.Substring(0, 2));
-                            string isNo = isNo2.Substring(2, 1);
-                            byte mouth = Convert.ToByte(isNo2.Substring(3, 2));
-                            string isNo1 = isNo2.Substring(5, 1);
-                            UInt16 year = Convert.ToUInt16(isNo2.Substring(6, 4));
-                            int len = isNo2.Length;
-                            if (len != 10 || (day <= 0 || day >= 32) || isNo != "/" || (mouth <= 0 || mouth >= 13) || isNo1 != "/" || (year <= 2022 || year >= 2100))
+                            byte day = Convert.ToByte(dateText.Substring(0, 2));
+                            string separator1 = dateText.Substring(2, 1);
+                            byte month = Convert.ToByte(dateText.Substring(3, 2));
+                            string separator2 = dateText.Substring(5, 1);
+                            UInt16 year = Convert.ToUInt16(dateText.Substring(6, 4));
+                            int len = dateText.Length;
+                            if (len != 10 || (day <= 0 || day >= 32) || separator1 != "/" || (month <= 0 || month >= 13) || separator2 != "/" || (year <= 2022 || year >= 2100))
                             {
-                                error_fuc(7);
-                                return 7;
+                                error_notice(e_error_cocdateOrTempOrHum);
+                                return e_error_cocdateOrTempOrHum;
                             }
                         }
-                        int TempIndex = textBox_jiaozhun_temp.Text.Length;
-                        int isNoHum = textBox_jiaozhun_hum.Text.Length;
+                        int tempTextLen = textBox_jiaozhun_temp.Text.Length;
+                        int humTextLen = textBox_jiaozhun_hum.Text.Length;
                         double cocTempFloat = Convert.ToDouble(textBox_jiaozhun_temp.Text);
                         double cocHumFloat = Convert.ToDouble(textBox_jiaozhun_hum.Text);
                         // Temperature must be 23 to 30 and humidity 30 to 55, each written as
                         // exactly 4 characters, such as "25.0" and "45.0". "25" is rejected even
                         // though it is in range.
-                        if (cocTempFloat > 30 || cocTempFloat < 23 || cocHumFloat > 55 || cocHumFloat < 30 || TempIndex != 4 || isNoHum != 4)
+                        if (cocTempFloat > 30 || cocTempFloat < 23 || cocHumFloat > 55 || cocHumFloat < 30 || tempTextLen != 4 || humTextLen != 4)
                         {
-                            error_fuc(7);
-                            return 7;
+                            error_notice(e_error_cocdateOrTempOrHum);
+                            return e_error_cocdateOrTempOrHum;
                         }
                     }
                     catch
                     {
-                        error_fuc(7);
-                        return 7;
+                        error_notice(e_error_cocdateOrTempOrHum);
+                        return e_error_cocdateOrTempOrHum;
                     }
                 }
 
                 // These fields are copied even when the check above is skipped, so unchecked text
                 // goes into the certificate unvalidated.
                 coc_certDate = textBox_jiaozhun_date.Text;
-                coc_certValiDate = textBox_youxiao_date.Text;
+                coc_certValidDate = textBox_youxiao_date.Text;
                 coc_temp = textBox_jiaozhun_temp.Text;
                 coc_humidity = textBox_jiaozhun_hum.Text;
 
@@ -645,8 +642,8 @@ namespace datalogger
                 Rectangle page = new Rectangle(0.0f, 0.0f, 596f, 842f);
                 Document doc = new Document(page);
                 BaseFont bf = BaseFont.CreateFont(BaseFont.TIMES_ROMAN, BaseFont.CP1252, BaseFont.EMBEDDED);
-                string str_path_l = Directory.GetCurrentDirectory() + "\\jdoe.png";
-                string str_path_z = Directory.GetCurrentDirectory() + "\\zhang.png";
+                string calibratorImagePath = Directory.GetCurrentDirectory() + "\\jdoe.png";
+                string chapterImagePath = Directory.GetCurrentDirectory() + "\\zhang.png";
                 BaseFont title = BaseFont.CreateFont(BaseFont.TIMES_ROMAN, BaseFont.CP1252, BaseFont.EMBEDDED);
                 BaseFont title2 = BaseFont.CreateFont(BaseFont.TIMES_ROMAN, BaseFont.CP1252, BaseFont.EMBEDDED);
                 MemoryStream pdf_mem = new MemoryStream();
@@ -733,7 +730,7 @@ namespace datalogger
                 cb.SetTextMatrix(297, 735);//随便标准一个  ＸＹ坐标；
                 cb.ShowText(coc_certDate);
                 cb.SetTextMatrix(297, 719);//随便标准一个  ＸＹ坐标；
-                cb.ShowText(coc_certValiDate);
+                cb.ShowText(coc_certValidDate);
                 cb.SetTextMatrix(297, 703);//随便标准一个  ＸＹ坐标；
                 cb.ShowText(coc_product);
                 cb.SetTextMatrix(297, 687);//随便标准一个  ＸＹ坐标；
@@ -792,10 +789,10 @@ namespace datalogger
                 iTextSharp.text.Image image;
                 // Both image files are looked up in the current working directory, not the program
                 // folder. A missing file closes the document and returns an error code without
-                // calling error_fuc, so the caller has to report it.
-                if (File.Exists(str_path_l))
+                // calling error_notice, so the caller has to report it.
+                if (File.Exists(calibratorImagePath))
                 {
-                    image = iTextSharp.text.Image.GetInstance(str_path_l);
+                    image = iTextSharp.text.Image.GetInstance(calibratorImagePath);
                     image.ScalePercent(50f);
                     image.SetAbsolutePosition(120, 20);
                     docWrit.DirectContent.AddImage(image);
@@ -808,11 +805,11 @@ namespace datalogger
                 }
 
                 iTextSharp.text.Image image2;
-                // Missing second image returns 9, which error_fuc maps to the
+                // Missing second image returns 9, which error_notice maps to the
                 // missing-chapter-picture message.
-                if (File.Exists(str_path_z))
+                if (File.Exists(chapterImagePath))
                 {
-                    image2 = iTextSharp.text.Image.GetInstance(str_path_z);
+                    image2 = iTextSharp.text.Image.GetInstance(chapterImagePath);
                     image2.ScalePercent(90f);
                     image2.SetAbsolutePosition(280, 15);
                     docWrit.DirectContent.AddImage(image2);
@@ -821,7 +818,7 @@ namespace datalogger
                 {
                     doc.Close(); //关闭文档
                     docWrit.Close(); //关闭书写器
-                    return 9;
+                    return e_error_cocNoChapterPicture;
                 }
 
 
@@ -1016,15 +1013,15 @@ namespace datalogger
                 {
                     usb_classNew.s_hid_config.zs_bytes = 0;
                     s_cusMsg.coc_len = 0;
-                    error_fuc(8);
-                    return 8;
+                    error_notice(e_error_cocMoreThanMax);
+                    return e_error_cocMoreThanMax;
                 }
             }
             catch (System.Exception ex)
             {
                 // Any other exception shows the file-error message and stops the configuration.
-                error_fuc(16);
-                return 16;
+                error_notice(e_error_cocFileError);
+                return e_error_cocFileError;
             }
             return 0;
         }

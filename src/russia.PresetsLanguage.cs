@@ -28,7 +28,7 @@ namespace datalogger
                     String file = savedlg.FileName;
                     // The settings text is built only after a file is chosen, so a cancelled
                     // dialog does no work. An exception here is caught just like a failed write.
-                    get_softConfigMsg(ref savedata);
+                    get_presetText(ref savedata);
                     System.IO.File.WriteAllText(file, savedata);
                 } else
                 {
@@ -38,7 +38,7 @@ namespace datalogger
             catch (System.Exception ex)
             {
                 MessageBox.Show(ex.Message);
-                error_fuc(e_error_presetSaveFail);
+                error_notice(e_error_presetSaveFail);
                 return e_error_presetSaveFail;
             }
             // Reached only after a successful write; both the cancel path and the failure path
@@ -48,7 +48,7 @@ namespace datalogger
         }
 
         /// <summary>
-        /// Loads a preset CSV through save_softConfigMsg and passes on its result. Returns 0 when
+        /// Loads a preset CSV through load_presetFile and passes on its result. Returns 0 when
         /// the dialog is cancelled.
         /// </summary>
         public int get_preset()
@@ -58,7 +58,7 @@ namespace datalogger
             if (opendlg.ShowDialog() == DialogResult.OK)
             {
                 String file = opendlg.FileName;
-                return save_softConfigMsg(file);
+                return load_presetFile(file);
             }
             return 0;
         }
@@ -182,9 +182,9 @@ namespace datalogger
                 {
                     textBox_uDisk.BackColor = Color.Red;
                 }
-                else if (textBox_uDisk.TextLength > e_error_usbNoDevice)
+                else if (textBox_uDisk.TextLength > udisk_len_max)
                 {
-                    textBox_uDisk.Text = textBox_uDisk.Text.Substring(0, e_error_usbNoDevice);
+                    textBox_uDisk.Text = textBox_uDisk.Text.Substring(0, udisk_len_max);
                     // Setting Text moves the caret to the start, so it is put back at the end
                     // after truncating.
                     textBox_uDisk.Select(textBox_uDisk.TextLength, 0);
@@ -210,9 +210,9 @@ namespace datalogger
             if (checkBox_setBrandName.Checked == true)
             {
                 // Brand name is capped at 40 characters.
-                if(textBox_setBrandName.TextLength > 40)
+                if(textBox_setBrandName.TextLength > brand_len_max)
                 {
-                    textBox_setBrandName.Text = textBox_setBrandName.Text.Substring(0, 40);
+                    textBox_setBrandName.Text = textBox_setBrandName.Text.Substring(0, brand_len_max);
                     textBox_setBrandName.Select(textBox_setBrandName.TextLength, 0);
                     textBox_setBrandName.BackColor = Color.White;
                 }
@@ -243,9 +243,9 @@ namespace datalogger
             {
                 // Website is capped at 100 characters; the character rule is the same as for the
                 // brand name.
-                if(textBox_setWebsite.TextLength > 100)
+                if(textBox_setWebsite.TextLength > website_len_max)
                 {
-                    textBox_setWebsite.Text = textBox_setWebsite.Text.Substring(0, 100);
+                    textBox_setWebsite.Text = textBox_setWebsite.Text.Substring(0, website_len_max);
                     textBox_setWebsite.Select(textBox_setWebsite.TextLength, 0);
                     textBox_setWebsite.BackColor = Color.White;
                 }
@@ -345,15 +345,15 @@ namespace datalogger
 
             if (comboBox_lan.Text == lan_language_e)//english
             {
-                index = 0;
+                index = e_lan_english;
             }
             else if (comboBox_lan.Text == lan_language_r)//russia
             {
-                index = 1;
+                index = e_lan_russia;
             }
             else if (comboBox_lan.Text == lan_language_cn)//中文
             {
-                index = 2;
+                index = e_lan_chinese;
             }
             else if (comboBox_lan.Text == lan_language_f)//法语
             {
@@ -361,7 +361,7 @@ namespace datalogger
             }
             else
             {
-                index = 0;
+                index = e_lan_english;
             }
 
             lan_index = index;
@@ -442,7 +442,7 @@ namespace datalogger
 
             label_brandName.Text = a_lan_label_brandName[index];
             label_website.Text = a_lan_label_website[index];
-            button_logoSelect.Text = a_lan_label_button_logoSelectt[index];
+            button_logoSelect.Text = a_lan_label_button_logoSelect[index];
 
             label_setDeviceId.Text = a_lan_label_setDeviceId[index];
             label_udisk.Text = a_lan_label_udisk[index];
@@ -455,54 +455,54 @@ namespace datalogger
             // Each combo box saves its selection, rebuilds its items in the new language, then
             // restores the selection by position. This works only while every language has the
             // same items in the same order. An index of -1 is restored as no selection.
-            int temp0010 = comboBox_timeFormat.SelectedIndex;
+            int selectedIndex = comboBox_timeFormat.SelectedIndex;
             comboBox_timeFormat.Items.Clear();
             comboBox_timeFormat.Items.Add(a_lan_DDMMYY[index]);
             comboBox_timeFormat.Items.Add(a_lan_MMDDYY[index]);
             comboBox_timeFormat.Items.Add(a_lan_YYMMDD[index]);
-            comboBox_timeFormat.SelectedIndex = temp0010;
+            comboBox_timeFormat.SelectedIndex = selectedIndex;
 
-            temp0010 = comboBox_pdfType.SelectedIndex;
+            selectedIndex = comboBox_pdfType.SelectedIndex;
             comboBox_pdfType.Items.Clear();
-            comboBox_pdfType.Items.Add(a_lan_pdfType_comples[index]);
-            comboBox_pdfType.Items.Add(a_lan_pdfType_simply[index]);
-            comboBox_pdfType.SelectedIndex = temp0010;
+            comboBox_pdfType.Items.Add(a_lan_pdfType_complex[index]);
+            comboBox_pdfType.Items.Add(a_lan_pdfType_simple[index]);
+            comboBox_pdfType.SelectedIndex = selectedIndex;
 
-            temp0010 = comboBox_deviceType0.SelectedIndex;
+            selectedIndex = comboBox_deviceType0.SelectedIndex;
             comboBox_deviceType0.Items.Clear();
             // Uses lan_index instead of index, but the two are equal after the assignment above.
             comboBox_deviceType0.Items.Add(a_lan_deviceType_T[lan_index]);
             comboBox_deviceType0.Items.Add(a_lan_deviceType_H[lan_index]);
-            comboBox_deviceType0.SelectedIndex = temp0010;
+            comboBox_deviceType0.SelectedIndex = selectedIndex;
 
-            temp0010 = comboBox_H2AlarmType.SelectedIndex;
+            selectedIndex = comboBox_H2AlarmType.SelectedIndex;
             comboBox_H2AlarmType.Items.Clear();
             comboBox_H2AlarmType.Items.Add(a_lan_alarmType_sin[index]);
             comboBox_H2AlarmType.Items.Add(a_lan_alarmType_cum[index]);
-            comboBox_H2AlarmType.SelectedIndex = temp0010;
+            comboBox_H2AlarmType.SelectedIndex = selectedIndex;
 
-            temp0010 = comboBox_H1AlarmType.SelectedIndex;
+            selectedIndex = comboBox_H1AlarmType.SelectedIndex;
             comboBox_H1AlarmType.Items.Clear();
             comboBox_H1AlarmType.Items.Add(a_lan_alarmType_sin[index]);
             comboBox_H1AlarmType.Items.Add(a_lan_alarmType_cum[index]);
-            comboBox_H1AlarmType.SelectedIndex = temp0010;
+            comboBox_H1AlarmType.SelectedIndex = selectedIndex;
 
-            temp0010 = comboBox_L1AlarmType.SelectedIndex;
+            selectedIndex = comboBox_L1AlarmType.SelectedIndex;
             comboBox_L1AlarmType.Items.Clear();
             comboBox_L1AlarmType.Items.Add(a_lan_alarmType_sin[index]);
             comboBox_L1AlarmType.Items.Add(a_lan_alarmType_cum[index]);
-            comboBox_L1AlarmType.SelectedIndex = temp0010;
+            comboBox_L1AlarmType.SelectedIndex = selectedIndex;
 
-            temp0010 = comboBox_L2AlarmType.SelectedIndex;
+            selectedIndex = comboBox_L2AlarmType.SelectedIndex;
             comboBox_L2AlarmType.Items.Clear();
             comboBox_L2AlarmType.Items.Add(a_lan_alarmType_sin[index]);
             comboBox_L2AlarmType.Items.Add(a_lan_alarmType_cum[index]);
-            comboBox_L2AlarmType.SelectedIndex = temp0010;
+            comboBox_L2AlarmType.SelectedIndex = selectedIndex;
 
 
             // Entries after the first use a number followed by M, H or D, the form that
             // timeoutItems_toData parses. The first entry is the localized ON text.
-            temp0010 = comboBox_bleTimeout.SelectedIndex;
+            selectedIndex = comboBox_bleTimeout.SelectedIndex;
             comboBox_bleTimeout.Items.Clear();
             comboBox_bleTimeout.Items.Add(a_lan_ON[index]);
             comboBox_bleTimeout.Items.Add("5M");
@@ -519,19 +519,19 @@ namespace datalogger
             comboBox_bleTimeout.Items.Add("14D");
             comboBox_bleTimeout.Items.Add("21D");
 
-            comboBox_bleTimeout.SelectedIndex = temp0010;
+            comboBox_bleTimeout.SelectedIndex = selectedIndex;
 
-            temp0010 = comboBox_multiSingle.SelectedIndex;
+            selectedIndex = comboBox_multiSingle.SelectedIndex;
             comboBox_multiSingle.Items.Clear();
             comboBox_multiSingle.Items.Add(a_lan_deviceType_Multi[index]);
             comboBox_multiSingle.Items.Add(a_lan_deviceType_Single[index]);
-            comboBox_multiSingle.SelectedIndex = temp0010;
+            comboBox_multiSingle.SelectedIndex = selectedIndex;
 
-            temp0010 = comboBox_deviceType1.SelectedIndex;
+            selectedIndex = comboBox_deviceType1.SelectedIndex;
             comboBox_deviceType1.Items.Clear();
             comboBox_deviceType1.Items.Add(a_lan_deviceType_T[index]);
             comboBox_deviceType1.Items.Add(a_lan_deviceType_H[index]);
-            comboBox_deviceType1.SelectedIndex = temp0010;
+            comboBox_deviceType1.SelectedIndex = selectedIndex;
 
 
             if (deviceType_isT)
@@ -554,22 +554,22 @@ namespace datalogger
         /// Takes minutes and shows them in the largest whole unit, truncating the rest. For
         /// example, 1500 shows as "1D" (1500 / 1440 = 1), 90 as "1H" and 0 as "0M".
         /// </summary>
-        public void timeout_toItems(uint timeouMin)
+        public void timeout_toItems(uint timeoutMin)
         {
-            uint temp = timeouMin / (60 * 24);
-            if (temp != 0)
+            uint count = timeoutMin / (60 * 24);
+            if (count != 0)
             {
-                comboBox_bleTimeout.Text = temp.ToString() + "D";
+                comboBox_bleTimeout.Text = count.ToString() + "D";
                 return;
             }
-            temp = timeouMin / 60;
-            if (temp != 0)
+            count = timeoutMin / 60;
+            if (count != 0)
             {
-                comboBox_bleTimeout.Text = temp.ToString() + "H";
+                comboBox_bleTimeout.Text = count.ToString() + "H";
                 return;
             }
-            temp = timeouMin;
-            comboBox_bleTimeout.Text = temp.ToString() + "M";
+            count = timeoutMin;
+            comboBox_bleTimeout.Text = count.ToString() + "M";
         }
 
         /// <summary>
@@ -586,20 +586,20 @@ namespace datalogger
             {
                 if (str.Length > 1)
                 {
-                    string temp0;
-                    char temp1;
-                    temp1 = str[str.Length - 1];
-                    temp0 = str.Substring(0, str.Length - 1);
-                    res = Convert.ToUInt32(temp0);
-                    if (temp1 == 'M')
+                    string numberText;
+                    char unit;
+                    unit = str[str.Length - 1];
+                    numberText = str.Substring(0, str.Length - 1);
+                    res = Convert.ToUInt32(numberText);
+                    if (unit == 'M')
                     {
                         res *= 60;
                     }
-                    else if (temp1 == 'H')
+                    else if (unit == 'H')
                     {
                         res *= 60 * 60;
                     }
-                    else if (temp1 == 'D')
+                    else if (unit == 'D')
                     {
                         // Large counts are not range-checked before multiplying.
                         res *= 60 * 60 * 24;
@@ -627,9 +627,7 @@ namespace datalogger
             byte[] dataBuffer = new byte[65];
             if (checkBox_dfu.Checked == true)
             {
-                byte SubCmd = 0;
-
-                SubCmd = 0x04;
+                byte SubCmd = 0x04;
 
                 write_data_to_device(0x10, dataBuffer, 50, 0, SubCmd);
             }
@@ -649,7 +647,7 @@ namespace datalogger
             }
             else
             {
-                // Unchecking also fires checkBox_tempStartTimeOut_CheckedChanged_1, which disables
+                // Unchecking also fires checkBox_tempStartTimeOut_CheckedChanged, which disables
                 // the timeout combo as well.
                 checkBox_tempStartTimeOut.Checked = false;
                 comboBox_tempStartType.Enabled = false;
