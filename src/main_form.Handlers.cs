@@ -327,7 +327,7 @@ namespace datalogger
                 DateTime date_now = DateTime.Now;
                 if (textBox_barcode.TextLength != 0 && textBox_barcode.TextLength != 9)
                 {
-                    if ((date_now.Subtract(textBox_barcode_time)).TotalMilliseconds > 50)
+                    if ((date_now.Subtract(barcode_lastKeyTime)).TotalMilliseconds > 50)
                     {
                         textBox_barcode.Text = "";
                         e.Handled = true;
@@ -335,7 +335,7 @@ namespace datalogger
                 }
                 // The timestamp is updated on every key, so the 50 ms gap is measured key to key,
                 // not from the first key.
-                textBox_barcode_time = DateTime.Now;
+                barcode_lastKeyTime = DateTime.Now;
             }
         }
 
@@ -346,11 +346,11 @@ namespace datalogger
         private void textBox_barcode_TextChanged(object sender, EventArgs e)
         {
             if (checkBox_serial_number.Checked && checkBox_scan_code_gun.Checked)
-                if (scan_code_gun_flag == false)
+                if (scanner_reentryFlag == false)
                 {
                     // Setting Text below raises TextChanged again. The flag makes that nested call
                     // skip the body; the flag is reset at the end.
-                    scan_code_gun_flag = true;
+                    scanner_reentryFlag = true;
                     if (textBox_barcode.Text.Length == 9)
                     {
                         // Prefixes are tested on the first two characters. "EAH" also matches the
@@ -388,7 +388,7 @@ namespace datalogger
                             }
                             catch
                             {
-                                scan_code_gun_flag = false;
+                                scanner_reentryFlag = false;
                                 return;
                             }
                         }
@@ -400,7 +400,7 @@ namespace datalogger
                     }
                 }
 
-            scan_code_gun_flag = false;
+            scanner_reentryFlag = false;
         }
 
         private void textBox_n2_adjust_KeyPress(object sender, KeyPressEventArgs e)

@@ -166,12 +166,12 @@ namespace datalogger
         public string quantity = "1PC";
         public string temp = "22.5";
         public string humidity = "52.0";
-        private DateTime textBox_barcode_time = DateTime.Now;
-        public bool scan_code_gun_flag = false;
+        private DateTime barcode_lastKeyTime = DateTime.Now;
+        public bool scanner_reentryFlag = false;
         public byte[] Message_buf;
         public byte[] Company_buf;
         public byte[] certificate_buf;
-        private StreamWriter sw;
+        private StreamWriter recordWriter;
         private detail_data detail_data_form = new detail_data();
         public string[] english_lan = new string[] { "Report", "Creation Time", "Device Information", "Serial", "Cycle", "Interval", "Start Mode", "Start Delay", "Type",
                                                     "Logging Summary", "Highest", "Lowest", "Average","First Log", "Last Log", "Duration Time", "Data Points","Stop Mode",
@@ -381,12 +381,12 @@ namespace datalogger
             // present.
             if (File.Exists("record.csv") == false)
             {
-                sw = File.AppendText("record.csv");
+                recordWriter = File.AppendText("record.csv");
 
-                sw.WriteLine("Serial Number,Wake Up," +
+                recordWriter.WriteLine("Serial Number,Wake Up," +
                     "Record Interval,Record Cycle,Start Delay,TimeZone,Time,Language,csv,Start Type,Manual Stop,USB Stop,Restart,Temp Unit," +
                     "Alarm1 Type,Alarm1 Delay,Alarm1 HL,Alarm1 Temp.,Alarm2 Type,Alarm2 Delay,Alarm2 HL,Alarm2 Temp.,Alarm3 Type,Alarm3 Delay,Alarm3 HL,Alarm3 Temp.,Alarm4 Type,Alarm4 Delay,Alarm4 HL,Alarm4 Temp.,Secret,Adj,temp. Adj,hum. Adj,pdf one page,Trip Info.,Device Type,Hardware Check,Serial Number,Vol,Temp. Now,Low,High,Back");
-                sw.Close();
+                recordWriter.Close();
             }
 
             toolTip.SetToolTip(pictureBox_temp_start_shuoming, "Once enable \"Time Out\", user could set start delay time also;\r\nEven temperature not meet requirements the device will still start after start delay time arrived.");
