@@ -16,7 +16,7 @@ namespace datalogger
         /// </summary>
         public unsafe int get_device_config()
         {
-            byte[] send_buff = new byte[65];
+            byte[] send_buff = new byte[USB.usb_report.report_len];
             byte[] report = new byte[USB.usb_report.report_len];
             var tripMsgBytes = new byte[200];
             bool b_r = false;
@@ -764,7 +764,7 @@ namespace datalogger
         {
             int ret = 0;
             byte snCheck = 0;
-            byte[] send_buff = new byte[65];
+            byte[] send_buff = new byte[USB.usb_report.report_len];
             // Both the connect result and the handle are checked. A zero from either means no
             // usable device.
             ret = usb_classNew.usb_connect();
@@ -847,7 +847,7 @@ namespace datalogger
         /// </summary>
         private void button_toDfu_Click(object sender, EventArgs e)
         {
-            var vhid_buff = new byte[65];
+            var vhid_buff = new byte[USB.usb_report.report_len];
 
             if (checkBox_dfu.Checked == false)
             {
@@ -928,7 +928,7 @@ namespace datalogger
             int ret = 0;
             byte snCheck = 0;
             int fullBuff_config_len = 0;
-            var hid_buff_temp = new byte[65];
+            var hid_buff_temp = new byte[USB.usb_report.report_len];
 
             ret = usb_classNew.usb_connect();
             if (ret == 0)

@@ -18,7 +18,7 @@ namespace datalogger
         {
             int errCodeNow = 0;
             byte data = 0;
-            byte[] buf = new byte[65];
+            byte[] buf = new byte[USB.usb_report.report_len];
             bool deviceErr_f;
             bool fileErr_f;
             bool sensorErr_f;
@@ -420,7 +420,7 @@ namespace datalogger
                         }
                     }
                     //设备密码
-                    fixed(byte *devicePasswordBuf=usb_classNew.s_hid_read.deciveSecret)
+                    fixed(byte *devicePasswordBuf=usb_classNew.s_hid_read.deviceSecret)
                     {
                          textBox_getDevicePassword.Text = "";
                          device_secret_len = 0;

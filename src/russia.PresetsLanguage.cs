@@ -624,7 +624,7 @@ namespace datalogger
         /// </summary>
         private void button_eraseAllFlash_Click(object sender, EventArgs e)
         {
-            byte[] dataBuffer = new byte[65];
+            byte[] dataBuffer = new byte[USB.usb_report.report_len];
             if (checkBox_dfu.Checked == true)
             {
                 byte SubCmd = 0x04;

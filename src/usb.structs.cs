@@ -139,7 +139,7 @@ namespace USB
         [FieldOffset(48)] public byte soft_version;
         [FieldOffset(49)] public byte secretLen;
         [FieldOffset(50)] public fixed byte pdfSecret[3];
-        [FieldOffset(53)] public fixed byte deciveSecret[3];
+        [FieldOffset(53)] public fixed byte deviceSecret[3];
         [FieldOffset(56)] public ushort tempNow;
         [FieldOffset(58)] public ushort humNow;
         [FieldOffset(60)] public ushort lightNow;

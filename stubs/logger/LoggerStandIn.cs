@@ -398,7 +398,7 @@ namespace LoggerStub
             r.soft_version = Version;
             r.secretLen = (byte)(Math.Min(PdfPassword.Length, 6) | (Math.Min(DevicePassword.Length, 6) << 4));
             PutBcd(PdfPassword, r.pdfSecret);
-            PutBcd(DevicePassword, r.deciveSecret);
+            PutBcd(DevicePassword, r.deviceSecret);
             r.tempNow = SignMagnitude(Temp);
             r.humNow = (ushort)Math.Round(Hum * 10);
             r.lightNow = Light;
