@@ -656,22 +656,22 @@ namespace datalogger
                 doc.Open(); //打开文档
                 PdfContentByte cb = docWrit.DirectContent;
 
-                Rectangle re1 = new Rectangle(84f, 309f, 504f, 326);     //背景色区域
-                re1.BackgroundColor = new iTextSharp.text.BaseColor(235, 235, 235);
+                Rectangle validationBand = new Rectangle(84f, 309f, 504f, 326);     //背景色区域
+                validationBand.BackgroundColor = new iTextSharp.text.BaseColor(235, 235, 235);
 
-                Rectangle re2 = new Rectangle(84f, 371f, 504f, 389);     //背景色区域
-                re2.BackgroundColor = new iTextSharp.text.BaseColor(235, 235, 235);
+                Rectangle environmentBand = new Rectangle(84f, 371f, 504f, 389);     //背景色区域
+                environmentBand.BackgroundColor = new iTextSharp.text.BaseColor(235, 235, 235);
 
-                 Rectangle re3 = new Rectangle(84f, 599f, 504f, 616);     //背景色区域
-                re3.BackgroundColor = new iTextSharp.text.BaseColor(235, 235, 235);
+                 Rectangle referenceBand = new Rectangle(84f, 599f, 504f, 616);     //背景色区域
+                referenceBand.BackgroundColor = new iTextSharp.text.BaseColor(235, 235, 235);
 
 
 
                 // Grey title bands are drawn before the text, so the headings placed at y 311, 374
                 // and 601 appear on top of them.
-                cb.Rectangle(re1);
-                cb.Rectangle(re2);
-                cb.Rectangle(re3);
+                cb.Rectangle(validationBand);
+                cb.Rectangle(environmentBand);
+                cb.Rectangle(referenceBand);
 
 
 
@@ -786,16 +786,16 @@ namespace datalogger
 
 
 
-                iTextSharp.text.Image image;
+                iTextSharp.text.Image calibratorImage;
                 // Both image files are looked up in the current working directory, not the program
                 // folder. A missing file closes the document and returns an error code without
                 // calling error_notice, so the caller has to report it.
                 if (File.Exists(calibratorImagePath))
                 {
-                    image = iTextSharp.text.Image.GetInstance(calibratorImagePath);
-                    image.ScalePercent(50f);
-                    image.SetAbsolutePosition(120, 20);
-                    docWrit.DirectContent.AddImage(image);
+                    calibratorImage = iTextSharp.text.Image.GetInstance(calibratorImagePath);
+                    calibratorImage.ScalePercent(50f);
+                    calibratorImage.SetAbsolutePosition(120, 20);
+                    docWrit.DirectContent.AddImage(calibratorImage);
                 }
                 else
                 {
@@ -804,15 +804,15 @@ namespace datalogger
                     return e_error_cocNoCalibratorPicture;
                 }
 
-                iTextSharp.text.Image image2;
+                iTextSharp.text.Image chapterImage;
                 // Missing second image returns 9, which error_notice maps to the
                 // missing-chapter-picture message.
                 if (File.Exists(chapterImagePath))
                 {
-                    image2 = iTextSharp.text.Image.GetInstance(chapterImagePath);
-                    image2.ScalePercent(90f);
-                    image2.SetAbsolutePosition(280, 15);
-                    docWrit.DirectContent.AddImage(image2);
+                    chapterImage = iTextSharp.text.Image.GetInstance(chapterImagePath);
+                    chapterImage.ScalePercent(90f);
+                    chapterImage.SetAbsolutePosition(280, 15);
+                    docWrit.DirectContent.AddImage(chapterImage);
                 }
                 else
                 {
