@@ -602,11 +602,11 @@ namespace datalogger
                     {
                         return e_error_deviceIDFormat;
                     }
-                    fixed (byte* device_id2 = usb_classNew.s_hid_config.device_id)
+                    fixed (byte* device_id = usb_classNew.s_hid_config.device_id)
                     {
                         for (int j = 0; j < 9; j++)
                         {
-                            device_id2[j] = (byte)(this.textBox_deviceId.Text.Substring(j, 1).ToArray<char>())[0];
+                            device_id[j] = (byte)(this.textBox_deviceId.Text.Substring(j, 1).ToArray<char>())[0];
                         }
                     }
                 }

@@ -3006,7 +3006,7 @@ namespace datalogger
         public int alarm_temp_change(string str)
         {
             double h2,h1,l1,l2,max,min;
-            int is_alarm = 0;
+            int is_invalid = 0;
 
             try
             {
@@ -3027,27 +3027,27 @@ namespace datalogger
                     min = deviceClass.minTempF;
                 }
 
-                is_alarm = 0;
+                is_invalid = 0;
                 if (this.checkBox_H2.Checked == true)
                 {
                     if ((h2 > max) || (h2 < min))
                     {
-                        is_alarm = 1;
+                        is_invalid = 1;
                     }
                     else if ((this.checkBox_H1.Checked == true) && (h2 <= h1))
                     {
-                        is_alarm = 1;
+                        is_invalid = 1;
                     }
                     else if ((this.checkBox_L1.Checked == true) && (h2 <= l1))
                     {
-                        is_alarm = 1;
+                        is_invalid = 1;
                     }
                     else if ((this.checkBox_L2.Checked == true) && (h2 <= l2))
                     {
-                        is_alarm = 1;
+                        is_invalid = 1;
                     }
 
-                    if (is_alarm == 1)
+                    if (is_invalid == 1)
                     {
                         this.comboBox_H2Temp.BackColor = Color.Red;
                     }
@@ -3062,27 +3062,27 @@ namespace datalogger
                 }
 
                 //=======
-                is_alarm = 0;
+                is_invalid = 0;
                 if (this.checkBox_H1.Checked == true)
                 {
                     if ((h1 > max) || (h1 < min))
                     {
-                        is_alarm = 1;
+                        is_invalid = 1;
                     }
                     else if ((this.checkBox_H2.Checked == true) && (h2 <= h1))
                     {
-                        is_alarm = 1;
+                        is_invalid = 1;
                     }
                     else if ((this.checkBox_L1.Checked == true) && (h1 <= l1))
                     {
-                        is_alarm = 1;
+                        is_invalid = 1;
                     }
                     else if ((this.checkBox_L2.Checked == true) && (h1 <= l2))
                     {
-                        is_alarm = 1;
+                        is_invalid = 1;
                     }
 
-                    if (is_alarm == 1)
+                    if (is_invalid == 1)
                     {
                         this.comboBox_H1Temp.BackColor = Color.Red;
                     }
@@ -3097,27 +3097,27 @@ namespace datalogger
                 }
                 
                 //========
-                is_alarm = 0;
+                is_invalid = 0;
                 if (this.checkBox_L1.Checked == true)
                 {
                     if ((l1 > max) || (l1 < min))
                     {
-                        is_alarm = 1;
+                        is_invalid = 1;
                     }
                     else if ((this.checkBox_H2.Checked == true) && (h2 <= l1))
                     {
-                        is_alarm = 1;
+                        is_invalid = 1;
                     }
                     else if ((this.checkBox_H1.Checked == true) && (h1 <= l1))
                     {
-                        is_alarm = 1;
+                        is_invalid = 1;
                     }
                     else if ((this.checkBox_L2.Checked == true) && (l1 <= l2))
                     {
-                        is_alarm = 1;
+                        is_invalid = 1;
                     }
 
-                    if (is_alarm == 1)
+                    if (is_invalid == 1)
                     {
                         this.comboBox_L1Temp.BackColor = Color.Red;
                     }
@@ -3133,27 +3133,27 @@ namespace datalogger
                 
                 
                 //=========
-                is_alarm = 0;
+                is_invalid = 0;
                 if (this.checkBox_L2.Checked == true)
                 {
                     if ((l2 > max) || (l2 < min))
                     {
-                        is_alarm = 1;
+                        is_invalid = 1;
                     }
                     else if ((this.checkBox_H2.Checked == true) && (h2 <= l2))
                     {
-                        is_alarm = 1;
+                        is_invalid = 1;
                     }
                     else if ((this.checkBox_H1.Checked == true) && (h1 <= l2))
                     {
-                        is_alarm = 1;
+                        is_invalid = 1;
                     }
                     else if ((this.checkBox_L1.Checked == true) && (l1 <= l2))
                     {
-                        is_alarm = 1;
+                        is_invalid = 1;
                     }
 
-                    if (is_alarm == 1)
+                    if (is_invalid == 1)
                     {
                         this.comboBox_L2Temp.BackColor = Color.Red;
                     }
@@ -3721,11 +3721,11 @@ namespace datalogger
             return true;
         }
 
-        public bool normal_code_IsFrench_char(char strValue)
+        public bool normal_code_IsFrench_char(char charValue)
         {
-            if ((strValue < MinAscii || strValue > MaxAscii)) // not ascii printable character
+            if ((charValue < MinAscii || charValue > MaxAscii)) // not ascii printable character
             {
-                if (FrenchChars.Contains(strValue) == false)
+                if (FrenchChars.Contains(charValue) == false)
                     return false;
             }
             return true;

@@ -374,9 +374,9 @@ namespace datalogger
                 }
                 else
                 {
-                    var vtemp = (uint)(usb_classNew.s_back_hid_config.adv_onMulti *
+                    var timeoutMin = (uint)(usb_classNew.s_back_hid_config.adv_onMulti *
                                                          usb_classNew.s_back_hid_config.adv_updateIntervalSecs) / 60;
-                    timeout_toItems(vtemp);
+                    timeout_toItems(timeoutMin);
                 }
 
                 if (usb_classNew.s_back_hid_config.lcd_onMulti == 255)
@@ -403,17 +403,17 @@ namespace datalogger
 
                 // utcx counts quarter hours. For example, 22 gives "UTC+5:30" and -18 gives
                 // "UTC-4:30".
-                int vUtx = usb_classNew.s_back_hid_config.utcx;
-                if (vUtx == 0)
+                int vUtcx = usb_classNew.s_back_hid_config.utcx;
+                if (vUtcx == 0)
                 {
                     vText = "UTC";
                 }
                 else
                 {
-                    if (vUtx < 0)
+                    if (vUtcx < 0)
                     {
                         vText = "UTC-";
-                        vUtx = -vUtx;
+                        vUtcx = -vUtcx;
                     }
                     else
                     {
@@ -422,9 +422,9 @@ namespace datalogger
 
                     // A remainder of 1 adds no suffix, so a quarter-hour offset shows as the whole
                     // hour.
-                    var vTemp = vUtx / 4;
+                    var vTemp = vUtcx / 4;
                     vText += vTemp.ToString();
-                    vTemp = vUtx % 4;
+                    vTemp = vUtcx % 4;
                     if (vTemp == 2)
                     {
                         vText += ":30";
@@ -763,7 +763,7 @@ namespace datalogger
         public void mac_config()
         {
             int ret = 0;
-            byte snCheck = 0;
+            byte expand_id = 0;
             byte[] send_buff = new byte[USB.usb_report.report_len];
             // Both the connect result and the handle are checked. A zero from either means no
             // usable device.
@@ -827,11 +827,11 @@ namespace datalogger
                 return;
             }
 
-            snCheck = 1;
+            expand_id = 1;
 
             // Sends 7 bytes: the marker plus six MAC bytes. Only a return of 0 counts as failure.
             ret = write_data_to_device(10, send_buff,
-                7, 0, snCheck);
+                7, 0, expand_id);
             if (ret == 0)
             {
                 error_notice(ret);
@@ -854,8 +854,8 @@ namespace datalogger
                 return;
             }
 
-            byte snCheck = 0;
-            write_data_to_device(32, vhid_buff, 50, 0, snCheck);
+            byte expand_id = 0;
+            write_data_to_device(32, vhid_buff, 50, 0, expand_id);
         }
 
         /// <summary>
@@ -926,7 +926,7 @@ namespace datalogger
         {
             int i;
             int ret = 0;
-            byte snCheck = 0;
+            byte expand_id = 0;
             int fullBuff_config_len = 0;
             var hid_buff_temp = new byte[USB.usb_report.report_len];
 
@@ -969,12 +969,12 @@ namespace datalogger
 
             notice_device_set(Color.Green, a_lan_notice_waitForConfig[lan_index]);
 
-            snCheck = 0;
+            expand_id = 0;
             notice_device_set(Color.Green, a_lan_notice_eraseFlash[lan_index]);
             // DoEvents lets the notice paint before the blocking erase command.
             Application.DoEvents();
             ret = write_data_to_device(16, hid_buff_temp,
-                50, 0, snCheck);
+                50, 0, expand_id);
             if (ret == 0)
             {
                 ret = e_error_usbCommunicate;
@@ -991,12 +991,12 @@ namespace datalogger
                 return;
             }
 
-            snCheck = 1;
+            expand_id = 1;
             if ((checkBox_setLogo.Checked == true) && (s_cusMsg.logo_len != 0))
             {
                 notice_device_set(Color.Green, a_lan_notice_logoWriting[lan_index]);
                 ret = write_data_to_device(18, s_cusMsg.logo_byte,
-                    s_cusMsg.logo_len, 0, snCheck);
+                    s_cusMsg.logo_len, 0, expand_id);
                 if (ret == 0)
                 {
                     error_notice(ret);
@@ -1007,7 +1007,7 @@ namespace datalogger
             }
 
             // 设备厂商
-            snCheck = 1;
+            expand_id = 1;
             if ((checkBox_setBrandName.Checked == true) || (checkBox_setWebsite.Checked == true) ||
                 (checkBox_uDisk.Checked == true))
             {
@@ -1018,7 +1018,7 @@ namespace datalogger
                 {
                     notice_device_set(Color.Green, a_lan_notice_customerMsgWriting[lan_index]);
                     ret = write_data_to_device(7, s_cusMsg.company_buf,
-                        (ushort)fullBuff_config_len, 0, snCheck);
+                        (ushort)fullBuff_config_len, 0, expand_id);
                     if (ret == 0)
                     {
                         error_notice(ret);
@@ -1030,12 +1030,12 @@ namespace datalogger
             }
 
             // coc
-            snCheck = 1;
+            expand_id = 1;
             if ((checkBox_zhengShu_write.Checked == true) && (s_cusMsg.coc_len != 0))
             {
                 notice_device_set(Color.Green, a_lan_notice_cocWriting[lan_index]);
                 ret = write_data_to_device(17, s_cusMsg.coc_buf, s_cusMsg.coc_len,
-                    0, snCheck);
+                    0, expand_id);
                 if (ret == 0)
                 {
                     error_notice(ret);
@@ -1046,12 +1046,12 @@ namespace datalogger
             }
 
             // 字体文件
-            snCheck = 1;
+            expand_id = 1;
             // The font is written only when both the font box and the fac box are ticked.
             if ((checkBox_font.Checked == true) && (checkBox_fac.Checked == true) && (s_cusMsg.font_len != 0))
             {
                 ret = write_data_to_device(21, s_cusMsg.font_byte,
-                    s_cusMsg.font_len, 0, snCheck);
+                    s_cusMsg.font_len, 0, expand_id);
                 if (ret == 0)
                 {
                     error_notice(ret);
@@ -1060,12 +1060,12 @@ namespace datalogger
             }
 
             // 行程消息
-            snCheck = 1;
+            expand_id = 1;
             if (s_cusMsg.Trip_Len != 0)
             {
                 notice_device_set(Color.Green, a_lan_notice_tripMsgWriting[lan_index]);
                 ret = write_data_to_device(6,
-                    s_cusMsg.Trip_buf, s_cusMsg.Trip_Len, 0, snCheck);
+                    s_cusMsg.Trip_buf, s_cusMsg.Trip_Len, 0, expand_id);
                 if (ret == 0)
                 {
                     error_notice(ret);
@@ -1087,12 +1087,12 @@ namespace datalogger
                 }
             }
 
-            // The config block is sent with snCheck 0, like the erase and unlike the content
+            // The config block is sent with expand_id 0, like the erase and unlike the content
             // writes, which use 1.
-            snCheck = 0;
+            expand_id = 0;
             notice_device_set(Color.Green, a_lan_notice_configWriting[lan_index]);
             ret = write_data_to_device((byte)usbCmd.CMD_DOWNLOAD_DATA, currentHidConfig,
-                (ushort)currentHidConfig.Length, 0, snCheck);
+                (ushort)currentHidConfig.Length, 0, expand_id);
             if (ret == 0)
             {
                 ret = e_error_configFail;

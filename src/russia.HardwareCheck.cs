@@ -61,14 +61,14 @@ namespace datalogger
 
                 unsafe
                 {
-                    fixed (byte* ptem = usb_classNew.s_hid_read.deviceID)
+                    fixed (byte* pId = usb_classNew.s_hid_read.deviceID)
                     {
                         textBox_deviceId.Text = "";
                         // The device ID is taken as nine raw bytes, one char per byte. Zero bytes
                         // are appended as NUL chars rather than ending the string.
                         for (i = 0; i < 9; i++)
                         {
-                            textBox_deviceId.Text += (char)ptem[i];
+                            textBox_deviceId.Text += (char)pId[i];
                         }
                     }
                 }
@@ -78,12 +78,12 @@ namespace datalogger
                 {
                     return e_error_usbCommunicate;
                 }
-                int alarm;
+                int recordState;
                 // The low three bits hold the recording/alarm state. Only states 3 and 4 fill the
                 // record count, start/stop times and alarm status below. The switch itself has no
                 // effect.
-                alarm = usb_classNew.s_hid_read.sbits_device & 0x07;
-                switch (alarm)
+                recordState = usb_classNew.s_hid_read.sbits_device & 0x07;
+                switch (recordState)
                 {
                     case 0:
                         break;
@@ -296,7 +296,7 @@ namespace datalogger
                   + ":" + System.DateTime.Now.Minute.ToString("00") + ":" + System.DateTime.Now.Second.ToString("00");
 
 
-                if (alarm == 3 || alarm == 4)
+                if (recordState == 3 || recordState == 4)
                 {
                     textBox_regData.Text = usb_classNew.s_hid_read.regNums.ToString();
                 }
@@ -305,7 +305,7 @@ namespace datalogger
                     textBox_regData.Text = "";
                 }
                  
-                if(alarm==3 || alarm==4)
+                if(recordState==3 || recordState==4)
                 {
                     textBox_startAt.Text = "20" + usb_classNew.s_hid_read.s_dateStart.year.ToString("00") +
                                     "-" + usb_classNew.s_hid_read.s_dateStart.month.ToString("00") + "-" + usb_classNew.s_hid_read.s_dateStart.day.ToString("00") +
@@ -321,7 +321,7 @@ namespace datalogger
                     textBox_startAt.Text = "";
                     textBox_stopAt.Text = "";
                 }
-              if(alarm==3 || alarm==4)
+              if(recordState==3 || recordState==4)
                 {
                     if ((usb_classNew.s_hid_read.sbits_device&0x40) != 0)
                     {
@@ -347,7 +347,7 @@ namespace datalogger
                     {
                         // Outside factory mode, a single-use logger that has recorded (state 3 or 4)
                         // takes a new configuration only with at least one option ticked.
-                        if (alarm == 3 || alarm == 4)
+                        if (recordState == 3 || recordState == 4)
                         {
                             //可以配置
                             if (checkBox_setDeviceId.Checked ||

@@ -169,7 +169,7 @@ namespace datalogger
         }
 
 
-        //获取UTC时间；
+        //设置UTC时间；
         public void setUtcxDate()
         {
             DateTime dateTime;
@@ -644,17 +644,17 @@ namespace datalogger
                 BaseFont bf = BaseFont.CreateFont(BaseFont.TIMES_ROMAN, BaseFont.CP1252, BaseFont.EMBEDDED);
                 string calibratorImagePath = Directory.GetCurrentDirectory() + "\\jdoe.png";
                 string chapterImagePath = Directory.GetCurrentDirectory() + "\\zhang.png";
-                BaseFont title = BaseFont.CreateFont(BaseFont.TIMES_ROMAN, BaseFont.CP1252, BaseFont.EMBEDDED);
-                BaseFont title2 = BaseFont.CreateFont(BaseFont.TIMES_ROMAN, BaseFont.CP1252, BaseFont.EMBEDDED);
+                BaseFont textFont = BaseFont.CreateFont(BaseFont.TIMES_ROMAN, BaseFont.CP1252, BaseFont.EMBEDDED);
+                BaseFont headingFont = BaseFont.CreateFont(BaseFont.TIMES_ROMAN, BaseFont.CP1252, BaseFont.EMBEDDED);
                 MemoryStream pdf_mem = new MemoryStream();
 
-                PdfWriter docWrit = PdfWriter.GetInstance(doc, pdf_mem);
+                PdfWriter pdfWriter = PdfWriter.GetInstance(doc, pdf_mem);
                 //文档加密必须在doc.Open()前执行。
                 //bool bEncrypt, string userPassword, string ownserPassword, int Permissions
-                docWrit.SetEncryption(true, null, "OWNER_PASSWORD", 2068);
+                pdfWriter.SetEncryption(true, null, "OWNER_PASSWORD", 2068);
 
                 doc.Open(); //打开文档
-                PdfContentByte cb = docWrit.DirectContent;
+                PdfContentByte cb = pdfWriter.DirectContent;
 
                 Rectangle validationBand = new Rectangle(84f, 309f, 504f, 326);     //背景色区域
                 validationBand.BackgroundColor = new iTextSharp.text.BaseColor(235, 235, 235);
@@ -678,7 +678,7 @@ namespace datalogger
                 cb.Stroke();
 
                 cb.BeginText();
-                cb.SetFontAndSize(title2, 18);
+                cb.SetFontAndSize(headingFont, 18);
                 cb.SetColorFill(iTextSharp.text.BaseColor.Black);
                 // Text positions are absolute. Moving a line means editing its X/Y pair, and
                 // nothing else shifts with it.
@@ -693,7 +693,7 @@ namespace datalogger
                 }
 
 
-                cb.SetFontAndSize(title, 14);
+                cb.SetFontAndSize(textFont, 14);
                 cb.SetColorFill(iTextSharp.text.BaseColor.Black);
                 cb.SetTextMatrix(396, 805);//随便标准一个  ＸＹ坐标；
                 if (checkBox_setWebsite.Checked && 0 != textBox_setWebsite.TextLength)
@@ -705,12 +705,12 @@ namespace datalogger
                     cb.ShowText("");
                 }
 
-                cb.SetFontAndSize(title, 22);
+                cb.SetFontAndSize(textFont, 22);
                 cb.SetColorFill(new iTextSharp.text.BaseColor(60, 153, 48));
                 cb.SetTextMatrix(91, 771);//随便标准一个  ＸＹ坐标；
                 cb.ShowText("Manufacturer’s Validation Certificate");
 
-                cb.SetFontAndSize(title, 13);
+                cb.SetFontAndSize(textFont, 13);
                 cb.SetColorFill(new iTextSharp.text.BaseColor(0, 2, 6));
                 cb.SetTextMatrix(85, 751);//随便标准一个  ＸＹ坐标；
                 cb.ShowText("Certificate No.");
@@ -739,19 +739,19 @@ namespace datalogger
                 cb.ShowText(coc_quantity);
 
 
-                cb.SetFontAndSize(title, 12);
+                cb.SetFontAndSize(textFont, 12);
                 cb.SetTextMatrix(85, 643);//随便标准一个  ＸＹ坐标；
                 cb.ShowText("Laboratory certifies that the product mentioned hereafter have been thoroughly");
                 cb.SetTextMatrix(85, 626);//随便标准一个  ＸＹ坐标；
                 cb.ShowText("tested,validated and met performance accuracy specifications.");
 
-                cb.SetFontAndSize(title2, 19);
+                cb.SetFontAndSize(headingFont, 19);
                 cb.SetColorFill(iTextSharp.text.BaseColor.Black);
                 cb.SetTextMatrix(85, 601);//随便标准一个  ＸＹ坐标；
                 cb.ShowText("REFERENCE INSTRUMENTS:");
 
 
-                cb.SetFontAndSize(title, 12);
+                cb.SetFontAndSize(textFont, 12);
                 cb.SetColorFill(new iTextSharp.text.BaseColor(0, 2, 6));
                 cb.SetTextMatrix(85, 493);//随便标准一个  ＸＹ坐标；
                 cb.ShowText("We certifies that the instrumentation listed above has been manufactured and tested for");
@@ -767,13 +767,13 @@ namespace datalogger
                 cb.ShowText("according to Multi-Recognition Agreement.");
 
 
-                cb.SetFontAndSize(title2, 19);
+                cb.SetFontAndSize(headingFont, 19);
                 cb.SetColorFill(iTextSharp.text.BaseColor.Black);
                 cb.SetTextMatrix(85, 374);//随便标准一个  ＸＹ坐标；
                 cb.ShowText("Environment Conditions");
                 cb.SetTextMatrix(85, 311);//随便标准一个  ＸＹ坐标；
                 cb.ShowText("Validation Information ");
-                cb.SetFontAndSize(title, 15);
+                cb.SetFontAndSize(textFont, 15);
                 cb.SetColorFill(new iTextSharp.text.BaseColor(0, 2, 6));
                 cb.SetTextMatrix(85, 351);
                 cb.ShowText("Environment temperature:" + coc_temp + "°C");
@@ -795,12 +795,12 @@ namespace datalogger
                     calibratorImage = iTextSharp.text.Image.GetInstance(calibratorImagePath);
                     calibratorImage.ScalePercent(50f);
                     calibratorImage.SetAbsolutePosition(120, 20);
-                    docWrit.DirectContent.AddImage(calibratorImage);
+                    pdfWriter.DirectContent.AddImage(calibratorImage);
                 }
                 else
                 {
                     doc.Close(); //关闭文档
-                    docWrit.Close(); //关闭书写器
+                    pdfWriter.Close(); //关闭书写器
                     return e_error_cocNoCalibratorPicture;
                 }
 
@@ -812,12 +812,12 @@ namespace datalogger
                     chapterImage = iTextSharp.text.Image.GetInstance(chapterImagePath);
                     chapterImage.ScalePercent(90f);
                     chapterImage.SetAbsolutePosition(280, 15);
-                    docWrit.DirectContent.AddImage(chapterImage);
+                    pdfWriter.DirectContent.AddImage(chapterImage);
                 }
                 else
                 {
                     doc.Close(); //关闭文档
-                    docWrit.Close(); //关闭书写器
+                    pdfWriter.Close(); //关闭书写器
                     return e_error_cocNoChapterPicture;
                 }
 
@@ -871,7 +871,7 @@ namespace datalogger
                 cb.BeginText();
 
 
-                cb.SetFontAndSize(title, 12);
+                cb.SetFontAndSize(textFont, 12);
                 cb.SetColorFill(iTextSharp.text.BaseColor.Black);
                 cb.SetTextMatrix(128, 578);//随便标准一个  ＸＹ坐标；
                 cb.ShowText("Device");
@@ -882,7 +882,7 @@ namespace datalogger
 
                 cb.SetTextMatrix(445, 578);//随便标准一个  ＸＹ坐标；
                 cb.ShowText("SN");
-                cb.SetFontAndSize(title, 11);
+                cb.SetFontAndSize(textFont, 11);
                 cb.SetColorFill(new iTextSharp.text.BaseColor(0, 2, 6));
 
                 cb.SetTextMatrix(88, 558);//随便标准一个  ＸＹ坐标；
@@ -929,7 +929,7 @@ namespace datalogger
 
                 cb.BeginText();
 
-                cb.SetFontAndSize(title2, 19);
+                cb.SetFontAndSize(headingFont, 19);
                 cb.SetColorFill(iTextSharp.text.BaseColor.Black);
                 cb.SetTextMatrix(110, 278);//随便标准一个  ＸＹ坐标；
                 cb.ShowText("Validation Points");
@@ -942,10 +942,10 @@ namespace datalogger
 
 
                 cb.SetColorFill(new iTextSharp.text.BaseColor(0, 2, 6));
-                cb.SetFontAndSize(title, 17);
+                cb.SetFontAndSize(textFont, 17);
                 // The second SetFontAndSize replaces the first, so the rows are printed at size
                 // 19.
-                cb.SetFontAndSize(title, 19);
+                cb.SetFontAndSize(textFont, 19);
                 cb.SetTextMatrix(153, 249);//随便标准一个  ＸＹ坐标；
                 cb.ShowText("+50°C");
                 cb.SetTextMatrix(289, 249);//随便标准一个  ＸＹ坐标；
@@ -1000,7 +1000,7 @@ namespace datalogger
                 // The document must be closed before ToArray so the stream holds the complete
                 // encrypted PDF.
                 doc.Close(); //关闭文档
-                docWrit.Close(); //关闭书写器
+                pdfWriter.Close(); //关闭书写器
 
                 s_cusMsg.coc_buf = pdf_mem.ToArray();
                 pdf_mem.Close();
