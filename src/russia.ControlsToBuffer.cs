@@ -88,10 +88,9 @@ namespace datalogger
                     usb_classNew.s_hid_config.s_time_start.min = (byte)this.dateTimePicker_startTime.Value.Minute;
                     usb_classNew.s_hid_config.s_time_start.sec = (byte)this.dateTimePicker_startTime.Value.Second;
                     long startTicks = this.timingStartUtcTicks();
-                    long ticks = DateTime.UtcNow.Ticks;
                     // A start time that is already in the past is rejected before anything else is
                     // packed.
-                    if (startTicks < ticks)
+                    if (startTicks < DateTime.UtcNow.Ticks)
                     {
                         return e_error_TimingStartBeforeError;
                     }
@@ -412,7 +411,7 @@ namespace datalogger
                             // above 127 (not ASCII), a UTF-8 copy follows it in the same buffer, and
                             // msg_csvLen records that copy's length. frenchTripBuf holds 765 bytes, so
                             // the two copies together must fit in that.
-                            if (textBytes[i] > Convert.ToByte(127))
+                            if (textBytes[i] > 127)
                             {
                                 hasNonAscii = 1;
                             }

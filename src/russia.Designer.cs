@@ -3172,7 +3172,7 @@ namespace datalogger
 
             catch (System.Exception )
             {
-                return 3;
+                return e_error_tryCatch;
             }
         }
         void comboBox_H2Temp_KeyPress(System.Object sender, System.Windows.Forms.KeyPressEventArgs e)
@@ -3364,7 +3364,7 @@ namespace datalogger
 
             catch (System.Exception )
             {
-                return 3;
+                return e_error_tryCatch;
             }
         }
 
@@ -3661,7 +3661,7 @@ namespace datalogger
 
             catch (System.Exception)
             {
-                return 3;
+                return e_error_tryCatch;
             }
         }
 
@@ -4052,8 +4052,7 @@ namespace datalogger
 
         void textBox_tripMsg_TextChanged(System.Object sender, System.EventArgs e)
         {
-            int len = this.textBox_tripMsg.Text.Length;
-            if (len > device_name_len_max)
+            if (this.textBox_tripMsg.Text.Length > device_name_len_max)
             {
                 this.textBox_deviceName.Text = this.textBox_tripMsg.Text.Substring(0, device_name_len_max);
             }
@@ -4161,8 +4160,7 @@ namespace datalogger
                 this.textBox_tripMsg.BackColor = Color.White;
             }
 
-            int len = this.textBox_tripMsg.Text.Length;
-            if (len > device_name_len_max)
+            if (this.textBox_tripMsg.Text.Length > device_name_len_max)
             {
                 this.textBox_deviceName.Text = this.textBox_tripMsg.Text.Substring(0, device_name_len_max);
             }

@@ -448,8 +448,7 @@ namespace datalogger
                                 usb_classNew.s_back_hid_config.s_time_start.day.ToString("00") + " "
                                 + usb_classNew.s_back_hid_config.s_time_start.hour.ToString("00") + ":" + usb_classNew.s_back_hid_config.s_time_start.min.ToString("00") +
                                 ":" + usb_classNew.s_back_hid_config.s_time_start.sec.ToString("00");
-                    var vTime = Convert.ToDateTime(vText);
-                    dateTimePicker_startTime.Value = vTime;
+                    dateTimePicker_startTime.Value = Convert.ToDateTime(vText);
                 }
                 else
                 {

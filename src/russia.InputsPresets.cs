@@ -302,9 +302,7 @@ namespace datalogger {
                                 }
                                 // A non-numeric or missing tick field throws, and the catch
                                 // reports it as a preset load failure.
-                                long tick = Convert.ToInt64(split[2]);
-                                DateTime date = new DateTime(tick);
-                                dateTimePicker_startTime.Value = date;
+                                dateTimePicker_startTime.Value = new DateTime(Convert.ToInt64(split[2]));
                             } else if (split[0] == a_lan_label_startByTemp[0]) {
                                 if (split[1] == "True") {
                                     radioButton_startByTemp.Checked = true;

@@ -57,8 +57,7 @@ namespace datalogger
             opendlg.Filter = "CSV file(*.csv) | *.csv";
             if (opendlg.ShowDialog() == DialogResult.OK)
             {
-                String file = opendlg.FileName;
-                return load_presetFile(file);
+                return load_presetFile(opendlg.FileName);
             }
             return 0;
         }
@@ -143,8 +142,7 @@ namespace datalogger
             opendlg.Filter = "Logo file(*.jpg) | *.jpg";
             if (opendlg.ShowDialog() == DialogResult.OK)
             {
-                String file = opendlg.FileName;
-                textBox_setLogo.Text = file;
+                textBox_setLogo.Text = opendlg.FileName;
                 // Clears any red error mark left on the logo path box.
                 textBox_setLogo.BackColor = Color.White;
             }

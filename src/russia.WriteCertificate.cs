@@ -460,11 +460,11 @@ namespace datalogger
                             usb_classNew.s_hid_read.error_code = 0;
                             // buf is pinned so the 65 reply bytes can be copied into it through a
                             // pointer. The fixed buffer must hold at least 65 bytes.
-                            fixed (byte* p_buf_fp = usb_classNew.s_hid_read.buf)
+                            fixed (byte* buf_back = usb_classNew.s_hid_read.buf)
                             {
                                 for (j = 0; j < USB.usb_report.report_len; j++)//接收回来的数据进行检验；
                                 {
-                                    p_buf_fp[j] = recv[j];
+                                    buf_back[j] = recv[j];
                                 }
                             }
 
@@ -516,11 +516,11 @@ namespace datalogger
                         if (true == is_success)
                         {
                             usb_classNew.s_hid_read.error_code = 0;
-                            fixed (byte* p_buf_fp = usb_classNew.s_hid_read.buf)
+                            fixed (byte* buf_back = usb_classNew.s_hid_read.buf)
                             {
                                 for (j = 0; j < USB.usb_report.report_len; j++)
                                 {
-                                    p_buf_fp[j] = recv[j];
+                                    buf_back[j] = recv[j];
                                 }
                             }
 
@@ -597,14 +597,13 @@ namespace datalogger
                             }
                             // The Substring calls run before the length check, so short text
                             // throws and is caught as code 7. Text longer than 10 characters
-                            // parses but is rejected by len != 10.
+                            // parses but is rejected by the length check.
                             byte day = Convert.ToByte(dateText.Substring(0, 2));
                             string separator1 = dateText.Substring(2, 1);
                             byte month = Convert.ToByte(dateText.Substring(3, 2));
                             string separator2 = dateText.Substring(5, 1);
                             UInt16 year = Convert.ToUInt16(dateText.Substring(6, 4));
-                            int len = dateText.Length;
-                            if (len != 10 || (day <= 0 || day >= 32) || separator1 != "/" || (month <= 0 || month >= 13) || separator2 != "/" || (year <= 2022 || year >= 2100))
+                            if (dateText.Length != 10 || (day <= 0 || day >= 32) || separator1 != "/" || (month <= 0 || month >= 13) || separator2 != "/" || (year <= 2022 || year >= 2100))
                             {
                                 error_notice(e_error_cocdateOrTempOrHum);
                                 return e_error_cocdateOrTempOrHum;
