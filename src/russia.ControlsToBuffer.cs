@@ -131,7 +131,7 @@ namespace datalogger
                 // The number of points is the duration divided by seconds per point. For example,
                 // 95400 / (5 * 60) = 318. A record_multi of 0 divides by zero here and ends in
                 // error 3.
-                uint points = usb_classNew.s_hid_config.record_cycle_sec / (uint)(usb_classNew.s_hid_config.record_multi * usb_classNew.s_hid_config.wakeup_interval_sec);
+                uint points = usb_classNew.s_hid_config.record_cycle_sec / (usb_classNew.s_hid_config.record_multi * usb_classNew.s_hid_config.wakeup_interval_sec);
                 // The point count is capped at the device's capacity before it is cut to 16 bits.
                 if (points > this.device_maxPoints)
                 {

@@ -264,8 +264,7 @@ namespace datalogger
 
                     // start_temp is stored in tenths of a degree. For example, 255 is shown as
                     // "25.5".
-                    float vTemp = usb_classNew.s_back_hid_config.start_temp;
-                    comboBox_tempStartTemp.Text = (vTemp / 10.0f).ToString("0.0");
+                    comboBox_tempStartTemp.Text = (usb_classNew.s_back_hid_config.start_temp / 10.0f).ToString("0.0");
 
                     if (usb_classNew.s_back_hid_config.tempStartTimeOut_enable == 1)
                     {
