@@ -78,7 +78,7 @@ namespace datalogger
 				}
 			}
 			certDate = this.textBox_jiaozhun_date.Text;
-			certValiDate = this.textBox_youxiao_date.Text;
+			certValidDate = this.textBox_youxiao_date.Text;
 			temp = this.textBox_jiaozhun_temp.Text;
 			humidity = this.textBox_jiaozhun_hum.Text;
 			// This is a 596 x 842 point portrait page. PDF coordinates start at the bottom-left,
@@ -143,7 +143,7 @@ namespace datalogger
 			directContent.SetTextMatrix(297f, 735f);
 			directContent.ShowText(certDate);
 			directContent.SetTextMatrix(297f, 719f);
-			directContent.ShowText(certValiDate);
+			directContent.ShowText(certValidDate);
 			directContent.SetTextMatrix(297f, 703f);
 			directContent.ShowText(product);
 			directContent.SetTextMatrix(297f, 687f);

@@ -277,11 +277,11 @@ namespace datalogger
         /// The text is passed through fields on this form, not as arguments, so msgboxError must
         /// read them after they are set. That is why they are assigned before ShowDialog.
         /// </summary>
-        public void msgbox_error_show(String error_str, String title_string, String button_str)
+        public void msgbox_error_show(String message_str, String title_string, String button_str)
         {
             ///! use the new msgboxerror form to show msg
             msgboxError error_box = new msgboxError();
-            msgbox_Error_str = error_str;
+            msgbox_Error_str = message_str;
             msgbox_Error_title_str = title_string;
             msgbox_Error_button_str = button_str;
             error_box.ShowDialog();
@@ -483,13 +483,13 @@ namespace datalogger
         {
             // get_device_config returns 0 when the read fails and 2 when the device holds no
             // config; any other value means success.
-            int dealResult = get_device_config();
-            if (dealResult == 0)
+            int read_result = get_device_config();
+            if (read_result == 0)
             {
                 notice_device_set(Color.Red, warning_device_error_read_config_data_str[worldwide_index]);
                 return;
             }
-            else if (dealResult == 2)
+            else if (read_result == 2)
             {
                 notice_device_set(Color.Red, warning_device_error_read_config_no_config_str[worldwide_index]);
                 return;

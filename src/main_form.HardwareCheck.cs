@@ -47,13 +47,13 @@ namespace datalogger
             byte expand_id = 0;
             byte serial_first_char = 0;
             int data_count = 64;
-            byte[] temp_hardware = new byte[data_count + 1];
+            byte[] request_buf = new byte[data_count + 1];
 
             this.vol_temp_csv = "";
             expand_id = 0x13;
             // A zero result ends the check with 0 before any control, limit or status text is
             // changed.
-            res = this.write_data_to_device(0x10, temp_hardware, 50, 0, expand_id);
+            res = this.write_data_to_device(0x10, request_buf, 50, 0, expand_id);
             if (res == 0)
             {
                 return 0;

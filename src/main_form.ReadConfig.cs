@@ -16,11 +16,11 @@ namespace datalogger
         /// </summary>
         public unsafe int get_config()
         {
-            byte[] cmd = new byte[usb_report.report_len];
+            byte[] sendbuf = new byte[usb_report.report_len];
             byte[] recvbuf = new byte[usb_report.report_len];
             bool ok = false;
             uint transferred = 0;
-            ok = usb_class.usb_write_cmd(2, 0x00, 0, 0xc0, cmd, ref transferred);
+            ok = usb_class.usb_write_cmd(2, 0x00, 0, 0xc0, sendbuf, ref transferred);
             if (ok == false)
             {
                 msgbox_error_show(warning_device_error_read_config_data_str[worldwide_index],
@@ -38,13 +38,13 @@ namespace datalogger
             }
             // The payload of each report starts at byte 13 of the 65-byte report, so this is the
             // offset that gets skipped.
-            fixed (byte* source = usb_class.s_back_hid_config.buf)
+            fixed (byte* config_ptr = usb_class.s_back_hid_config.buf)
             {
                 // Each of the first three reports carries 50 settings bytes, placed at offsets 0,
                 // 50 and 100.
                 for (int i = 0; i < 50; i++)
                 {
-                    source[i] = recvbuf[i + usb_report.data];
+                    config_ptr[i] = recvbuf[i + usb_report.data];
                 }
             }
             ok = usb_class.usb_read_data(recvbuf, usb_report.report_len, ref transferred, 2000);
@@ -54,11 +54,11 @@ namespace datalogger
                     error_str[worldwide_index], sure_str[worldwide_index]);
                 return 0;
             }
-            fixed (byte* source = usb_class.s_back_hid_config.buf)
+            fixed (byte* config_ptr = usb_class.s_back_hid_config.buf)
             {
                 for (int i = 0; i < 50; i++)
                 {
-                    source[i + 50] = recvbuf[i + usb_report.data];
+                    config_ptr[i + 50] = recvbuf[i + usb_report.data];
                 }
             }
             ok = usb_class.usb_read_data(recvbuf, usb_report.report_len, ref transferred, 2000);
@@ -68,11 +68,11 @@ namespace datalogger
                     error_str[worldwide_index], sure_str[worldwide_index]);
                 return 0;
             }
-            fixed (byte* source = usb_class.s_back_hid_config.buf)
+            fixed (byte* config_ptr = usb_class.s_back_hid_config.buf)
             {
                 for (int i = 0; i < 50; i++)
                 {
-                    source[i + 50 + 50] = recvbuf[i + usb_report.data];
+                    config_ptr[i + 50 + 50] = recvbuf[i + usb_report.data];
                 }
             }
             ok = usb_class.usb_read_data(recvbuf, usb_report.report_len, ref transferred, 2000);
@@ -82,13 +82,13 @@ namespace datalogger
                     error_str[worldwide_index], sure_str[worldwide_index]);
                 return 0;
             }
-            fixed (byte* source = usb_class.s_back_hid_config.buf)
+            fixed (byte* config_ptr = usb_class.s_back_hid_config.buf)
             {
                 // The last report carries only 42 bytes, at offset 150, so the total is
                 // 50+50+50+42 = 192.
                 for (int i = 0; i < 42; i++)
                 {
-                    source[i + 50 + 50 + 50] = recvbuf[i + usb_report.data];
+                    config_ptr[i + 50 + 50 + 50] = recvbuf[i + usb_report.data];
                 }
             }
             return 1;

@@ -69,12 +69,12 @@ namespace datalogger
                 int low_level, high_level;
                 int i;
                 double level;
-                int min_temp, max_temp;
+                int adjust_min_tenths, adjust_max_tenths;
 
                 low_level = HW_min_temp_level_C;
                 high_level = HW_max_temp_level_C;
-                min_temp = -150;
-                max_temp = 150;
+                adjust_min_tenths = -150;
+                adjust_max_tenths = 150;
                 
 
                 // Whole-degree choices from the hardware low level to the high level, inclusive,
@@ -99,7 +99,7 @@ namespace datalogger
                 // Calibration offset choices from -15.0 to 15.0 in 0.1 steps, which is 301
                 // entries. For example i = -150 gives "-15.0" and i = 3 gives "0.3". The offset is
                 // reset to 0.0 on every unit change.
-                for (i = min_temp; i <= max_temp; i++)
+                for (i = adjust_min_tenths; i <= adjust_max_tenths; i++)
                 {
                     level = i;
 
@@ -116,12 +116,12 @@ namespace datalogger
                 int low_level, high_level;
                 int i;
                 double level;
-                int min_temp, max_temp;
+                int adjust_min_tenths, adjust_max_tenths;
 
                 low_level = HW_min_temp_level_F;
                 high_level = HW_max_temp_level_F;
-                min_temp = -270;
-                max_temp = 270;
+                adjust_min_tenths = -270;
+                adjust_max_tenths = 270;
 
 
                 for (i = low_level; i <= high_level; i++)
@@ -141,7 +141,7 @@ namespace datalogger
                 comboBox_temp_adjust.Items.Clear();
                 // Fahrenheit offset range is -27.0 to 27.0 in 0.1 steps, which is 541 entries.
                 // This is the Celsius span of 15.0 times 9/5.
-                for (i = min_temp; i <= max_temp; i++)
+                for (i = adjust_min_tenths; i <= adjust_max_tenths; i++)
                 {
                     level = i;
 
@@ -1046,7 +1046,7 @@ namespace datalogger
                 }
                 certificate_csv += ",ZS" + usb_class.s_hid_config.zs_bytes + ",";
 
-                certificate_csv += "certNO:" + certNO + ",certDate:" + certDate + ",certValiDate:" + certValiDate + "," + product + "," + serialNo + "," + quantity + "," + temp + "," + humidity + ",";
+                certificate_csv += "certNO:" + certNO + ",certDate:" + certDate + ",certValiDate:" + certValidDate + "," + product + "," + serialNo + "," + quantity + "," + temp + "," + humidity + ",";
             }
 
             if (textBox_message.Text.Length != 0)

@@ -66,40 +66,40 @@ namespace datalogger
 				switch (comboBox_time_zone.Text)
 				{
 				case "UTC":
-					label_utcx.Text = DateTime.UtcNow.ToString(customer_id_dateFormat);
+					label_utcx.Text = DateTime.UtcNow.ToString(zone_clock_dateFormat);
 					break;
 				case "UTC-9:30":
-					label_utcx.Text = DateTime.UtcNow.AddMinutes(-570.0).ToString(customer_id_dateFormat);
+					label_utcx.Text = DateTime.UtcNow.AddMinutes(-570.0).ToString(zone_clock_dateFormat);
 					break;
 				case "UTC-3:30":
-					label_utcx.Text = DateTime.UtcNow.AddMinutes(-210.0).ToString(customer_id_dateFormat);
+					label_utcx.Text = DateTime.UtcNow.AddMinutes(-210.0).ToString(zone_clock_dateFormat);
 					break;
 				case "UTC+3:30":
-					label_utcx.Text = DateTime.UtcNow.AddMinutes(210.0).ToString(customer_id_dateFormat);
+					label_utcx.Text = DateTime.UtcNow.AddMinutes(210.0).ToString(zone_clock_dateFormat);
 					break;
 				case "UTC+4:30":
-					label_utcx.Text = DateTime.UtcNow.AddMinutes(270.0).ToString(customer_id_dateFormat);
+					label_utcx.Text = DateTime.UtcNow.AddMinutes(270.0).ToString(zone_clock_dateFormat);
 					break;
 				case "UTC+5:30":
-					label_utcx.Text = DateTime.UtcNow.AddMinutes(330.0).ToString(customer_id_dateFormat);
+					label_utcx.Text = DateTime.UtcNow.AddMinutes(330.0).ToString(zone_clock_dateFormat);
 					break;
 				case "UTC+5:45":
-					label_utcx.Text = DateTime.UtcNow.AddMinutes(345.0).ToString(customer_id_dateFormat);
+					label_utcx.Text = DateTime.UtcNow.AddMinutes(345.0).ToString(zone_clock_dateFormat);
 					break;
 				case "UTC+6:30":
-					label_utcx.Text = DateTime.UtcNow.AddMinutes(390.0).ToString(customer_id_dateFormat);
+					label_utcx.Text = DateTime.UtcNow.AddMinutes(390.0).ToString(zone_clock_dateFormat);
 					break;
 				case "UTC+8:45":
-					label_utcx.Text = DateTime.UtcNow.AddMinutes(525.0).ToString(customer_id_dateFormat);
+					label_utcx.Text = DateTime.UtcNow.AddMinutes(525.0).ToString(zone_clock_dateFormat);
 					break;
 				case "UTC+9:30":
-					label_utcx.Text = DateTime.UtcNow.AddMinutes(570.0).ToString(customer_id_dateFormat);
+					label_utcx.Text = DateTime.UtcNow.AddMinutes(570.0).ToString(zone_clock_dateFormat);
 					break;
 				case "UTC+10:30":
-					label_utcx.Text = DateTime.UtcNow.AddMinutes(630.0).ToString(customer_id_dateFormat);
+					label_utcx.Text = DateTime.UtcNow.AddMinutes(630.0).ToString(zone_clock_dateFormat);
 					break;
 				case "UTC+12:45":
-					label_utcx.Text = DateTime.UtcNow.AddMinutes(765.0).ToString(customer_id_dateFormat);
+					label_utcx.Text = DateTime.UtcNow.AddMinutes(765.0).ToString(zone_clock_dateFormat);
 					break;
 				default:
 				{
@@ -107,7 +107,7 @@ namespace datalogger
 					// hour. For example, "UTC+8" gives 8 and "UTC-5" gives -5. Any other form
 					// throws and ends the pass.
 					int zone_hours = Convert.ToInt16(comboBox_time_zone.Text.Substring(3, comboBox_time_zone.Text.Length - 3));
-					label_utcx.Text = DateTime.UtcNow.AddHours(zone_hours).ToString(customer_id_dateFormat);
+					label_utcx.Text = DateTime.UtcNow.AddHours(zone_hours).ToString(zone_clock_dateFormat);
 					break;
 				}
 				}

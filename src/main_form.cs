@@ -153,14 +153,14 @@ namespace datalogger
 
         public string[] HW_single_can_use_days = new string[] { "天", " days remaining" };
 
-        public string customer_id_dateFormat = "yyyy/MM/dd HH:mm:ss";
+        public string zone_clock_dateFormat = "yyyy/MM/dd HH:mm:ss";
 
         public string[] no_font_notice_error = new string[] { "系统缺少simhei.ttf字体", "No simhei.ttf font." };
 
         #region 各种参数
         public string certNO = "TT0090925";
         public string certDate = "15/11/2022";
-        public string certValiDate = "15/11/2024";
+        public string certValidDate = "15/11/2024";
         public string product = "Data Logger";
         public string serialNo = "TR0090925 ";
         public string quantity = "1PC";
