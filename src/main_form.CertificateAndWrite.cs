@@ -375,28 +375,28 @@ namespace datalogger
 			{
 				// For example, a length of 120 gives 2 full packets at addr_fp and addr_fp+50,
 				// then a 20-byte tail at addr_fp+100.
-				blockCount = (int)(left_len_fp / 50u);
-				ushort packetLen = 50;
+				blockCount = (int)(left_len_fp / usb_report.data_max);
+				ushort packetLen = usb_report.data_max;
 				ushort remainder;
-				if (left_len_fp % 50u == 0u)
+				if (left_len_fp % usb_report.data_max == 0u)
 				{
 					remainder = 0;
 				}
 				else
 				{
-					remainder = (ushort)(left_len_fp % 50u);
+					remainder = (ushort)(left_len_fp % usb_report.data_max);
 				}
 				for (blockIndex = 0; blockIndex < blockCount; blockIndex++)
 				{
-					for (i = 0; i < 50; i++)
+					for (i = 0; i < usb_report.data_max; i++)
 					{
-						srcIndex = i + blockIndex * 50;
+						srcIndex = i + blockIndex * usb_report.data_max;
 						sendBuf[i] = buf_fp[srcIndex];
 					}
 					// With cmd 1, expand_id 1 marks the final packet. When the length is a
 					// multiple of 50, that is the last full block. Otherwise it is the tail packet
 					// below.
-					if (cmd == 1 && remainder == 0 && blockIndex + 1 == blockCount)
+					if (cmd == (byte)usbCmd.CMD_DOWNLOAD_DATA && remainder == 0 && blockIndex + 1 == blockCount)
 					{
 						expand_id = 1;
 					}
@@ -457,11 +457,11 @@ namespace datalogger
 					// data, and packetLen limits how many are sent as valid.
 					for (i = 0; i < remainder; i++)
 					{
-						srcIndex = i + blockCount * 50;
+						srcIndex = i + blockCount * usb_report.data_max;
 						sendBuf[i] = buf_fp[srcIndex];
 					}
 					packetLen = remainder;
-					if (cmd == 1)
+					if (cmd == (byte)usbCmd.CMD_DOWNLOAD_DATA)
 					{
 						expand_id = 1;
 					}

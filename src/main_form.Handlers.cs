@@ -474,8 +474,7 @@ namespace datalogger
 
         private void button_reset_Click(object sender, EventArgs e)
         {
-            byte[] data_buf = new byte[usb_report.report_len];  byte expand_id = 0;
-            expand_id = 1;
+            byte[] data_buf = new byte[usb_report.report_len];  byte expand_id = 1;
             write_data_to_device(0x10, data_buf, 50, 0, expand_id);
         }
 

@@ -20,7 +20,7 @@ namespace datalogger
             byte[] recvbuf = new byte[usb_report.report_len];
             bool ok = false;
             uint transferred = 0;
-            ok = usb_class.usb_write_cmd(2, 0x00, 0, 0xc0, sendbuf, ref transferred);
+            ok = usb_class.usb_write_cmd(2, 0x00, 0, usb_report.config_len, sendbuf, ref transferred);
             if (ok == false)
             {
                 msgbox_error_show(warning_device_error_read_config_data_str[worldwide_index],

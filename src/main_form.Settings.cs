@@ -1133,7 +1133,7 @@ namespace datalogger
             expand_id = 0;
             // Command 1 carries the main configuration and is written last, after all the
             // auxiliary data.
-            back = write_data_to_device(1, config_block, (ushort)config_block.Length, 0, expand_id);
+            back = write_data_to_device((byte)usbCmd.CMD_DOWNLOAD_DATA, config_block, (ushort)config_block.Length, 0, expand_id);
             if (back == 0)
             {
 
