@@ -325,9 +325,9 @@ namespace datalogger
                     {
                         if (usb_class.s_hid_read.rtd_type == 50)
                         {
-                            // Only VS50 gets a range test. 480 and -100 are tenths, so readings
-                            // above 48.0 ℃ or below -10.0 ℃ are flagged. VS100 and VS200 rely only
-                            // on rtd_error_code.
+                            // Only VS50 gets a range test, against the config lines in tenths of
+                            // a degree (680 and -280 flag readings above 68.0 ℃ or below -28.0 ℃).
+                            // VS100 and VS200 rely only on rtd_error_code.
                             if (temp_tenths > HW_high_temp_config_line || temp_tenths < HW_low_temp_config_line)
                             {
                                 temp_error_status = true;

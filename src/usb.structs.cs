@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 namespace USB
 {
     /// <summary>
-    /// The logger's 65-byte HID report, defined here once; the first commit names no layout.
+    /// The logger's 65-byte HID report, defined here once.
     /// Output report (usb_write_cmd): [0] report id 0, [1] cmd, [2] expand_id, [3..6] addr little-endian,
     /// [7..8] len little-endian, [9..12] reserved, [13..62] up to 50 data bytes, [63..64] unused.
     /// Input report (usb_read_data): the same header, with [9] error_code (0 = done) and [10..12] reserved, then the
